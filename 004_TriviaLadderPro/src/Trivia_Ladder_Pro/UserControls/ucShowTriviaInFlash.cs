@@ -1,0 +1,69 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+
+using Trivia_Ladder_Pro.AppCode;
+using Trivia_Ladder_Pro.Properties;
+
+namespace Trivia_Ladder_Pro
+{
+    /// <summary>
+    /// Shows a message or a question with its answers; it was a Flash movie, now it draws its text with WinForms controls.
+    /// </summary>
+    public partial class ucShowTriviaInFlash : UserControl
+    {
+        public ucShowTriviaInFlash()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Loads the blank movie: nothing is shown.
+        /// </summary>
+        public void SetMoviePath()
+        {
+            alblText.Text = "";
+            tlpAnswers.Controls.Clear();
+            tlpAnswers.Visible = false;
+        }
+
+        /// <summary>
+        /// Shows the text and, when AnswerVisible, the answers (the CorrectAnswer-th, 1-based, in dark red) on background
+        /// BackGroundNumber (b00..b21); Presentation chose the Flash animation, which a still text has none of.
+        /// </summary>
+        public void ShowTrivia(string QuestionString, List<string> AnswerStrings, int Presentation, int BackGroundNumber,
+            int CorrectAnswer, bool AnswerVisible)
+        {
+            this.BackgroundImage = (Image)Resources.ResourceManager.GetObject("b" + BackGroundNumber.ToString("00"));
+            Color TextColor = Color.FromArgb(255, GlobalVariables.QATextFontColor);
+            alblText.Font = new Font(GlobalVariables.QATextFontFamily, alblText.Font.Size, GlobalVariables.QATextFontStyle());
+            alblText.ForeColor = TextColor;
+            alblText.GlowState = GlobalVariables.IsBorderShown;
+            alblText.GlowColor = GlobalVariables.BorderColor;
+            alblText.Glow = GlobalVariables.BorderThickness / 10;
+            alblText.Text = QuestionString;
+
+            tlpAnswers.Controls.Clear();
+            tlpAnswers.RowStyles.Clear();
+            tlpAnswers.RowCount = AnswerStrings.Count;
+            for (int i = 1; i <= AnswerStrings.Count; i++)
+            {
+                tlpAnswers.RowStyles.Add(new RowStyle(SizeType.Percent, 100F / AnswerStrings.Count));
+                ucAnswerSlide AI = new ucAnswerSlide();
+                AI.AnswerString = AnswerStrings[i - 1];
+                AI.AnswerNumber = Functions.NumToChar(i);
+                AI.ShowBorder = GlobalVariables.IsBorderShown;
+                AI.BorderColor = GlobalVariables.BorderColor;
+                AI.BorderWidth = GlobalVariables.BorderThickness;
+                if (i == CorrectAnswer)
+                    AI.CorrectAnswerColor = Color.DarkRed;
+                else
+                    AI.OtherAnswerColor = TextColor;
+                AI.Dock = DockStyle.Fill;
+                tlpAnswers.Controls.Add(AI);
+            }
+            tlpAnswers.Visible = AnswerVisible && AnswerStrings.Count > 0;
+        }
+    }
+}
