@@ -11,10 +11,10 @@ namespace GraphicsLib
         [ProtoMember(1)]
         public DrawStyle DrawStyle { get; set; }
         public Color PrimaryColor { get; set; }
-        [ProtoMember(2)]
+        [ProtoMember(2, OverwriteList = true)]
         private int[] ProtoPrimaryColor { get { return GLTools.ParseColorToInts(PrimaryColor); } set { PrimaryColor = GLTools.ParseIntsToColor(value); } }
         public Color SecondaryColor { get; set; }
-        [ProtoMember(3)]
+        [ProtoMember(3, OverwriteList = true)]
         private int[] ProtoSecondaryColor { get { return GLTools.ParseColorToInts(SecondaryColor); } set { SecondaryColor = GLTools.ParseIntsToColor(value); } }
         [ProtoMember(4)]
         public float GradientAngle { get; set; }

@@ -708,6 +708,7 @@ namespace Tools
             }
 
             LockedControllers.Clear();
+            _Locked = false;
 
             if (_OnUnlocked != null)
                 _OnUnlocked(null, -1);
