@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
-using FormsTools;
+using FormTools;
 
 namespace Trivia_Ladder_Pro
 {

@@ -6,7 +6,6 @@ using Trivia_Ladder_Pro.AppCode;
 using System.Drawing.Imaging;
 using System.Xml;
 using System.Diagnostics;
-using Trivia_Ladder_Pro.AppCode.Classes;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Linq;

@@ -133,7 +133,7 @@ namespace Trivia_Ladder_Pro
 		        string ansValue = alblAnswerValue.Text;
 				if (GlobalVariables.GameON && BuzzerInputEnabled)
 				{
-				    string BuzzerNo = e.Remote.ToString();
+				    string BuzzerNo = bi.Interpret(e.Remote).ToString();
 				    string Answer = e.Button == Buttons.nol ? "" : e.Button.ToString(); 				 
 				    List<ucGamePlayer> allGamePlayers = new List<ucGamePlayer>();
 				    foreach (ucShowPrize P in pnlPrizeContainer.Controls[0].Controls.OfType<ucShowPrize>())

@@ -81,7 +81,7 @@ namespace Trivia_Ladder_Pro
             foreach (FileInfo file in fInfo)
             {
                 cntr += 1;
-                if (Functions.IsNumeric(file.ToString().Substring(0, 1)) == false)
+                if (Functions.IsNumeric(file.Name.Substring(0, 1)) == false)
                 {
                     string triviaFile = file.FullName;
                     XmlDocument xDoc = new XmlDocument();
@@ -91,7 +91,7 @@ namespace Trivia_Ladder_Pro
 
                     myItem = new ucGameItemSelector();
                     myItem.DisplayString = Path.GetFileNameWithoutExtension(file.ToString());
-                    myItem.ValueString = file.ToString();
+                    myItem.ValueString = file.Name;
                     myItem.ToolTipString = "(Maximum " + qCount.ToString() + " Questions.)";
                     myItem.Index = cntr;
                     myItem.Name = "TriviaListItem" + (cntr + 1).ToString();
@@ -236,7 +236,7 @@ namespace Trivia_Ladder_Pro
 
                 myItem = new ucGameItemSelector();
                 myItem.DisplayString = Path.GetFileNameWithoutExtension(file.ToString());
-                myItem.ValueString = file.ToString();
+                myItem.ValueString = file.Name;
                 myItem.ToolTipString = "(Maximum " + pCount.ToString() + " Prizes.)";
                 myItem.Index = cntr;
                 myItem.Name = "PrizeListItem" + (cntr + 1).ToString();
@@ -676,12 +676,12 @@ namespace Trivia_Ladder_Pro
             this.lblPlayerCount = new System.Windows.Forms.Label();
             this.pbTriviaSetUp = new System.Windows.Forms.PictureBox();
             this.pbTriviaSetDown = new System.Windows.Forms.PictureBox();
-            this.alblLoading = new Trivia_Ladder_Pro.AutoLabel();
+            this.alblLoading = new GraphicsLib.AutoLabel();
             this.gbtnCancel = new Glass.GlassButton();
             this.gbtnContinue = new Glass.GlassButton();
-            this.autoLabel1 = new Trivia_Ladder_Pro.AutoLabel();
-            this.autoLabel2 = new Trivia_Ladder_Pro.AutoLabel();
-            this.autoLabel3 = new Trivia_Ladder_Pro.AutoLabel();
+            this.autoLabel1 = new GraphicsLib.AutoLabel();
+            this.autoLabel2 = new GraphicsLib.AutoLabel();
+            this.autoLabel3 = new GraphicsLib.AutoLabel();
             this.tlpContainer.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pbPrizeSetDown)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pbPlayerCountDown)).BeginInit();

@@ -1,4 +1,3 @@
-using Calendars.Library.Controls;
 
 namespace Trivia_Ladder_Pro.FormGame {
 	partial class Paused {

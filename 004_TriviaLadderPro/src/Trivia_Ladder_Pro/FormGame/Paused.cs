@@ -1,4 +1,3 @@
-using Calendars.Library.Controls;
 using gLabel;
 using System;
 using System.Linq;

@@ -22,8 +22,8 @@ namespace Trivia_Ladder_Pro
             this.pnlPlayer = new System.Windows.Forms.Panel();
             this.pnlContainer = new System.Windows.Forms.Panel();
             this.tlpContainer = new System.Windows.Forms.TableLayoutPanel();
-            this.alblPrizeName = new Trivia_Ladder_Pro.AutoLabel();
-            this.alblPosition = new Trivia_Ladder_Pro.AutoLabel();
+            this.alblPrizeName = new GraphicsLib.AutoLabel();
+            this.alblPosition = new GraphicsLib.AutoLabel();
             this.pnlContainer.SuspendLayout();
             this.tlpContainer.SuspendLayout();
             this.SuspendLayout();

@@ -44,11 +44,11 @@ namespace Trivia_Ladder_Pro
             this.flpInCorrectContainer = new System.Windows.Forms.FlowLayoutPanel();
             this.flpCorrectContainer = new System.Windows.Forms.FlowLayoutPanel();
             this.pnlBodyTop = new System.Windows.Forms.Panel();
-            this.alblIncorrect = new Trivia_Ladder_Pro.AutoLabel();
-            this.alblCorrect = new Trivia_Ladder_Pro.AutoLabel();
-            this.alblAnswer = new Trivia_Ladder_Pro.AutoLabel();
-            this.autoLabel1 = new Trivia_Ladder_Pro.AutoLabel();
-            this.alblExitTime = new Trivia_Ladder_Pro.AutoLabel();
+            this.alblIncorrect = new GraphicsLib.AutoLabel();
+            this.alblCorrect = new GraphicsLib.AutoLabel();
+            this.alblAnswer = new GraphicsLib.AutoLabel();
+            this.autoLabel1 = new GraphicsLib.AutoLabel();
+            this.alblExitTime = new GraphicsLib.AutoLabel();
             this.pnlBottom.SuspendLayout();
             this.pnlTop.SuspendLayout();
             this.pnlBody.SuspendLayout();

@@ -54,6 +54,7 @@ namespace Trivia_Ladder_Pro.AppCode
 
         static string[] GetSettings()
         {
+            FirstStart.PutDefaultsInPlace();
             string fileName = System.IO.Path.Combine(ConfigPath, "settings.conf");
             string[] returnValues = System.IO.File.ReadAllLines(fileName);
             return returnValues;

@@ -180,12 +180,12 @@ namespace Trivia_Ladder_Pro.AppCode
 
             foreach (FileInfo file in TriviaFiles)
             {
-                if (!IsNumeric(file.ToString().Substring(0, 1)))
+                if (!IsNumeric(file.Name.Substring(0, 1)))
                 {
                     i += 1;
                     dr = dt.NewRow();
                     dr["FileName"] = Path.GetFileNameWithoutExtension(file.ToString());
-                    dr["FilePath"] = file;
+                    dr["FilePath"] = file.Name;
                     dt.Rows.InsertAt(dr, i);
                 }
             }
@@ -215,7 +215,7 @@ namespace Trivia_Ladder_Pro.AppCode
                 i += 1;
                 dr = dt.NewRow();
                 dr["FileName"] = Path.GetFileNameWithoutExtension(file.ToString());
-                dr["FilePath"] = file;
+                dr["FilePath"] = file.Name;
                 dt.Rows.InsertAt(dr, i);
             }
 
