@@ -28,6 +28,8 @@ namespace MelleLor
         private string _User, _Password;
         public string User { private get => _User; set => _User = value; }
         public string Password { private get => _Password; set => _Password = value; }
+        public string Host { private get; set; } = "smtpout.secureserver.net";
+        public int[] Ports { private get; set; } = { 25, 80, 587, 3535 };
         private SecureString SecurePassword
         {
             get
@@ -49,7 +51,6 @@ namespace MelleLor
         public async Task SendMailAsync(MailMessage Message)
         {
             int i = 0;
-            int[] Ports = new int[] { 25, 80, 587, 3535 };
 
             bool Success = false;
             using (Message)
@@ -58,7 +59,7 @@ namespace MelleLor
                 {
                     try
                     {
-                        using (SmtpClient SMTP = new SmtpClient("smtpout.secureserver.net", Ports[i]))
+                        using (SmtpClient SMTP = new SmtpClient(Host, Ports[i]))
                         {
                             SMTP.UseDefaultCredentials = false;
                             SMTP.EnableSsl = true;

@@ -17,9 +17,9 @@ namespace MelleLor
         {
             if (Tools.Methods.IsOnline)
             {
-                FTP.Username = "ftpuser";
-                FTP.Password = "<FTP_PASSWORD>";
-                FTP.FtpUrl = @"ftp.database-host.example/DatabaseConnections";
+                FTP.Username = FtpUser;
+                FTP.Password = FtpPassword;
+                FTP.FtpUrl = FtpUrl;
                 string[] Connection = await Tools.Extensions.Clock(FTP.ReadFile(ConnectionFile), "SQL.ReadConnectionFile( ... ) : FTP.ReadFile( ... )");
                 Server = Connection[0];
                 Database = Connection[1];
@@ -29,6 +29,9 @@ namespace MelleLor
             else
                 this.ConnectionFile = ConnectionFile;
         }
+        public static string FtpUser { private get; set; } = "ftpuser";
+        public static string FtpPassword { private get; set; } = "<FTP_PASSWORD>";
+        public static string FtpUrl { private get; set; } = @"ftp.database-host.example/DatabaseConnections";
         public string Server { private get => "Server=" + _Server + ";"; set => _Server = value; } private string _Server;
         public string Database { private get => "Database=" + _Database + ";"; set => _Database = value; } private string _Database;
         public string User { private get => "Uid=" + _User + ";"; set => _User = value; } private string _User;
@@ -160,7 +163,6 @@ namespace MelleLor
             _User = null;
             Adapters = null;
             DS = null;
-            GC.WaitForFullGCComplete();
         }
     }
 }

@@ -39,7 +39,7 @@ namespace MelleLor
             using (FtpWebResponse response = (await request.GetResponseAsync().Clock(" FTP.DirectoryList( ... ) : ReadFiles.GetResponseAsync( )")) as FtpWebResponse)
             using (var DirReader = new StreamReader(response.GetResponseStream()))
                 // First two lines are not folders
-                return (await DirReader.ReadToEndAsync().Clock("FTP.ReadDirectory( ... ) : DirReader.ReadtoEndAsync( )")).Split(Environment.NewLine.ToCharArray(), StringSplitOptions.RemoveEmptyEntries).Skip(2);
+                return (await DirReader.ReadToEndAsync().Clock("FTP.ReadDirectory( ... ) : DirReader.ReadtoEndAsync( )")).Split("\r\n".ToCharArray(), StringSplitOptions.RemoveEmptyEntries).Where(Name => Name != "." && Name != "..");
         }
 
         public static async Task GetFile(string FilePath, string TargetDir, string File)
@@ -70,7 +70,7 @@ namespace MelleLor
 
             var ftpFileResp = (await request.GetResponseAsync().Clock("FTP.ReadFile : ReadFile.GetResponseAsync( )")) as FtpWebResponse;
             using (var Reader = new StreamReader(ftpFileResp.GetResponseStream()))
-                return (await Reader.ReadToEndAsync().Clock("FTP.ReadFile( ... ) : Reader.ReadToEndAsync( )")).Split(Environment.NewLine.ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
+                return (await Reader.ReadToEndAsync().Clock("FTP.ReadFile( ... ) : Reader.ReadToEndAsync( )")).Split("\r\n".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
         }
 
         public static async Task PutFile(string FilePath, string DirectoryPath = null)
