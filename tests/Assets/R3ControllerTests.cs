@@ -61,7 +61,7 @@ namespace Tests.Assets
         }
 
         [Fact]
-        public void TimedLocksReleaseThemselves()
+        public void TimedLocksReleaseThemselves() => Tests.TriviaLadderPro.AppHost.Ui(() =>
         {
             R3Controller.TimedGlobalLock(1);
             R3Controller.TimedControllerLock(5, 1);
@@ -71,7 +71,7 @@ namespace Tests.Assets
                 Application.DoEvents();
             Assert.False(R3Controller.IsPlayerLocked(5));
             Assert.False(R3Controller.Locked);
-        }
+        });
 
         [Fact]
         public void OpenWithoutReceiverFailsOnTheMissingHidLibrary()

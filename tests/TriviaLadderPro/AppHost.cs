@@ -29,6 +29,31 @@ namespace Tests.TriviaLadderPro
             Directory.CreateDirectory(Home);
         }
 
+        static readonly System.Collections.Concurrent.BlockingCollection<Action> work = new System.Collections.Concurrent.BlockingCollection<Action>();
+        static System.Threading.Thread uiThread;
+
+        /// <summary>
+        /// Runs a test's body on the one thread that holds every window and timer of the run, as the program has one UI thread
+        /// (Mono ticks a WinForms timer only on the thread that made it).
+        /// </summary>
+        public static void Ui(Action body)
+        {
+            lock (work)
+                if (uiThread == null)
+                {
+                    uiThread = new System.Threading.Thread(() => { foreach (Action a in work.GetConsumingEnumerable()) a(); }) { IsBackground = true };
+                    uiThread.SetApartmentState(System.Threading.ApartmentState.STA);
+                    uiThread.Start();
+                }
+            System.Runtime.ExceptionServices.ExceptionDispatchInfo error = null;
+            using (var done = new System.Threading.ManualResetEventSlim())
+            {
+                work.Add(() => { try { body(); } catch (Exception e) { error = System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e); } finally { done.Set(); } });
+                done.Wait();
+            }
+            error?.Throw();
+        }
+
         public static T Field<T>(object owner, string name)
         {
             for (Type t = owner.GetType(); t != null; t = t.BaseType)
@@ -70,6 +95,8 @@ namespace Tests.TriviaLadderPro
         /// <summary>Opens the main window as GameSetupScreen does, after the licence window.</summary>
         public static MainTabPanel OpenMainTabPanel()
         {
+            if (global::Trivia_Ladder_Pro.AppCode.GlobalVariables.PlayingPlayerCount == 0) // as GameSetupScreen's blank game
+                global::Trivia_Ladder_Pro.AppCode.GlobalVariables.PlayingPlayerCount = global::Trivia_Ladder_Pro.AppCode.GlobalVariables.MinimumPlayerCount;
             MainTabPanel main = new MainTabPanel();
             main.Show();
             Pump(200);
@@ -120,6 +147,29 @@ namespace Tests.TriviaLadderPro
 
             public void Dispose() { timer.Stop(); timer.Dispose(); }
         }
+
+        static readonly string[] Fields = { "QNo", "QText", "QType", "Media", "AnswerType" };
+
+        /// <summary>
+        /// Writes Trivia/name.db as the trivia editor saves it; a question is QText, QType, Media, AnswerType, the answers, Correct.
+        /// </summary>
+        public static void WriteTriviaSet(string name, params string[][] questions)
+        {
+            var root = new System.Xml.Linq.XElement(name.Replace(" ", "_"));
+            for (int q = 0; q < questions.Length; q++)
+            {
+                var item = new System.Xml.Linq.XElement("Questions", new System.Xml.Linq.XAttribute("No", q + 1));
+                string[] values = new[] { (q + 1).ToString() }.Concat(questions[q]).ToArray();
+                for (int i = 0; i < values.Length; i++)
+                    item.Add(new System.Xml.Linq.XElement(i < 5 ? Fields[i] : i == values.Length - 1 ? "Correct" : "Answer" + (i - 4), values[i]));
+                root.Add(item);
+            }
+            root.Save(Path.Combine(global::Trivia_Ladder_Pro.AppCode.GlobalVariables.TriviaPath, name + ".db"));
+        }
+
+        /// <summary>Writes Prizes/name.db, the top step first.</summary>
+        public static void WritePrizeSet(string name, params string[] prizes) =>
+            File.WriteAllLines(Path.Combine(global::Trivia_Ladder_Pro.AppCode.GlobalVariables.PrizePath, name + ".db"), prizes);
 
         /// <summary>The caption and message of a message box, or the caption of a dialog.</summary>
         public static string DialogText(Form dialog)

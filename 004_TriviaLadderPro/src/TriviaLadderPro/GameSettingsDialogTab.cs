@@ -252,7 +252,7 @@ namespace Trivia_Ladder_Pro
                 i++;
             }
 
-            chkSwapRouters.Checked = Convert.ToBoolean(GlobalVariables.GetRouting()[i].ToString());
+            chkSwapRouters.Checked = Convert.ToBoolean(GlobalVariables.GetRouting()[GlobalVariables.MaximumPlayerCount].ToString());
             flpContainer.Refresh();
         }
 

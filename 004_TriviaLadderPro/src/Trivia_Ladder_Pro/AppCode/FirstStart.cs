@@ -14,7 +14,7 @@ namespace Trivia_Ladder_Pro.AppCode
                 GlobalVariables.MusicPath, GlobalVariables.VideoPath, GlobalVariables.CustomImages, GlobalVariables.ConfigPath, GlobalVariables.Defaults })
                 Directory.CreateDirectory(folder);
 
-            foreach (string file in Directory.GetFiles(Path.Combine(GlobalVariables.ApplicationPath, "Defaults")))
+            foreach (string file in Directory.GetFiles(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Defaults")))
             {
                 string name = Path.GetFileName(file);
                 string target = Path.Combine(name.EndsWith(".conf") ? GlobalVariables.ConfigPath : GlobalVariables.Defaults, name);

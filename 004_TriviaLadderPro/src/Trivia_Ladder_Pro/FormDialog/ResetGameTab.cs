@@ -16,7 +16,7 @@ namespace Trivia_Ladder_Pro
         //Copies the default settings shipped in the program's Defaults folder over the working ones and applies them
         private void gbtnRestore_Click(object sender, EventArgs e)
         {
-            string DefaultsPath = Path.Combine(GlobalVariables.ApplicationPath, "Defaults");
+            string DefaultsPath = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Defaults");
             File.Copy(Path.Combine(DefaultsPath, "settings.conf"), Path.Combine(GlobalVariables.ConfigPath, "settings.conf"), true);
             File.Copy(Path.Combine(DefaultsPath, "routing.conf"), Path.Combine(GlobalVariables.ConfigPath, "routing.conf"), true);
             GlobalVariables.ResetVariableValues();
