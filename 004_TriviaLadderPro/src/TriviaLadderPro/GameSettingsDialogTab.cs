@@ -414,7 +414,7 @@ namespace Trivia_Ladder_Pro
             ReadLines[2] = rbEnableBuzzAfterDelay.Checked.ToString();
             ReadLines[3] = nudEnableBuzzAfterDelay.Value.ToString();
             ReadLines[4] = rbEnableBuzzWithQuestion.Checked.ToString();
-            ReadLines[5] = (nudShowAnswerWithDelay.Value == decimal.Parse("0.0") ? "False" : "True"); 
+            ReadLines[5] = (nudAnswerAfterQuestionDelay.Value == decimal.Parse("0.0") ? "False" : "True"); 
             ReadLines[6] = nudAnswerAfterQuestionDelay.Value.ToString();
             ReadLines[7] = rbShowAnswerTogather.Checked.ToString();
             ReadLines[8] = rbShowAnswerWithDelay.Checked.ToString();

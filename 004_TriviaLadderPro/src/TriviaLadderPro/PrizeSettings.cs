@@ -178,14 +178,15 @@ namespace Trivia_Ladder_Pro
 
         private void gbtnNewPrize_Click(object sender, EventArgs e)
         {
+            string ButtonText = gbtnNewPrize.Text; // ClearPrizePanel renames Discard
             ClearPrizePanel();
             cmbPrizeSet.Text = "Select a Prize";
 
-            if (gbtnNewPrize.Text == "New Prize Set")
+            if (ButtonText == "New Prize Set")
             {
                 PromptForNewFileName();
             }
-            else if (gbtnNewPrize.Text == "Discard")
+            else if (ButtonText == "Discard")
             {
                 cmbPrizeSet.Enabled = true;
                 cmbPrizeSet.SelectedIndex = 0;

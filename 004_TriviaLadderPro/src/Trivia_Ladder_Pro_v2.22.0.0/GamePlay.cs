@@ -1466,6 +1466,7 @@ namespace Trivia_Ladder_Pro
 		private void UpdateGameSummary()
 		{
 			string FilePath = GlobalVariables.ConfigPath + "\\report.conf";
+			if (!File.Exists(FilePath)) return; // only a game writes the report
 			string[] AllText = System.IO.File.ReadAllLines(FilePath);
 			int pLength = GlobalVariables.PlayingPlayerCount;
 			string[] newText = new string[pLength + 2];
