@@ -228,9 +228,14 @@ namespace Trivia_Ladder_Pro
 
                 RecordNumber = data.Count;
             }
-            else
+            else if (navRecNo > RecordNumber || RecordNumber == 0)
             {
                 isAdd = true;
+            }
+
+            if (singleNode == null && data.Count > 0 && cmbTriviaSet.Text == "Select Trivia Set")
+            {
+                GetNewFileName();
             }
 
             string Path = System.IO.Path.Combine(GlobalVariables.TriviaPath, cmbTriviaSet.Text.ToString() + ".db");
@@ -857,6 +862,7 @@ namespace Trivia_Ladder_Pro
 
             if (eid.Exporting)
             {
+                cmbTriviaSet.DropDownStyle = ComboBoxStyle.DropDown;
                 cmbTriviaSet.Text = eid.triviaFileName;
                 data = eid.data;
                 lblRecords.Text = "Importing From Excel.";
@@ -985,11 +991,11 @@ namespace Trivia_Ladder_Pro
                     data.Add(singleNode);
                 }
 
-                RecordNumber = 1;
+                RecordNumber = data.Count;
 
-                ShowRecords(RecordNumber);
+                ShowRecords(1);
 
-                ShowInformation("Showing Question No. " + RecordNumber.ToString(), Color.Green);
+                ShowInformation("Showing Question No. " + navRecNo.ToString(), Color.Green);
             }
             catch
             {
@@ -1529,7 +1535,7 @@ namespace Trivia_Ladder_Pro
                             locm.TriviaFileName = cmbTriviaSet.Text;
                             locm.ShowDialog(this);
 
-                            mediaPath = locm.MediaPath;
+                            mediaPath = locm.MediaPath == "" ? arrayMedia[0] : locm.MediaPath;
                             mediaType = locm.MediaType;
 
                             DefaultMedia = DefaultMedia.Replace(arrayMedia[0].ToString(), mediaPath);
