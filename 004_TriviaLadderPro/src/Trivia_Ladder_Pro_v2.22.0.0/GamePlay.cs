@@ -2666,6 +2666,7 @@ namespace Trivia_Ladder_Pro
             {
 				int count = element.ChildNodes.Count;
                 string[] a = new string[count];		      
+				for (int k = 0; k < count; k++) a[k] = element.ChildNodes[k].InnerText;
 				string ElementType = element.ChildNodes[2].InnerText.ToString();
 				if(ElementType == "Media")
 				{
