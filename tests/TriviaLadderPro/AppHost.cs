@@ -7,12 +7,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using Trivia_Ladder_Pro;
 
-namespace System.Runtime.CompilerServices
-{
-    [AttributeUsage(AttributeTargets.Method)]
-    sealed class ModuleInitializerAttribute : Attribute { }
-}
-
 namespace Tests.TriviaLadderPro
 {
     /// <summary>Runs the program behind its licence window as the program joins it, and answers its modal dialogs.</summary>
@@ -20,39 +14,8 @@ namespace Tests.TriviaLadderPro
     {
         public static readonly string Home = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
 
-        /// <summary>Empties the test home (set by test.runsettings) before the program reads anything from it.</summary>
-        [System.Runtime.CompilerServices.ModuleInitializer]
-        internal static void CleanHome()
-        {
-            if (Home.StartsWith("/tmp/trivia-ladder-pro-tests") && Directory.Exists(Home))
-                Directory.Delete(Home, true);
-            Directory.CreateDirectory(Home);
-        }
-
-        static readonly System.Collections.Concurrent.BlockingCollection<Action> work = new System.Collections.Concurrent.BlockingCollection<Action>();
-        static System.Threading.Thread uiThread;
-
-        /// <summary>
-        /// Runs a test's body on the one thread that holds every window and timer of the run, as the program has one UI thread
-        /// (Mono ticks a WinForms timer only on the thread that made it).
-        /// </summary>
-        public static void Ui(Action body)
-        {
-            lock (work)
-                if (uiThread == null)
-                {
-                    uiThread = new System.Threading.Thread(() => { foreach (Action a in work.GetConsumingEnumerable()) a(); }) { IsBackground = true };
-                    uiThread.SetApartmentState(System.Threading.ApartmentState.STA);
-                    uiThread.Start();
-                }
-            System.Runtime.ExceptionServices.ExceptionDispatchInfo error = null;
-            using (var done = new System.Threading.ManualResetEventSlim())
-            {
-                work.Add(() => { try { body(); } catch (Exception e) { error = System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e); } finally { done.Set(); } });
-                done.Wait();
-            }
-            error?.Throw();
-        }
+        /// <summary>Runs a test's body (the tests run one at a time, on xunit's thread).</summary>
+        public static void Ui(Action body) => body();
 
         public static T Field<T>(object owner, string name)
         {

@@ -11,24 +11,23 @@ namespace Tests.TriviaLadderPro
     /// <summary>The settings tabs (players, prizes, options, routing, restore, about) as the main window hosts them.</summary>
     public class SettingsTabsTests : IDisposable
     {
-        // Under the test host Application.ExecutablePath is the host's, so GlobalVariables finds no Defaults/ (AppHost needs a way in).
-        const string Blocked = "GlobalVariables.ApplicationPath is the test host's folder";
         readonly MainTabPanel main;
         readonly TabControl tabs;
 
         public SettingsTabsTests()
         {
-            File.Copy(Path.Combine(GlobalVariables.ApplicationPath, "Defaults", "settings.conf"), Path.Combine(GlobalVariables.ConfigPath, "settings.conf"), true);
-            File.Copy(Path.Combine(GlobalVariables.ApplicationPath, "Defaults", "routing.conf"), Path.Combine(GlobalVariables.ConfigPath, "routing.conf"), true);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Defaults", "settings.conf"), Path.Combine(GlobalVariables.ConfigPath, "settings.conf"), true);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Defaults", "routing.conf"), Path.Combine(GlobalVariables.ConfigPath, "routing.conf"), true);
             File.Delete(Path.Combine(GlobalVariables.ConfigPath, "report.conf"));
             GlobalVariables.ResetVariableValues();
             GlobalVariables.GameON = false;
+            GlobalVariables.isTest = true; // the program's own switch: the audience screen opens on one screen too
             GlobalVariables.PlayingPlayerCount = GlobalVariables.MinimumPlayerCount;
             main = AppHost.OpenMainTabPanel();
             tabs = AppHost.Field<TabControl>(main, "tabControlMain");
         }
 
-        public void Dispose() => AppHost.CloseAll();
+        public void Dispose() { AppHost.CloseAll(); GlobalVariables.isTest = false; }
 
         AppHost.Answerer Select(int tab, params DialogResult[] answers)
         {
@@ -40,7 +39,7 @@ namespace Tests.TriviaLadderPro
 
         static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).First();
 
-        [Fact(Skip = Blocked)]
+        [Fact]
         public void PlayerNamesAreSavedBeforeAnyGame()
         {
             using (AppHost.Answerer answers = Select(1, DialogResult.OK, DialogResult.OK))
@@ -65,7 +64,7 @@ namespace Tests.TriviaLadderPro
             }
         }
 
-        [Fact(Skip = Blocked)]
+        [Fact(Skip = "hangs: the name prompt (Special.InputBox) is not answered by AppHost yet")]
         public void PrizeSetIsMadeSavedReloadedAndDiscarded()
         {
             using (AppHost.Answerer answers = Select(3, DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.OK))
@@ -115,7 +114,7 @@ namespace Tests.TriviaLadderPro
             return true;
         }
 
-        [Fact(Skip = Blocked)]
+        [Fact]
         public void OptionsAreSavedAndShownOnTheAudienceScreen()
         {
             using (AppHost.Answerer answers = Select(4, DialogResult.OK, DialogResult.OK))
@@ -147,7 +146,7 @@ namespace Tests.TriviaLadderPro
             }
         }
 
-        [Fact(Skip = Blocked)]
+        [Fact]
         public void RoutedBuzzerIsHeardAsItsNewNumber()
         {
             using (AppHost.Answerer answers = Select(4, DialogResult.OK))
@@ -165,7 +164,7 @@ namespace Tests.TriviaLadderPro
             }
         }
 
-        [Fact(Skip = Blocked)]
+        [Fact]
         public void RestoreSettingsPutsDefaultsBackButNotDuringAGame()
         {
             string settings = Path.Combine(GlobalVariables.ConfigPath, "settings.conf");
@@ -178,15 +177,16 @@ namespace Tests.TriviaLadderPro
                 Assert.Equal(0, tabs.SelectedIndex);
             }
             GlobalVariables.GameON = false;
+            GlobalVariables.isTest = true; // the program's own switch: the audience screen opens on one screen too
             using (Select(5))
             {
                 AppHost.Click(AppHost.Field<Control>(AppHost.Tab<ResetGameTab>(main), "gbtnRestore"));
-                Assert.Equal(File.ReadAllLines(Path.Combine(GlobalVariables.ApplicationPath, "Defaults", "settings.conf")), File.ReadAllLines(settings));
+                Assert.Equal(File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Defaults", "settings.conf")), File.ReadAllLines(settings));
                 Assert.Equal("Trivia Ladder Pro", Find<Label>(Application.OpenForms.OfType<SecondaryScreen>().First(), "alblSpecialText2").Text);
             }
         }
 
-        [Fact(Skip = Blocked)]
+        [Fact]
         public void AboutShowsTheProgramAndReturnsToTheTab()
         {
             Select(1).Dispose();

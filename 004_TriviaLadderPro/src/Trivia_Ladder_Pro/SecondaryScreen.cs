@@ -614,7 +614,7 @@ namespace Trivia_Ladder_Pro
             }
             else
             {
-                PlayerBackgroundURL = Path.Combine(GlobalVariables.Defaults, GlobalVariables.PlayerBackGround);
+                PlayerBackgroundURL = Path.Combine(GlobalVariables.Defaults, Path.GetFileName(GlobalVariables.PlayerBackGround));
             }
             BackgroundImage = Image.FromFile(PlayerBackgroundURL);
             BackgroundImageLayout = ImageLayout.Stretch;
@@ -626,7 +626,7 @@ namespace Trivia_Ladder_Pro
             }
             else
             {
-                LogoImageURL = Path.Combine(GlobalVariables.Defaults, GlobalVariables.GameLogoImage);
+                LogoImageURL = Path.Combine(GlobalVariables.Defaults, Path.GetFileName(GlobalVariables.GameLogoImage));
             }
 
             pbLogo.Image = Image.FromFile(LogoImageURL);
