@@ -433,7 +433,7 @@ namespace Trivia_Ladder_Pro {
         private void tabControlMain_Selected(object sender, TabControlEventArgs e) {
             if (GlobalVariables.GameON == true) {
                 getfrmGamePlay();
-                if (e.TabPage.Name == "frmGamePlay") {
+                if (e.TabPage.Name == "GamePlay") {
                     FGP.EnableKeyPress = true;
                 } else {
                     FGP.EnableKeyPress = false;
@@ -499,14 +499,14 @@ namespace Trivia_Ladder_Pro {
         }
 
         private void frmTabbedMain_MouseUp(object sender, MouseEventArgs e) {
-            if (tabControlMain.SelectedTab.Name == "frmGamePlay") {
+            if (tabControlMain.SelectedTab.Name == "GamePlay") {
                 clicks += 1;
             } else {
                 clicks = -1;
             }
 
             getfrmGamePlay();
-            if ((FGP.Visible == true) && (clicks > 0) && (tabControlMain.SelectedTab.Name == "frmGamePlay")) {
+            if ((FGP.Visible == true) && (clicks > 0) && (tabControlMain.SelectedTab.Name == "GamePlay")) {
                 clicks = 0;
             }
         }

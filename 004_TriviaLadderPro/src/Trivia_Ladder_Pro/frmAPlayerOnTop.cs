@@ -82,7 +82,6 @@ namespace Trivia_Ladder_Pro
             // 
             this.gbtnContinuePlaying.BackColor = System.Drawing.Color.MediumTurquoise;
             this.gbtnContinuePlaying.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.gbtnContinuePlaying.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.gbtnContinuePlaying.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.gbtnContinuePlaying.GlowColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
             this.gbtnContinuePlaying.InnerBorderColor = System.Drawing.Color.Teal;
@@ -132,6 +131,7 @@ namespace Trivia_Ladder_Pro
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.Black;
             this.CancelButton = this.gbtnContinuePlaying;
+            this.gbtnContinuePlaying.DialogResult = System.Windows.Forms.DialogResult.None;
             this.ClientSize = new System.Drawing.Size(431, 155);
             this.Controls.Add(this.lblInfo);
             this.Controls.Add(this.gbtnContinuePlaying);

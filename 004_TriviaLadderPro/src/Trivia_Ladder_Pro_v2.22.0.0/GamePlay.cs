@@ -128,6 +128,7 @@ namespace Trivia_Ladder_Pro
 		}
 		void usbDiv_R3DataReceived(object sender, Transceiver.RemoteEventArgs e)
         {
+		    if (InvokeRequired) { if (!IsDisposed) BeginInvoke(new EventHandler<Transceiver.RemoteEventArgs>(usbDiv_R3DataReceived), sender, e); return; }
 		    try {
 		        string bzNo = alblBuzzerNo.Text;
 		        string ansValue = alblAnswerValue.Text;
