@@ -27,6 +27,7 @@ namespace Tests.TriviaLadderPro
             WritePrizeSet("GP Long", Enumerable.Range(1, 12).Select(n => "Prize " + n).ToArray());
             File.WriteAllLines(Path.Combine(GlobalVariables.PlayerPath, "3players.db"), new[] { "Ann", "Ben", "Cid" });
             string settings = Path.Combine(GlobalVariables.ConfigPath, "settings.conf");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Defaults", "routing.conf"), Path.Combine(GlobalVariables.ConfigPath, "routing.conf"), true); // each buzzer heard as itself
             string[] lines = File.ReadAllLines(settings);
             // next question and answers at once, buzzers on with the question, penalize incorrect, not unanswered; mode 1 (Enable Buzzer)
             foreach (var line in new Dictionary<int, string> { { 0, "0" }, { 1, "True" }, { 2, "False" }, { 4, "False" }, { 6, "0" }, { 7, "True" }, { 8, "False" }, { 10, "True" }, { 11, "False" }, { 33, "True" }, { 34, "False" }, { 35, "False" } })
