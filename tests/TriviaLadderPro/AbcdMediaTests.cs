@@ -17,12 +17,7 @@ namespace Tests.TriviaLadderPro
         static readonly string[] Numbers = { "Three", "Four", "Five", "Six" };
         readonly string media = Path.Combine(AppHost.Home, "media");
 
-        public void Dispose()
-        {
-            GlobalVariables.GameON = false;
-            GlobalVariables.isTest = false;
-            AppHost.CloseAll();
-        }
+        public void Dispose() => AppHost.CloseAll();
 
         static string Question(int no, string type, string mediaString, int correct) =>
             "<Questions No=\"" + no + "\"><QNo>" + no + "</QNo><QText>Question " + no + "?</QText><QType>" + type + "</QType><Media>" + mediaString +
@@ -32,6 +27,7 @@ namespace Tests.TriviaLadderPro
         /// <summary>Writes the trivia set, a prize set and 4 players, and opens the game tab with them as GameSetupScreen does.</summary>
         GamePlay Open(string set, params string[] questions)
         {
+            AppHost.Reset();
             Directory.CreateDirectory(GlobalVariables.TriviaPath);
             Directory.CreateDirectory(GlobalVariables.PrizePath);
             Directory.CreateDirectory(GlobalVariables.PlayerPath);
@@ -66,7 +62,6 @@ namespace Tests.TriviaLadderPro
         [Fact(Skip = "hangs now and then in the full run (a modal prompt left unanswered): to fix")]
         public void ImageQuestionShowsOnBothScreensAndMaximizes()
         {
-            GlobalVariables.isTest = true;
             GamePlay game = Open("Pictures", Question(1, "Media", Png() + "^Image^0^0^0^0", 2));
             Start(game, false);
             Assert.NotNull(AppHost.Field<Panel>(Host(game), "pnlMedia").BackgroundImage);

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Trivia_Ladder_Pro;
+using Trivia_Ladder_Pro.AppCode;
 
 namespace Tests.TriviaLadderPro
 {
@@ -55,11 +56,27 @@ namespace Tests.TriviaLadderPro
             return true;
         }
 
+        /// <summary>
+        /// Puts back what the tests before may have left: the default settings and routing, no report, no game and no sets chosen;
+        /// the audience screen opens on this one monitor (the program's own isTest switch).
+        /// </summary>
+        public static void Reset()
+        {
+            foreach (string conf in new[] { "settings.conf", "routing.conf" })
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Defaults", conf), Path.Combine(GlobalVariables.ConfigPath, conf), true);
+            File.Delete(Path.Combine(GlobalVariables.ConfigPath, "report.conf"));
+            GlobalVariables.ResetVariableValues();
+            GlobalVariables.GameON = false;
+            GlobalVariables.isTest = true;
+            GlobalVariables.PlayingTriviaFile = GlobalVariables.PlayingPrizeFile = "";
+            GlobalVariables.PlayingPlayerCount = 0;
+        }
+
         /// <summary>Opens the main window as GameSetupScreen does, after the licence window.</summary>
         public static MainTabPanel OpenMainTabPanel()
         {
-            if (global::Trivia_Ladder_Pro.AppCode.GlobalVariables.PlayingPlayerCount == 0) // as GameSetupScreen's blank game
-                global::Trivia_Ladder_Pro.AppCode.GlobalVariables.PlayingPlayerCount = global::Trivia_Ladder_Pro.AppCode.GlobalVariables.MinimumPlayerCount;
+            if (GlobalVariables.PlayingPlayerCount == 0) // as GameSetupScreen's blank game
+                GlobalVariables.PlayingPlayerCount = GlobalVariables.MinimumPlayerCount;
             MainTabPanel main = new MainTabPanel();
             main.Show();
             Pump(200);
@@ -127,12 +144,12 @@ namespace Tests.TriviaLadderPro
                     item.Add(new System.Xml.Linq.XElement(i < 5 ? Fields[i] : i == values.Length - 1 ? "Correct" : "Answer" + (i - 4), values[i]));
                 root.Add(item);
             }
-            root.Save(Path.Combine(global::Trivia_Ladder_Pro.AppCode.GlobalVariables.TriviaPath, name + ".db"));
+            root.Save(Path.Combine(GlobalVariables.TriviaPath, name + ".db"));
         }
 
         /// <summary>Writes Prizes/name.db, the top step first.</summary>
         public static void WritePrizeSet(string name, params string[] prizes) =>
-            File.WriteAllLines(Path.Combine(global::Trivia_Ladder_Pro.AppCode.GlobalVariables.PrizePath, name + ".db"), prizes);
+            File.WriteAllLines(Path.Combine(GlobalVariables.PrizePath, name + ".db"), prizes);
 
         /// <summary>The caption and message of a message box, or the caption of a dialog.</summary>
         public static string DialogText(Form dialog)

@@ -27,14 +27,12 @@ namespace Tests.TriviaLadderPro
             WritePrizeSet("GP Long", Enumerable.Range(1, 12).Select(n => "Prize " + n).ToArray());
             File.WriteAllLines(Path.Combine(GlobalVariables.PlayerPath, "3players.db"), new[] { "Ann", "Ben", "Cid" });
             string settings = Path.Combine(GlobalVariables.ConfigPath, "settings.conf");
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Defaults", "routing.conf"), Path.Combine(GlobalVariables.ConfigPath, "routing.conf"), true); // each buzzer heard as itself
+            Reset(); // each buzzer heard as itself
             string[] lines = File.ReadAllLines(settings);
             // next question and answers at once, buzzers on with the question, penalize incorrect, not unanswered; mode 1 (Enable Buzzer)
             foreach (var line in new Dictionary<int, string> { { 0, "0" }, { 1, "True" }, { 2, "False" }, { 4, "False" }, { 6, "0" }, { 7, "True" }, { 8, "False" }, { 10, "True" }, { 11, "False" }, { 33, "True" }, { 34, "False" }, { 35, "False" } })
                 lines[line.Key] = line.Value;
             File.WriteAllLines(settings, lines);
-            GlobalVariables.isTest = true;  // the audience screen opens on this one monitor
-            GlobalVariables.GameON = false;
             GlobalVariables.PlayingTriviaFile = trivia;
             GlobalVariables.PlayingPrizeFile = prizes;
             GlobalVariables.PlayingPlayerCount = players;
@@ -44,10 +42,6 @@ namespace Tests.TriviaLadderPro
         static void Done()
         {
             CloseAll();
-            GlobalVariables.isTest = false;
-            GlobalVariables.GameON = false;
-            GlobalVariables.PlayingTriviaFile = GlobalVariables.PlayingPrizeFile = "";
-            GlobalVariables.PlayingPlayerCount = 0;
         }
 
         static SecondaryScreen Audience => Application.OpenForms.OfType<SecondaryScreen>().Single(s => s.Visible);

@@ -16,18 +16,12 @@ namespace Tests.TriviaLadderPro
 
         public SettingsTabsTests()
         {
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Defaults", "settings.conf"), Path.Combine(GlobalVariables.ConfigPath, "settings.conf"), true);
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Defaults", "routing.conf"), Path.Combine(GlobalVariables.ConfigPath, "routing.conf"), true);
-            File.Delete(Path.Combine(GlobalVariables.ConfigPath, "report.conf"));
-            GlobalVariables.ResetVariableValues();
-            GlobalVariables.GameON = false;
-            GlobalVariables.isTest = true; // the program's own switch: the audience screen opens on one screen too
-            GlobalVariables.PlayingPlayerCount = GlobalVariables.MinimumPlayerCount;
+            AppHost.Reset();
             main = AppHost.OpenMainTabPanel();
             tabs = AppHost.Field<TabControl>(main, "tabControlMain");
         }
 
-        public void Dispose() { AppHost.CloseAll(); GlobalVariables.isTest = false; }
+        public void Dispose() => AppHost.CloseAll();
 
         AppHost.Answerer Select(int tab, params DialogResult[] answers)
         {

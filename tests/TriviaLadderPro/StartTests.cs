@@ -10,6 +10,8 @@ namespace Tests.TriviaLadderPro
 {
     public class StartTests
     {
+        public StartTests() => Reset();
+
         [Fact]
         public void TheStartShowsTheLicenceWindowWhichRefusesABadAddressAndEveryKey() => Ui(() =>
         {

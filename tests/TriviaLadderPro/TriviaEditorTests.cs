@@ -20,6 +20,7 @@ namespace Tests.TriviaLadderPro
 
         public TriviaEditorTests()
         {
+            Reset();
             main = OpenMainTabPanel();
             Field<TabControl>(main, "tabControlMain").SelectedIndex = 2;
             Pump(100);
