@@ -58,9 +58,10 @@ namespace Tests.TriviaLadderPro
             }
         }
 
-        [Fact(Skip = "hangs: the name prompt (Special.InputBox) is not answered by AppHost yet")]
+        [Fact]
         public void PrizeSetIsMadeSavedReloadedAndDiscarded()
         {
+            File.Delete(Path.Combine(GlobalVariables.PrizePath, "Cash.db")); // a new set's name is not yet listed
             using (AppHost.Answerer answers = Select(3, DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.OK))
             {
                 PrizeSettingsTab tab = AppHost.Tab<PrizeSettingsTab>(main);
@@ -68,7 +69,7 @@ namespace Tests.TriviaLadderPro
                 ComboBox sets = AppHost.Field<ComboBox>(tab, "cmbPrizeSet");
                 Control newSet = AppHost.Field<Control>(tab, "gbtnNewPrize");
                 answers.Before = dialog => NameIt(dialog, "Cash");
-                AppHost.Click(newSet);
+                Assert.True(AppHost.WaitUntil(() => newSet.Text == "Discard")); // with no prize set chosen the tab asks a new set's name
                 answers.Before = null;
                 Assert.Equal(7, steps.Controls.Count);
                 Assert.Equal("Discard", newSet.Text);
@@ -87,10 +88,10 @@ namespace Tests.TriviaLadderPro
                 Assert.Equal("$800", ((ucPrizeContent)steps.Controls[0]).PrizeText);
 
                 int asked = answers.Texts.Count;
-                AppHost.Click(newSet);
                 answers.Before = dialog => NameIt(dialog, "Other");
-                AppHost.WaitUntil(() => newSet.Text == "Discard");
+                AppHost.Click(newSet);
                 answers.Before = null;
+                Assert.Equal("Discard", newSet.Text);
                 AppHost.Click(newSet);
                 Assert.Equal(asked + 2, answers.Texts.Count); // the name, the minimum steps note; Discard asks nothing
                 Assert.Equal("New Prize Set", newSet.Text);

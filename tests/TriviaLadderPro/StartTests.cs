@@ -70,12 +70,15 @@ namespace Tests.TriviaLadderPro
                 Assert.True(Directory.Exists(folder), folder);
             MainTabPanel main = OpenMainTabPanel();
             TabControl tabs = Field<TabControl>(main, "tabControlMain");
-            using (Answer(DialogResult.OK, DialogResult.OK))
+            using (var answers = Answer(DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.OK))
+            {
                 for (int i = 0; i < tabs.TabCount; i++)
                 {
                     tabs.SelectedIndex = i;
                     Pump(100);
                 }
+                Assert.True(WaitUntil(() => answers.Texts.Last().EndsWith(StringResources.Errors.NameCannotBeBlank))); // the prize tab asks a new set's name: left blank
+            }
             Assert.True(main.Visible);
             CloseAll();
         });

@@ -66,11 +66,13 @@ namespace Tests.TriviaLadderPro
                 .Select(q => q.ChildNodes.Cast<XmlNode>().Select(n => n.Name + "=" + n.InnerText).ToArray()).ToArray();
         }
 
-        [Fact(Skip = "hangs now and then in the full run (a modal prompt left unanswered): to fix")]
+        [Fact]
         public void NewSetIsWrittenAfterItsNameIsAccepted()
         {
             using (Answerer a = Answer(DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.OK))
             {
+                File.Delete(Path.Combine(GlobalVariables.TriviaPath, "Quiz Night.db")); // not yet an existing name
+                Functions.LoadTriviaFiles((ComboBox)C("cmbTriviaSet"), "Select Trivia Set");
                 a.Before = InputName("", "9 Lives", "Quiz Night");
                 Press("gbtnNewTrivia");
                 Fill("Capital of France?", "BuzzIn", 1, "Paris");
@@ -100,7 +102,7 @@ namespace Tests.TriviaLadderPro
         static string BuzzIn(string question, string answer, string type = "Standard", string media = "") =>
             "<QText>" + question + "</QText><QType>" + type + "</QType><Media>" + media + "</Media><AnswerType>BuzzIn</AnswerType><Answer1>" + answer + "</Answer1><Correct>1</Correct>";
 
-        [Fact(Skip = "hangs now and then in the full run (a modal prompt left unanswered): to fix")]
+        [Fact]
         public void OpenedSetIsBrowsedEditedAndSaved()
         {
             WriteSet("Capitals", BuzzIn("France?", "Paris"), BuzzIn("Spain?", "Madrid"), BuzzIn("Italy?", "Rome"));
@@ -141,6 +143,7 @@ namespace Tests.TriviaLadderPro
         static string WriteWorkbook(string name, params string[][] rows)
         {
             string file = Path.Combine(Home, name + ".xlsx");
+            File.Delete(file);
             const string pkg = "http://schemas.openxmlformats.org/package/2006/relationships", doc = "http://schemas.openxmlformats.org/officeDocument/2006/relationships";
             string sheet = string.Concat(rows.Select(r => "<row>" + string.Concat(r.Select(c => "<c t=\"inlineStr\"><is><t>" + c + "</t></is></c>")) + "</row>"));
             using (ZipArchive zip = ZipFile.Open(file, ZipArchiveMode.Create))
@@ -164,12 +167,13 @@ namespace Tests.TriviaLadderPro
             return true;
         };
 
-        [Fact(Skip = "hangs now and then in the full run (a modal prompt left unanswered): to fix")]
+        [Fact]
         public void ExcelWorkbookBecomesANewSet()
         {
             string header = "QText QType Media AnswerType Answer1 Answer2 Answer3 Answer4 Correct";
             string quiz = WriteWorkbook("Pub Quiz", header.Split(' '), new[] { "2+2?", "Standard", "", "MultipleChoice", "3", "4", "5", "6", "2" },
                 new[] { "Capital of Peru?", "Standard", "", "BuzzIn", "Lima", "1" });
+            File.Delete(Path.Combine(GlobalVariables.TriviaPath, "Pub Quiz.db"));
             string empty = WriteWorkbook("Empty", header.Split(' '), new[] { "No answers", "Standard", "", "BuzzIn" });
             using (Answerer a = Answer(DialogResult.OK, DialogResult.OK))
             {
@@ -199,7 +203,7 @@ namespace Tests.TriviaLadderPro
             return file;
         }
 
-        [Fact(Skip = "hangs now and then in the full run (a modal prompt left unanswered): to fix")]
+        [Fact]
         public void MissingMediaIsLocatedOrKept()
         {
             string song = WriteWav("song.wav"), gone = Path.Combine(Home, "moved.wav");
