@@ -6,6 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Trivia_Ladder_Pro;
 using Trivia_Ladder_Pro.AppCode;
+using Vlc.DotNet.Forms;
 using Wireless;
 using Xunit;
 
@@ -59,7 +60,7 @@ namespace Tests.TriviaLadderPro
         static ucShowTriviaInText Host(GamePlay game) => game.GetSet_ucShowTriviaInText;
         static ucShowTriviaInText Audience() => Application.OpenForms.OfType<SecondaryScreen>().First().GetSet_ucShowTriviaInText;
 
-        [Fact(Skip = "hangs now and then in the full run (a modal prompt left unanswered): to fix")]
+        [Fact]
         public void ImageQuestionShowsOnBothScreensAndMaximizes()
         {
             GamePlay game = Open("Pictures", Question(1, "Media", Png() + "^Image^0^0^0^0", 2));
@@ -76,6 +77,80 @@ namespace Tests.TriviaLadderPro
             Assert.NotNull(AppHost.Field<Panel>(max, "pnlImage").BackgroundImage);
             AppHost.Click(resize);
             Assert.Empty(Application.OpenForms.OfType<MaxMedia>());
+        }
+
+        static T Of<T>(object owner, string name) => AppHost.Field<T>(owner, name);
+
+        [Fact]
+        public void MusicAndVideoPlayTheirPartAndReplayAndMaximize()
+        {
+            string wav = TriviaEditorTests.WriteWav("clip.wav");
+            GamePlay game = Open("Clips", Question(1, "Media", wav + "^Music^80^0:0:0.2^0:0:0.5^2.00", 1), Question(2, "Media", wav + "^Video^60^0:0:0.1^0:0:0.6^1.00", 2));
+            GlobalVariables.IsShowAnswerTogather = true; // no pauses between the answers: the audience's clip still plays when the host's starts
+            GlobalVariables.IsShowAnswerWithDelay = false;
+            Start(game, false);
+            VlcControl music = Of<VlcControl>(Host(game), "vlcMediaPlayer");
+            Assert.True(music.IsPlaying);
+            Assert.Equal(2f, music.Rate);
+            Assert.Equal(80, music.AudioProperties.Volume);
+            Assert.True(music.Time >= TimeSpan.FromSeconds(0.2));
+            Assert.False(Of<VlcControl>(Audience(), "vlcMediaPlayer").IsPlaying);
+            Assert.Equal("0:0:0.500", Of<Control>(Host(game), "alblRunTime").Text);
+            Button replay = Of<Button>(Host(game), "btnReplay");
+            Assert.True(AppHost.WaitUntil(() => replay.Visible)); // stopped after 0.5 s of the clip, at double speed
+            Assert.False(music.IsPlaying);
+            Assert.True(AppHost.WaitUntil(() => Of<Control>(Host(game), "alblCurrentTime").Text == "0:0:0.500"));
+            AppHost.Click(replay);
+            Assert.True(music.IsPlaying && !replay.Visible);
+
+            AppHost.Click(AppHost.Field<Control>(game, "gbtnSkipThis"));
+            Assert.True(AppHost.WaitUntil(() => Host(game) != null && Of<VlcControl>(Host(game), "vlcMediaPlayer").Visible));
+            VlcControl host = Of<VlcControl>(Host(game), "vlcMediaPlayer"), audience = Of<VlcControl>(Audience(), "vlcMediaPlayer");
+            Assert.True(host.IsPlaying && audience.IsPlaying);
+            Assert.Equal(new[] { 60, 0 }, new[] { host.AudioProperties.Volume, audience.AudioProperties.Volume });
+            AppHost.Pump(150);
+            AppHost.Click(Of<Button>(Host(game), "btnResize"));
+            MaxMedia max = Application.OpenForms.OfType<MaxMedia>().Single();
+            Assert.Same(Application.OpenForms.OfType<SecondaryScreen>().First(), max.Owner);
+            Assert.InRange(Of<VlcControl>(max, "vlcVideoPlayer").Time.TotalSeconds, 0.2, host.Time.TotalSeconds); // from the current time
+            replay = Of<Button>(Host(game), "btnReplay");
+            Assert.True(AppHost.WaitUntil(() => replay.Visible));
+            Assert.Empty(Application.OpenForms.OfType<MaxMedia>());
+            Assert.False(host.IsPlaying || audience.IsPlaying);
+            AppHost.Click(replay);
+            Assert.True(host.IsPlaying && audience.IsPlaying);
+        }
+
+        [Fact]
+        public void MissingMediaShowsNoMediaAndTheLocatedPathIsSaved()
+        {
+            string gone = Path.Combine(media, "gone.png"), png = Png(), lost = Path.Combine(media, "lost.avi") + "^Video^100^0:0:0.0^0:0:1.0^1.00";
+            GamePlay game = Open("Mixed", Question(1, "Media", lost, 1), Question(2, "Standard", "", 3), Question(3, "Media", gone + "^Image^0^0^0^0", 4));
+            using (AppHost.Answerer answers = AppHost.Answer(DialogResult.No, DialogResult.Yes, DialogResult.OK))
+            {
+                answers.Before = d =>
+                {
+                    if (d is SelectTriviaSet)
+                    {
+                        ComboBox list = AppHost.Field<ComboBox>(d, "cmbTriviaSet");
+                        list.SelectedIndex = list.FindStringExact("Mixed");
+                        AppHost.Click(AppHost.Field<Control>(d, "gbtnOK"));
+                    }
+                    if (d is LocateMissingMediaDialog) ((LocateMissingMediaDialog)d).MediaPath = png;
+                    return d is SelectTriviaSet;
+                };
+                AppHost.Click(AppHost.Field<Control>(game, "gbtnGetTrivia"));
+                Assert.Equal(4, answers.Texts.Count);
+            }
+            var saved = System.Xml.Linq.XElement.Load(Path.Combine(GlobalVariables.TriviaPath, "Mixed.db")).Elements("Questions").Select(q => q.Elements().Select(e => e.Value).ToArray()).ToArray();
+            Assert.Equal(new[] { "2", "Question 2?", "Standard", "", "MultipleChoice", "Three", "Four", "Five", "Six", "3" }, saved[1]);
+            Assert.Equal(new[] { lost, png + "^Image^0^0^0^0" }, new[] { saved[0][3], saved[2][3] });
+
+            Start(game, false);
+            Size none = Trivia_Ladder_Pro.Properties.Resources.nomedia.Size;
+            Assert.Equal(none, AppHost.Field<Panel>(Host(game), "pnlMedia").BackgroundImage.Size);
+            Assert.Equal(none, AppHost.Field<Panel>(Audience(), "pnlMedia").BackgroundImage.Size);
+            Assert.False(Of<VlcControl>(Host(game), "vlcMediaPlayer").Visible);
         }
     }
 }

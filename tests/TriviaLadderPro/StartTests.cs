@@ -70,12 +70,15 @@ namespace Tests.TriviaLadderPro
                 Assert.True(Directory.Exists(folder), folder);
             MainTabPanel main = OpenMainTabPanel();
             TabControl tabs = Field<TabControl>(main, "tabControlMain");
-            using (Answer(DialogResult.OK, DialogResult.OK))
+            using (Answer(DialogResult.OK, DialogResult.OK, DialogResult.Cancel))
+            {
                 for (int i = 0; i < tabs.TabCount; i++)
                 {
                     tabs.SelectedIndex = i;
                     Pump(100);
                 }
+                Pump(1100); // the prize tab asks for a new set's name a second after it opens: answered here, not in the next test
+            }
             Assert.True(main.Visible);
             CloseAll();
         });

@@ -188,7 +188,7 @@ namespace Tests.TriviaLadderPro
         }
 
         /// <summary>One second of silent 8 kHz mono 8-bit PCM with a valid RIFF header.</summary>
-        static string WriteWav(string name)
+        internal static string WriteWav(string name)
         {
             string file = Path.Combine(Home, name);
             using (BinaryWriter w = new BinaryWriter(File.Create(file)))

@@ -42,7 +42,7 @@ namespace GraphicsLib
         public float GetFontSize()
         {
             Size area = ClientSize - Padding.Size;
-            if (area.Width <= 0 || area.Height <= 0 || string.IsNullOrEmpty(Text)) return Font.Size;
+            if (IsDisposed || area.Width <= 0 || area.Height <= 0 || string.IsNullOrEmpty(Text)) return Font.Size;
             float low = 1F, high = Math.Max(1F, area.Height);
             using (Graphics g = CreateGraphics())
                 while (high - low > 0.5F)

@@ -431,6 +431,7 @@ namespace Trivia_Ladder_Pro
 
                     try
                     {
+                        if (!File.Exists(mediaString)) throw new FileNotFoundException(mediaString); // VLC plays nothing of a missing file: the "no media" image instead
                         PlayMusic(media, StartTimeTS, EndTimeOffsetTS, speed, Volume, true, isMute, true);
                     }
                     catch
