@@ -254,7 +254,7 @@ namespace Trivia_Ladder_Pro
                 {
                     SummaryScreen2 p = (SummaryScreen2)frm;
 
-                    p.Close();
+                    p.Dispose();
 
                     break;
                 }

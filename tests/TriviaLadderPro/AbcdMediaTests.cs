@@ -59,6 +59,110 @@ namespace Tests.TriviaLadderPro
         static ucShowTriviaInText Host(GamePlay game) => game.GetSet_ucShowTriviaInText;
         static ucShowTriviaInText Audience() => Application.OpenForms.OfType<SecondaryScreen>().First().GetSet_ucShowTriviaInText;
 
+        static string[] Identifiers(GamePlay game, string panel) => game.Controls.Find(panel, true).SelectMany(p => p.Controls.OfType<ucPlayerIdentifier>()).Select(p => p.PlayerName).ToArray();
+
+        static string[] OnLadder(GamePlay game) =>
+            AppHost.Field<Panel>(game, "pnlPrizeContainer").Controls[0].Controls.OfType<ucShowPrize>().SelectMany(p => p.ReturnGamePlayers()).Select(p => p.PlayerName).ToArray();
+
+        static string Column(Form summary, string panel) =>
+            string.Join(",", AppHost.Field<Control>(summary, panel).Controls.OfType<ucSummaryPlayer>().Skip(1).Select(p => p.PlayerName + ":" + p.PlayerAnswer));
+
+        /// <summary>Holds a key down as the keyboard stand-in sees it.</summary>
+        static void Key(string key, bool down)
+        {
+            Type keyboard = typeof(System.Windows.Input.Keyboard);
+            object value = Enum.Parse(keyboard.GetMethod("IsKeyDown").GetParameters()[0].ParameterType, key);
+            object keys = keyboard.GetField("down", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+            keys.GetType().GetMethod(down ? "Add" : "Remove").Invoke(keys, new[] { value });
+        }
+
+        [System.Runtime.InteropServices.DllImport("libX11")]
+        static extern int XSetInputFocus(IntPtr display, IntPtr window, int revertTo, IntPtr time);
+
+        /// <summary>Gives the window the keyboard focus as a click on it does (there is no window manager under Xvfb).</summary>
+        static void Focus(Form form)
+        {
+            System.Reflection.Assembly forms = typeof(Form).Assembly;
+            object hwnd = forms.GetType("System.Windows.Forms.Hwnd").GetMethod("ObjectFromHandle").Invoke(null, new object[] { form.Handle });
+            IntPtr display = (IntPtr)forms.GetType("System.Windows.Forms.XplatUIX11").GetField("DisplayHandle", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+            XSetInputFocus(display, (IntPtr)hwnd.GetType().GetProperty("WholeWindow").GetValue(hwnd), 2, IntPtr.Zero);
+            Assert.True(AppHost.WaitUntil(() => Form.ActiveForm == form));
+        }
+
+        /// <summary>Runs until the condition, doing the action to each summary screen as it is open (they are modal in a timer's tick).</summary>
+        static void WhileSummary(Func<bool> until, Action<Form> action)
+        {
+            using (Timer reader = new Timer { Interval = 50 })
+            {
+                var seen = new HashSet<Form>();
+                reader.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => (f is SummaryScreen || f is SummaryScreen2) && f.Visible && seen.Add(f)).ToList()) action(f); };
+                reader.Start();
+                Assert.True(AppHost.WaitUntil(until, 20000));
+            }
+        }
+
+        [Fact]
+        public void AbcdKeypadTakesEachPlayersFirstLetterFromTheReceiverOrTheKeyboard()
+        {
+            GamePlay game = Open("Keypad", Question(1, "Standard", "", 2));
+            Start(game, true);
+            Transceiver.FakeBuzzIn(2, Buttons.A);
+            Transceiver.FakeBuzzIn(1, Buttons.B);
+            Transceiver.FakeBuzzIn(1, Buttons.C);
+            Assert.True(AppHost.WaitUntil(() => Identifiers(game, "flpResponded").Length == 2));
+            Focus(Application.OpenForms.OfType<MainTabPanel>().First());
+            Key("D3", true);
+            Assert.True(AppHost.WaitUntil(() => AppHost.Field<Control>(game, "alblBuzzerNo").Text == "3"));
+            Key("D3", false);
+            Key("B", true);
+            Assert.True(AppHost.WaitUntil(() => Identifiers(game, "flpResponded").Length == 3));
+            Key("B", false);
+            AppHost.Pump(300);
+            Assert.Equal(new[] { "Ann", "Bob", "Cat" }, Identifiers(game, "flpResponded"));
+            Assert.Equal(new[] { "Dan" }, Identifiers(game, "flpNotResponded"));
+            Assert.Equal(new[] { "1", "2", "3" }, AppHost.Field<List<List<string>>>(game, "SummaryData").Select(l => l[0]).OrderBy(n => n));
+            Assert.Equal("BAB", string.Concat(AppHost.Field<List<List<string>>>(game, "SummaryData").OrderBy(l => l[0]).Select(l => l[2])));
+            Assert.NotNull(AppHost.Field<Panel>(Application.OpenForms.OfType<SecondaryScreen>().First(), "pnlLadder").BackgroundImage);
+        }
+
+        [Fact]
+        public void AbcdSummaryScreensListTheAnswersCloseByThemselvesAndMoveTheRightAnswersUp()
+        {
+            GamePlay game = Open("Summary", Question(1, "Standard", "", 2), Question(2, "Standard", "", 3));
+            Start(game, true);
+            GlobalVariables.ShowSummaryScreenAfter = 1;
+            GlobalVariables.SummaryScreenStayDelay = 1;
+            Transceiver.FakeBuzzIn(1, Buttons.B);
+            Transceiver.FakeBuzzIn(2, Buttons.A);
+            var shown = new List<string>();
+            WhileSummary(() => OnLadder(game).Length > 0, f => shown.Add(f.GetType().Name + " " + AppHost.Field<Control>(f, "alblAnswer").Text + " " + Column(f, "flpCorrectContainer") + " / " + Column(f, "flpInCorrectContainer")));
+            Assert.Equal(new[] { "SummaryScreen B: Four Ann:B / Bob:A", "SummaryScreen2 B: Four Ann:B / Bob:A" }, shown.OrderBy(s => s));
+            Assert.Equal(new[] { "Ann" }, OnLadder(game));
+            Assert.True(AppHost.WaitUntil(() => !Application.OpenForms.OfType<SummaryScreen2>().Any()), "the audience's summary closes with the host's");
+            Assert.True(AppHost.WaitUntil(() => AppHost.Field<Control>(game, "alblCurrentQNo").Text == "2"));
+            Assert.Equal("", AppHost.Field<Control>(Application.OpenForms.OfType<SecondaryScreen>().First(), "alblShowTimer").Text);
+        }
+
+        [Fact]
+        public void AbcdCloseSkipsTheQuestionAndAStayDelayOfZeroScoresWithoutTheScreens()
+        {
+            GamePlay game = Open("Skip", Question(1, "Standard", "", 2), Question(2, "Standard", "", 3), Question(3, "Standard", "", 1));
+            Start(game, true);
+            GlobalVariables.ShowSummaryScreenAfter = 1;
+            GlobalVariables.SummaryScreenStayDelay = 30;
+            Transceiver.FakeBuzzIn(3, Buttons.B);
+            WhileSummary(() => AppHost.Field<Control>(game, "alblCurrentQNo").Text == "2", f => { if (f is SummaryScreen) AppHost.Click(AppHost.Field<Control>(f, "gbtnClose")); });
+            Assert.Empty(OnLadder(game));
+            Assert.True(AppHost.WaitUntil(() => game.EnableKeyPress && !Application.OpenForms.OfType<SummaryScreen2>().Any()));
+
+            GlobalVariables.SummaryScreenStayDelay = 0;
+            Transceiver.FakeBuzzIn(4, Buttons.C);
+            var shown = new List<Form>();
+            WhileSummary(() => OnLadder(game).Length > 0, shown.Add);
+            Assert.Equal(new[] { "Dan" }, OnLadder(game));
+            Assert.Empty(shown);
+        }
+
         [Fact(Skip = "hangs now and then in the full run (a modal prompt left unanswered): to fix")]
         public void ImageQuestionShowsOnBothScreensAndMaximizes()
         {

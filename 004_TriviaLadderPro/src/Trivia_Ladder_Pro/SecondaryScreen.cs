@@ -850,6 +850,7 @@ namespace Trivia_Ladder_Pro
         public void StartSummaryScreenCountDown()
         {
             timerSummary.Interval = 1000;
+            t = GlobalVariables.ShowSummaryScreenAfter; // the setting as it is now (the options tab changes it during the session)
             timerSummary.Enabled = true;
             timerSummary.Start();
         }
@@ -939,7 +940,7 @@ namespace Trivia_Ladder_Pro
                 else if (value == false)
                 {
                     timerSummary.Enabled = false;
-                    timerSummary.Start();
+                    alblShowTimer.Text = "";
                 }
                 c = 0;
             }

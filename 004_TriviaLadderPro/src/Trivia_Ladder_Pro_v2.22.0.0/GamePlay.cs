@@ -1743,7 +1743,9 @@ namespace Trivia_Ladder_Pro
                     {
                         if (alblBuzzerNo.Text != "0")
                         {
-							if(CorrectAns > 0)
+							if (GlobalVariables.isMode2) // typed like a letter from that player's keypad
+							{ string typed = alblBuzzerNo.Text; alblBuzzerNo.Text = "0"; usbDiv_R3DataReceived(this, new Transceiver.RemoteEventArgs(Convert.ToInt32(typed), (Buttons)Enum.Parse(typeof(Buttons), input))); }
+							else if(CorrectAns > 0)
 							{
 								if (Functions.NumToChar(CorrectAns) == input)
 								{
