@@ -225,5 +225,45 @@ namespace Tests.TriviaLadderPro
             }
             Assert.Equal(new[] { song, gone }, Questions("Songs").Select(q => q[3].Split('=', '^')[1]));
         }
+
+        [Fact]
+        public void MediaSettingsAreWrittenIntoTheQuestion()
+        {
+            string song = WriteWav("tune.wav"), shown = null;
+            File.Delete(Path.Combine(GlobalVariables.TriviaPath, "Tunes.db")); // left by an earlier run
+            Functions.LoadTriviaFiles((ComboBox)C("cmbTriviaSet"), "Select Trivia Set");
+            using (Answerer a = Answer(DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.OK))
+            {
+                a.Before = f =>
+                {
+                    if (f.Text == "Supported Media") // the folder button's file dialog: the user types the file and presses Open
+                    {
+                        f.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.Text == "").Text = song;
+                        f.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+                        return true;
+                    }
+                    if (!(f is MediaSettingsDialog)) return InputName("Tunes")(f);
+                    if (shown != null) return true;
+                    shown = Field<Control>(f, "txtFileName").Text + " " + Field<Control>(f, "txtDuration").Text;
+                    SeekBar bar = Field<SeekBar>(f, "sbMedia");
+                    bar.UpperLimit = 0.8f;
+                    bar.LowerLimit = bar.Value = 0.05f;
+                    Call(f, "sbMedia_Seek", SeekBar.SeekFlag.Start); // as the seek bar raises it when the user drags its ends
+                    Call(f, "sbMedia_Seek", SeekBar.SeekFlag.End);
+                    Field<MyTrackBar.MyTrackBar>(f, "mtbVolume").ActValue = 60;
+                    Field<NumericUpDown>(f, "nudPlaySpeed").Value = 1.25M;
+                    f.BeginInvoke((Action)(() => { Click(Field<Control>(f, "gbtnPlayPause")); Click(Field<Control>(f, "gbtnRestart")); Click(Field<Control>(f, "gbtnSave")); }));
+                    return true;
+                };
+                Press("gbtnNewTrivia");
+                C("txtQuestionText").Text = "Name this tune";
+                ((ComboBox)C("cmbQuestionType")).SelectedItem = "Media";
+                Press("gbtnFolder");
+                Press("gbtnEdit");
+                Press("gbtnSaveTrivia");
+            }
+            Assert.Equal("tune.wav 0:0:1.000", shown);
+            Assert.Equal("Media=" + song + "^Music^60^0:0:0.050^0:0:0.750^1.25", Questions("Tunes")[0][3]);
+        }
     }
 }

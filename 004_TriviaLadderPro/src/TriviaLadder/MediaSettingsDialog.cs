@@ -80,7 +80,7 @@ namespace Trivia_Ladder_Pro {
 
                     VlcMediaPlayer.Stop();
 
-                    txtDuration.Text = string.Format("{0}:{1}:{2}.{3}", tsDuration.Hours, tsDuration.Minutes,
+                    txtDuration.Text = string.Format("{0}:{1}:{2}.{3:000}", tsDuration.Hours, tsDuration.Minutes,
                         tsDuration.Seconds, tsDuration.Milliseconds);
 
                     txtRunTime.Text = txtDuration.Text;
@@ -154,7 +154,7 @@ namespace Trivia_Ladder_Pro {
                         txtArtistName.Text = tlibMusic.Tag.AlbumArtists[0].ToString();
                         txtTitle.Text = tlibMusic.Tag.Title.ToString();
                         var ts = tlibMusic.Properties.Duration;
-                        txtDuration.Text = string.Format("{0}:{1}:{2}.{3}", ts.Hours, ts.Minutes, ts.Seconds, ts.Milliseconds);
+                        txtDuration.Text = string.Format("{0}:{1}:{2}.{3:000}", ts.Hours, ts.Minutes, ts.Seconds, ts.Milliseconds);
                     }
                     catch {
                         txtAlbumName.Text = "";
@@ -244,6 +244,7 @@ namespace Trivia_Ladder_Pro {
 
             if (!paused) {
                 VlcMediaPlayer.Play(m);
+                VlcMediaPlayer.Time = TimeSpan.Parse(txtStartTime.Text);
             }
         }
 
@@ -270,7 +271,7 @@ namespace Trivia_Ladder_Pro {
 
             switch (Flag) {
                 case SeekBar.SeekFlag.Start:
-                    txtStartTime.Text = string.Format("{0}:{1}:{2}.{3}", tsStart.Hours, tsStart.Minutes, tsStart.Seconds, tsStart.Milliseconds);
+                    txtStartTime.Text = string.Format("{0}:{1}:{2}.{3:000}", tsStart.Hours, tsStart.Minutes, tsStart.Seconds, tsStart.Milliseconds);
                     txtStartTime.Refresh();
                     break;
                 case SeekBar.SeekFlag.Current:
@@ -279,7 +280,7 @@ namespace Trivia_Ladder_Pro {
                 case SeekBar.SeekFlag.End:
                     TimeSpan tsDiff = (tsEnd - tsStart);
 
-                    txtRunTime.Text = string.Format("{0}:{1}:{2}.{3}", tsDiff.Hours, tsDiff.Minutes, tsDiff.Seconds, tsDiff.Milliseconds);
+                    txtRunTime.Text = string.Format("{0}:{1}:{2}.{3:000}", tsDiff.Hours, tsDiff.Minutes, tsDiff.Seconds, tsDiff.Milliseconds);
                     txtRunTime.Refresh();
                     break;
             }
@@ -305,7 +306,7 @@ namespace Trivia_Ladder_Pro {
             EnableDisable(false);
             sbMedia.Value = sbMedia.LowerLimit;
             var ts = TimeSpan.Parse(txtStartTime.Text);
-            lblClock.Text = string.Format("{0}:{1}:{2}.{3}", ts.Hours, ts.Minutes, ts.Seconds, ts.Milliseconds);
+            lblClock.Text = string.Format("{0}:{1}:{2}.{3:000}", ts.Hours, ts.Minutes, ts.Seconds, ts.Milliseconds);
         }
 
         private void frmMediaSettings_FormClosing(object sender, FormClosingEventArgs e) {
@@ -324,16 +325,16 @@ namespace Trivia_Ladder_Pro {
                 }
                 else {
                     var actTime = VlcMediaPlayer.Time;
-                    lblClock.Text = string.Format("{0}:{1}:{2}.{3}", actTime.Hours, actTime.Minutes, actTime.Seconds, actTime.Milliseconds);
+                    lblClock.Text = string.Format("{0}:{1}:{2}.{3:000}", actTime.Hours, actTime.Minutes, actTime.Seconds, actTime.Milliseconds);
 
-                    txtStartTime.Text = string.Format("{0}:{1}:{2}.{3}", LLTicks.Hours, LLTicks.Minutes, LLTicks.Seconds, LLTicks.Milliseconds);
+                    txtStartTime.Text = string.Format("{0}:{1}:{2}.{3:000}", LLTicks.Hours, LLTicks.Minutes, LLTicks.Seconds, LLTicks.Milliseconds);
 
                     if (sbMedia.LowerLimit == 0 && sbMedia.UpperLimit == 1)
                         txtRunTime.Text = txtDuration.Text;
                     else {
                         TimeSpan RunTicks = ULTicks1 - LLTicks;
 
-                        txtRunTime.Text = string.Format("{0}:{1}:{2}.{3}", RunTicks.Hours, RunTicks.Minutes, RunTicks.Seconds, RunTicks.Milliseconds);
+                        txtRunTime.Text = string.Format("{0}:{1}:{2}.{3:000}", RunTicks.Hours, RunTicks.Minutes, RunTicks.Seconds, RunTicks.Milliseconds);
 
                     }
                 }

@@ -41,7 +41,7 @@ namespace Trivia_Ladder_Pro
             base.OnCreateControl();
             SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             rctTrimmed = new Rectangle(9, 7, Width - 18, 9);
-            Locs = new int[] { rctTrimmed.Left, rctTrimmed.Left, rctTrimmed.Right };
+            Locs = new int[] { (int)(dblLowerLimit * PPT) + rctTrimmed.Left, (int)(dblValue * PPT) + rctTrimmed.Left, (int)(dblUpperLimit * PPT) + rctTrimmed.Left };
             UpdateRectangles();
         }
         protected override void OnPaint(PaintEventArgs e)
