@@ -67,10 +67,13 @@ namespace Tests.Assets
             R3Controller.TimedControllerLock(5, 1);
             Assert.True(R3Controller.IsPlayerLocked(6));
             var watch = Stopwatch.StartNew();
-            while ((R3Controller.Locked || R3Controller.IsPlayerLocked(5)) && watch.ElapsedMilliseconds < 5000)
+            bool released = false; // seen unlocked once: a game left open by another test may lock the remotes again later
+            while (!released && watch.ElapsedMilliseconds < 5000)
+            {
                 Application.DoEvents();
-            Assert.False(R3Controller.IsPlayerLocked(5));
-            Assert.False(R3Controller.Locked);
+                released = !R3Controller.Locked && !R3Controller.IsPlayerLocked(5);
+            }
+            Assert.True(released);
         });
 
         [Fact]
