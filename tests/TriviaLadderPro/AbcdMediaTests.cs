@@ -109,8 +109,8 @@ namespace Tests.TriviaLadderPro
             Start(game, true);
             Transceiver.FakeBuzzIn(2, Buttons.A);
             Transceiver.FakeBuzzIn(1, Buttons.B);
+            Assert.True(AppHost.WaitUntil(() => Identifiers(game, "flpResponded").Length == 2)); // each press reaches the game on a pool thread: one at a time
             Transceiver.FakeBuzzIn(1, Buttons.C);
-            Assert.True(AppHost.WaitUntil(() => Identifiers(game, "flpResponded").Length == 2));
             Focus(Application.OpenForms.OfType<MainTabPanel>().First());
             Key("D3", true);
             Assert.True(AppHost.WaitUntil(() => AppHost.Field<Control>(game, "alblBuzzerNo").Text == "3"));
