@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Diagnostics;
+using System.Linq;
 using System.Windows.Forms;
 using Tools;
 using Xunit;
@@ -63,17 +64,20 @@ namespace Tests.Assets
         [Fact]
         public void TimedLocksReleaseThemselves() => Tests.TriviaLadderPro.AppHost.Ui(() =>
         {
-            R3Controller.TimedGlobalLock(1);
-            R3Controller.TimedControllerLock(5, 1);
-            Assert.True(R3Controller.IsPlayerLocked(6));
-            var watch = Stopwatch.StartNew();
-            bool released = false; // seen unlocked once: a game left open by another test may lock the remotes again later
-            while (!released && watch.ElapsedMilliseconds < 5000)
+            var unlocked = new ConcurrentQueue<int>(); // each release as it happens: a game left open by another test may lock the remotes again
+            EventHandler<int> heard = (s, controller) => unlocked.Enqueue(controller);
+            R3Controller.OnUnlocked += heard;
+            try
             {
-                Application.DoEvents();
-                released = !R3Controller.Locked && !R3Controller.IsPlayerLocked(5);
+                R3Controller.TimedGlobalLock(1);
+                R3Controller.TimedControllerLock(5, 1);
+                Assert.True(R3Controller.IsPlayerLocked(6));
+                var watch = Stopwatch.StartNew();
+                while (!(unlocked.Contains(-1) && unlocked.Contains(5)) && watch.ElapsedMilliseconds < 5000)
+                    Application.DoEvents();
+                Assert.Equal(new[] { true, true }, new[] { unlocked.Contains(-1), unlocked.Contains(5) });
             }
-            Assert.True(released);
+            finally { R3Controller.OnUnlocked -= heard; }
         });
 
         [Fact]
