@@ -188,8 +188,8 @@ namespace Tests.TriviaLadderPro
         [Fact]
         public void MusicAndVideoPlayTheirPartAndReplayAndMaximize()
         {
-            string wav = TriviaEditorTests.WriteWav("clip.wav");
-            GamePlay game = Open("Clips", Question(1, "Media", wav + "^Music^80^0:0:0.2^0:0:0.5^2.00", 1), Question(2, "Media", wav + "^Video^60^0:0:0.1^0:0:0.6^1.00", 2));
+            string wav = TriviaEditorTests.WriteWav("clip.wav", 4); // parts of seconds: still playing when checked on a busy machine
+            GamePlay game = Open("Clips", Question(1, "Media", wav + "^Music^80^0:0:0.2^0:0:3.0^2.00", 1), Question(2, "Media", wav + "^Video^60^0:0:0.1^0:0:3.1^1.00", 2));
             GlobalVariables.IsShowAnswerTogather = true; // no pauses between the answers: the audience's clip still plays when the host's starts
             GlobalVariables.IsShowAnswerWithDelay = false;
             Start(game, false);
@@ -199,11 +199,11 @@ namespace Tests.TriviaLadderPro
             Assert.Equal(80, music.AudioProperties.Volume);
             Assert.True(music.Time >= TimeSpan.FromSeconds(0.2));
             Assert.False(Of<VlcControl>(Audience(), "vlcMediaPlayer").IsPlaying);
-            Assert.Equal("0:0:0.500", Of<Control>(Host(game), "alblRunTime").Text);
+            Assert.Equal("0:0:3.0", Of<Control>(Host(game), "alblRunTime").Text);
             Button replay = Of<Button>(Host(game), "btnReplay");
-            Assert.True(AppHost.WaitUntil(() => replay.Visible)); // stopped after 0.5 s of the clip, at double speed
+            Assert.True(AppHost.WaitUntil(() => replay.Visible)); // stopped at 3 s of the clip, at double speed
             Assert.False(music.IsPlaying);
-            Assert.True(AppHost.WaitUntil(() => Of<Control>(Host(game), "alblCurrentTime").Text == "0:0:0.500"));
+            Assert.True(AppHost.WaitUntil(() => Of<Control>(Host(game), "alblCurrentTime").Text == "0:0:3.0"));
             AppHost.Click(replay);
             Assert.True(music.IsPlaying && !replay.Visible);
 

@@ -112,7 +112,7 @@ namespace Tests.TriviaLadderPro
         [Fact]
         public void OptionsAreSavedAndShownOnTheAudienceScreen()
         {
-            using (AppHost.Answerer answers = Select(4, DialogResult.OK, DialogResult.OK))
+            using (AppHost.Answerer answers = Select(4, DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.OK))
             {
                 GameSettingsDialogTab tab = AppHost.Tab<GameSettingsDialogTab>(main);
                 SecondaryScreen audience = Application.OpenForms.OfType<SecondaryScreen>().First();
@@ -128,6 +128,7 @@ namespace Tests.TriviaLadderPro
 
                 string[] settings = File.ReadAllLines(Path.Combine(GlobalVariables.ConfigPath, "settings.conf"));
                 Assert.Equal("False", settings[5]);
+                Assert.Equal("25", settings[12]);
                 Assert.Equal("Friday Quiz Night", settings[17]);
                 Assert.Equal("Friday Quiz Night", Find<Label>(audience, "alblSpecialText2").Text);
                 Assert.Equal(30, Find<Label>(audience, "alblSpecialText2").Font.Size);
@@ -138,6 +139,12 @@ namespace Tests.TriviaLadderPro
                 Assert.Equal(1, AppHost.Field<NumericUpDown>(tab, "nudAnswerAfterQuestionDelay").Value);
                 AppHost.Field<ToolStripMenuItem>(tab, "resettoSavedSettingsToolStripMenuItem").PerformClick();
                 Assert.Equal(0, AppHost.Field<NumericUpDown>(tab, "nudAnswerAfterQuestionDelay").Value);
+                AppHost.Click(AppHost.Field<Control>(tab, "btnApply"));
+                tabs.SelectedIndex = 0;
+                tabs.SelectedIndex = 4;
+                AppHost.Pump();
+                AppHost.Click(AppHost.Field<Control>(AppHost.Tab<GameSettingsDialogTab>(main), "btnApply"));
+                Assert.Equal(3, answers.Texts.Count(t => t.Contains("successfully Saved and Applied")));
             }
         }
 

@@ -69,11 +69,11 @@ namespace Tests.TriviaLadderPro
         [Fact]
         public void NewSetIsWrittenAfterItsNameIsAccepted()
         {
-            using (Answerer a = Answer(DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.OK))
+            using (Answerer a = Answer(DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.OK))
             {
-                File.Delete(Path.Combine(GlobalVariables.TriviaPath, "Quiz Night.db")); // not yet an existing name
+                foreach (string set in new[] { "Quiz Night", "Quiz Day" }) File.Delete(Path.Combine(GlobalVariables.TriviaPath, set + ".db")); // not yet existing names
                 Functions.LoadTriviaFiles((ComboBox)C("cmbTriviaSet"), "Select Trivia Set");
-                a.Before = InputName("", "9 Lives", "Quiz Night");
+                a.Before = InputName("", "9 Lives", "Quiz Night", "Quiz Day");
                 Press("gbtnNewTrivia");
                 Fill("Capital of France?", "BuzzIn", 1, "Paris");
                 Press("gbtnNext");
@@ -84,8 +84,12 @@ namespace Tests.TriviaLadderPro
                 Press("gbtnSaveTrivia");
                 Press("gbtnSaveTrivia");
                 Assert.Equal(new[] { "Blank", "number at the beginning", "Quiz Night Successfully Saved" }, a.Texts.Where((t, i) => i % 2 == 1).Select(t => new[] { "Blank", "number at the beginning", "Quiz Night Successfully Saved" }.First(t.Contains)));
+                Assert.Equal("Quiz Night.db", ((ComboBox)C("cmbTriviaSet")).SelectedValue);
+                Press("gbtnNewTrivia"); // a second set starts at question 1
+                Fill("Opposite of night?", "BuzzIn", 1, "Day");
+                Press("gbtnSaveTrivia");
             }
-            Assert.Equal("Quiz Night.db", ((ComboBox)C("cmbTriviaSet")).SelectedValue);
+            Assert.Equal(new[] { "QNo=1 QText=Opposite of night? QType=Standard Media= AnswerType=BuzzIn Answer1=Day Correct=1" }, Questions("Quiz Day").Select(q => string.Join(" ", q)));
             Assert.Equal(new[] { "QNo=1 QText=Capital of France? QType=Standard Media= AnswerType=BuzzIn Answer1=Paris Correct=1",
                 "QNo=2 QText=Largest planet? QType=Standard Media= AnswerType=MultipleChoice Answer1=Mars Answer2=Venus Answer3=Jupiter Answer4=Earth Answer5=Saturn Correct=3",
                 "QNo=3 QText=Name a fruit QType=Standard Media= AnswerType=Survey Answer1=Apple Answer2=Pear Answer3=Plum Answer4=Fig Correct=0" }, Questions("Quiz Night").Select(q => string.Join(" ", q)));
@@ -175,12 +179,13 @@ namespace Tests.TriviaLadderPro
                 new[] { "Capital of Peru?", "Standard", "", "BuzzIn", "Lima", "1" });
             File.Delete(Path.Combine(GlobalVariables.TriviaPath, "Pub Quiz.db"));
             string empty = WriteWorkbook("Empty", header.Split(' '), new[] { "No answers", "Standard", "", "BuzzIn" });
-            using (Answerer a = Answer(DialogResult.OK, DialogResult.OK))
+            using (Answerer a = Answer(DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.OK))
             {
                 a.Before = f => ImportWorkbook(a.Texts.Count > 1 ? null : empty)(f);
                 Press("gbtnImportAnExcel");
                 Assert.Equal("New Trivia Set Select Trivia Set", C("gbtnNewTrivia").Text + " " + C("cmbTriviaSet").Text);
                 Assert.Contains("No usable question", a.Texts[1]);
+                Press("gbtnNewTrivia");
                 a.Before = ImportWorkbook(quiz);
                 Press("gbtnImportAnExcel");
                 Assert.Equal("Pub Quiz 2", C("cmbTriviaSet").Text + " " + Field<List<Array>>(tab, "data").Count);
@@ -191,14 +196,14 @@ namespace Tests.TriviaLadderPro
                 "QNo=2 QText=Capital of Peru? QType=Standard Media= AnswerType=BuzzIn Answer1=Lima Correct=1" }, Questions("Pub Quiz").Select(q => string.Join(" ", q)));
         }
 
-        /// <summary>One second of silent 8 kHz mono 8-bit PCM with a valid RIFF header.</summary>
-        internal static string WriteWav(string name)
+        /// <summary>Seconds of silent 8 kHz mono 8-bit PCM with a valid RIFF header.</summary>
+        internal static string WriteWav(string name, int seconds = 1)
         {
             string file = Path.Combine(Home, name);
             using (BinaryWriter w = new BinaryWriter(File.Create(file)))
             {
-                w.Write("RIFF".ToCharArray()); w.Write(36 + 8000); w.Write("WAVEfmt ".ToCharArray()); w.Write(16); w.Write((short)1); w.Write((short)1);
-                w.Write(8000); w.Write(8000); w.Write((short)1); w.Write((short)8); w.Write("data".ToCharArray()); w.Write(8000); w.Write(new byte[8000]);
+                w.Write("RIFF".ToCharArray()); w.Write(36 + 8000 * seconds); w.Write("WAVEfmt ".ToCharArray()); w.Write(16); w.Write((short)1); w.Write((short)1);
+                w.Write(8000); w.Write(8000); w.Write((short)1); w.Write((short)8); w.Write("data".ToCharArray()); w.Write(8000 * seconds); w.Write(new byte[8000 * seconds]);
             }
             return file;
         }
@@ -209,23 +214,31 @@ namespace Tests.TriviaLadderPro
             string song = WriteWav("song.wav"), gone = Path.Combine(Home, "moved.wav");
             WriteSet("Songs", BuzzIn("Name it", "moved", "Media", gone + "^Music^100^0:0:0.0^00:00:01^1.00"),
                 BuzzIn("Name this", "moved", "Media", gone + "^Music^100^0:0:0.0^00:00:01^1.00"));
-            using (Answerer a = Answer(DialogResult.Yes, DialogResult.OK, DialogResult.Yes, DialogResult.Yes, DialogResult.Yes, DialogResult.OK, DialogResult.No))
+            using (Answerer a = Answer(DialogResult.Yes, DialogResult.Yes, DialogResult.Yes, DialogResult.Yes, DialogResult.OK, DialogResult.No))
             {
+                var seen = new HashSet<Form>();
                 a.Before = f =>
                 {
+                    if (f.Text == "Choose a Media File") // Browse's file dialog: the user types the file and presses Open
+                    {
+                        f.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = song;
+                        f.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+                        return true;
+                    }
                     if (!(f is LocateMissingMediaDialog)) return false;
-                    if (a.Texts.Count == 2) ((LocateMissingMediaDialog)f).MediaPath = song;
-                    else f.BeginInvoke((Action)(() => Click(Field<Control>(f, "gbtnCancel")))); // gives up: asked whether to leave it missing
-                    return a.Texts.Count != 2;
+                    if (seen.Add(f)) // browses the first time; then gives up: asked whether to leave it missing
+                        f.BeginInvoke((Action)(() => Click(Field<Control>(f, seen.Count == 1 ? "gbtnBrowse" : "gbtnCancel"))));
+                    return true;
                 };
                 ((ComboBox)C("cmbTriviaSet")).SelectedValue = "Songs.db";
                 Pump();
                 Assert.Equal("song.wav", C("txtMedia").Text);
+                Assert.Equal(3, a.Texts.Count); // the pick is taken: not asked whether the file is still missing
                 Press("gbtnNext");
                 Press("gbtnNext");
                 Assert.Equal("moved.wav", C("txtMedia").Text);
                 Press("gbtnSaveTrivia");
-                Assert.Contains("Still Missing", a.Texts[5]);
+                Assert.Contains("Still Missing", a.Texts[6]);
             }
             Assert.Equal(new[] { song, gone }, Questions("Songs").Select(q => q[3].Split('=', '^')[1]));
         }

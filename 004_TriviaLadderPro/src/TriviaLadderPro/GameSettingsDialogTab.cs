@@ -202,7 +202,7 @@ namespace Trivia_Ladder_Pro
             nudShowAnswerWithDelay.Value = GlobalVariables.ShowNextAnswerDelay;
             cbPenalizeIncorrect.Checked = GlobalVariables.IsPenalizeIncorrect;
             cbPenalizeUnanswered.Checked = GlobalVariables.IsPenalizeUnanswered;
-            cmbShowSummaryScreenAfter.SelectedValue = GlobalVariables.ShowSummaryScreenAfter;
+            cmbShowSummaryScreenAfter.SelectedValue = GlobalVariables.ShowSummaryScreenAfter.ToString();
             nudSummaryScreenStayDelay.Value = GlobalVariables.SummaryScreenStayDelay;
 
             PlayerBackGround_URL = Path.Combine(GlobalVariables.CustomImages, GlobalVariables.PlayerBackGround);
@@ -535,7 +535,7 @@ namespace Trivia_Ladder_Pro
             nudShowAnswerWithDelay.Value = 0.8m;
             cbPenalizeIncorrect.Checked = true;
             cbPenalizeUnanswered.Checked = false;
-            cmbShowSummaryScreenAfter.SelectedValue = 25;
+            cmbShowSummaryScreenAfter.SelectedValue = "25";
             nudSummaryScreenStayDelay.Value = Convert.ToDecimal (7);
             btnApply.Focus();
         }

@@ -116,10 +116,12 @@ namespace Trivia_Ladder_Pro
                     openFileDialog.InitialDirectory = Trivia_Ladder_Pro.AppCode.GlobalVariables.VideoPath;
                     break;
             }
-            this.DialogResult = openFileDialog.ShowDialog(this);
+            DialogResult dialogResult = openFileDialog.ShowDialog(this);
+            if (dialogResult == DialogResult.OK)
+                this.txtMediaPath.Text = openFileDialog.FileName;
+            this.DialogResult = dialogResult;
             if (this.DialogResult != DialogResult.OK)
                 return;
-            this.txtMediaPath.Text = openFileDialog.FileName;
             if (openFileDialog.FilterIndex == 1)
                 this.mt = "Music";
             else if (openFileDialog.FilterIndex == 2)

@@ -713,6 +713,7 @@ namespace Trivia_Ladder_Pro
                 }
 
                 data = new List<Array>();
+                RecordNumber = navRecNo = 0;
                 cmbTriviaSet.SelectedValue = "";
                 CleanQuestion(cmbAnswerType.SelectedIndex);
                 ShowInformation("Add Question No. 1", Color.DarkGreen);
@@ -870,6 +871,7 @@ namespace Trivia_Ladder_Pro
                 RecordNumber = data.Count;
                 ShowRecords(RecordNumber);
                 ShowInformation(RecordNumber.ToString() + " trivia question items(s) Imported.", Color.Green);
+                isAdd = false;
             }
             else
             {
