@@ -64,11 +64,12 @@ namespace Tests.Assets
         [Fact]
         public void TimedLocksReleaseThemselves() => Tests.TriviaLadderPro.AppHost.Ui(() =>
         {
-            var unlocked = new ConcurrentQueue<int>(); // each release as it happens: a game left open by another test may lock the remotes again
+            var unlocked = new ConcurrentQueue<int>(); // each release as it happens
             EventHandler<int> heard = (s, controller) => unlocked.Enqueue(controller);
             R3Controller.OnUnlocked += heard;
             try
             {
+                Application.DoEvents(); // gives this thread its message queue: Mono starts no WinForms timer on a thread without one
                 R3Controller.TimedGlobalLock(1);
                 R3Controller.TimedControllerLock(5, 1);
                 Assert.True(R3Controller.IsPlayerLocked(6));
