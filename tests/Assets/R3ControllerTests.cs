@@ -61,6 +61,29 @@ namespace Tests.Assets
             Assert.Equal(("pressed", "pressed"), (Press(3, "C").Heard, Press(4, "C").Heard));
         }
 
+        sealed class Heard : TraceListener
+        {
+            public readonly BlockingCollection<string> Lines = new BlockingCollection<string>();
+            public override void Write(string message) { }
+            public override void WriteLine(string message) => Lines.Add(message);
+        }
+
+        [Fact]
+        public void AHandlerThatThrowsIsReportedAndTheOthersStillHearThePress()
+        {
+            var reports = new Heard();
+            EventHandler<R3InputEventArgs> faulty = (s, e) => throw new InvalidOperationException("handler fault");
+            Trace.Listeners.Add(reports);
+            R3Controller.ButtonPressed += faulty;
+            try
+            {
+                Assert.Equal("pressed", Press(7, "A").Heard);
+                Assert.True(reports.Lines.TryTake(out var report, 5000), "no report");
+                Assert.Contains("handler fault", report);
+            }
+            finally { R3Controller.ButtonPressed -= faulty; Trace.Listeners.Remove(reports); }
+        }
+
         [Fact]
         public void TimedLocksReleaseThemselves() => Tests.TriviaLadderPro.AppHost.Ui(() =>
         {

@@ -78,7 +78,7 @@ namespace Tools
         [DllImport("hid.dll", SetLastError = true)]
         private static extern bool HidD_GetPreparsedData(SafeFileHandle hObject, ref IntPtr PreparsedData);
         [DllImport("hid.dll", SetLastError = true)]
-        private static extern bool HidD_FreePreparsedData(ref IntPtr PreparsedData);
+        private static extern bool HidD_FreePreparsedData(IntPtr PreparsedData);
         [DllImport("hid.dll", SetLastError = true)]
         private static extern Int32 HidP_GetCaps(IntPtr pPHIDP_PREPARSED_DATA, ref HIDP_CAPS myPHIDP_CAPS);
         [DllImport("hid.dll", SetLastError = true)]
@@ -151,7 +151,7 @@ namespace Tools
 
                 IntPtr PreparsedData = new IntPtr();
 
-                SafeFileHandle hFile = OpenDevice(oDetailData.devicePath);
+                using SafeFileHandle hFile = OpenDevice(oDetailData.devicePath);
 
                 if (hFile == null)
                     continue;
@@ -163,10 +163,10 @@ namespace Tools
                 HIDD_ATTRIBUTES Attributes = new HIDD_ATTRIBUTES();
 
                 HidP_GetCaps(PreparsedData, ref Capabilities);
+                HidD_FreePreparsedData(PreparsedData);
+
                 if (!HidD_GetAttributes(hFile, ref Attributes))
                     continue;
-
-                HidD_FreePreparsedData(ref PreparsedData);
 
                 if (Attributes.VendorID.Equals((short)0x03) && Attributes.ProductID.Equals((short)0x1001))
                 {
@@ -219,17 +219,30 @@ namespace Tools
         /// <param name="IAR">Async Result</param>
         private static void Listen(IAsyncResult IAR)
         {
-            fsRead.EndRead(IAR);
+            // Close may dispose and null the stream while a read is pending
+            FileStream Stream = fsRead;
+            if (Stream == null)
+                return;
 
-            if (fsRead.CanRead)
-                fsRead.BeginRead(barData, 0, barData.Length, Listen, barData);
-            else
-                throw new Exception("R3 Controller Can't Read Incoming Data");
+            // Get Copy Of Data (before the next read writes into the buffer)
+            byte[] Data;
+            try
+            {
+                Stream.EndRead(IAR);
+                Data = barData.DeepClone();
 
-            // Get Copy Of Data
-            byte[] Data = barData.DeepClone();
+                if (Stream.CanRead)
+                    Stream.BeginRead(barData, 0, barData.Length, Listen, barData);
+                else
+                    throw new Exception("R3 Controller Can't Read Incoming Data");
+            }
+            catch (Exception E) when (E is IOException || E is ObjectDisposedException || Stream != fsRead)
+            {
+                // Unplugged or closed: reading stops until the controller is opened again
+                return;
+            }
 
-            R3InputEventArgs Args = new R3InputEventArgs(barData);
+            R3InputEventArgs Args = new R3InputEventArgs(Data);
 
             if (Locked || LockedControllers.Contains(Args.Controller))
             {
@@ -245,7 +258,15 @@ namespace Tools
 
         private static void Heard(IAsyncResult IAR)
         {
-            (((System.Runtime.Remoting.Messaging.AsyncResult)IAR).AsyncDelegate as EventHandler<R3InputEventArgs>).EndInvoke(IAR);
+            try
+            {
+                (((System.Runtime.Remoting.Messaging.AsyncResult)IAR).AsyncDelegate as EventHandler<R3InputEventArgs>).EndInvoke(IAR);
+            }
+            catch (Exception E)
+            {
+                // A handler's fault is reported; thrown on this pool thread it would end the program
+                Extensions.Report(E);
+            }
         }
 
         /// <summary>
@@ -272,7 +293,8 @@ namespace Tools
         {
             get
             {
-                return (OpenDevice(_DevicePath) != null);
+                using (SafeFileHandle Handle = OpenDevice(_DevicePath))
+                    return (Handle != null);
             }
         }
 
@@ -357,7 +379,8 @@ namespace Tools
                 {
                     if (!Inserted)
                     {
-                        if (IsPresent)
+                        // No path is stored until the controller has been found once: look for it
+                        if (String.IsNullOrEmpty(_DevicePath) ? Open() : IsPresent)
                         {
                             if (!IsOpen)
                                 Open();
@@ -833,8 +856,11 @@ namespace Tools
                 IntPtr DeviceIdentifier = Marshal.AllocHGlobal(Data.Size);
                 Marshal.StructureToPtr(Data, DeviceIdentifier, true);
 
-                // Place Handle
+                // Place Handle (in place of an earlier registration)
+                if (NotificationHandle != IntPtr.Zero)
+                    UnregisterDeviceNotification(NotificationHandle);
                 NotificationHandle = RegisterDeviceNotification(WindowHandle, DeviceIdentifier, 0);
+                Marshal.FreeHGlobal(DeviceIdentifier);
             }
         }
         #endregion
