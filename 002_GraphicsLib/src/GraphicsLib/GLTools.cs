@@ -2,7 +2,9 @@ namespace GraphicsLib
 {
     using System;
     using System.Drawing;
+    using System.Drawing.Imaging;
     using System.IO;
+    using System.Linq;
     using System.Windows.Forms;
 
     internal class GLTools
@@ -42,7 +44,8 @@ namespace GraphicsLib
         {
             using (MemoryStream ms = new MemoryStream())
             {
-                img.Save(ms, img.RawFormat);
+                // A format with no encoder (a bitmap made in memory, an icon) is saved as PNG
+                img.Save(ms, ImageCodecInfo.GetImageEncoders().Any(C => C.FormatID == img.RawFormat.Guid) ? img.RawFormat : ImageFormat.Png);
                 return ms.ToArray();
             }
         }
@@ -52,10 +55,8 @@ namespace GraphicsLib
         /// </summary>
         public static Image ParseBytesToImage(byte[] bytes)
         {
-            using (MemoryStream ms = new MemoryStream(bytes))
-            {
-                return Image.FromStream(ms);
-            }
+            // The image reads from its stream as long as it lives: the stream is left open with it
+            return Image.FromStream(new MemoryStream(bytes));
         }
 #endregion
     }
