@@ -37,6 +37,14 @@ namespace Tests.MelleLor
         }
 
         [Fact]
+        public async Task GetFile_of_a_missing_file_fails_and_keeps_the_local_file()
+        {
+            string Kept = Local("kept.txt", "kept");
+            await Assert.ThrowsAsync<System.Net.WebException>(() => FTP.GetFile("missing.txt", Path.GetDirectoryName(Kept), "kept.txt"));
+            Assert.Equal("kept", File.ReadAllText(Kept));
+        }
+
+        [Fact]
         public async Task ReadFile_gives_the_files_lines()
         {
             File.WriteAllText(Path.Combine(S.FtpFolder, "read.txt"), "first\r\nsecond\r\n");

@@ -35,6 +35,13 @@ namespace Tests.MelleLor
         }
 
         [Fact]
+        public async Task Initialize_on_a_missing_table_fails_instead_of_reading_again_and_again()
+        {
+            var T = new SQLTable();
+            await Assert.ThrowsAsync<MySql.Data.MySqlClient.MySqlException>(() => T.Initialize(Servers.ConnectionFile, "Nobody", null, null));
+        }
+
+        [Fact]
         public async Task Fresh_rereads_what_Stale_kept()
         {
             using (SQLTable T = await Players("Id = @param_val_0", new object[] { 1 }))

@@ -64,13 +64,14 @@ namespace MelleLor
         {
             Adapters = new MySqlDataAdapter[Tables.Length];
             string SQLComm = "";
+            int iTable = 0;
             foreach (string Table in Tables)
             {
                 SQLComm = "SELECT * FROM " + Table + ";";
                 MySqlDataAdapter Adapter = new MySqlDataAdapter(new MySqlCommand(SQLComm));
                 Adapter.SelectCommand.CommandType = CommandType.Text;
                 Adapter.TableMappings.Add(Table, Table);
-                Adapters[Tables.ToList().IndexOf(Table)] = Adapter;
+                Adapters[iTable++] = Adapter;
             }
             await Tools.Extensions.Clock(ReadTables(), "SQL.GetTables( ... ) : SQL.ReadTables( )");
         }
@@ -79,9 +80,10 @@ namespace MelleLor
             Adapters = new MySqlDataAdapter[Tables.Length];
             object[] tParameters = null;
             string sSQLComm = null, Filter = null;
+            int iTable = -1;
             foreach (string Table in Tables)
             {
-                int iTable = Tables.ToList().IndexOf(Table);
+                iTable++;
                 Filter = Filters[iTable];
                 tParameters = Parameters[iTable];
                 sSQLComm = "SELECT * FROM " + Table + " WHERE ";
@@ -94,7 +96,7 @@ namespace MelleLor
                     for (int n = 0; n < tParameters.Length; n++)
                         Adapter.SelectCommand.Parameters.AddWithValue("@param_val_" + n, tParameters[n]);
                 Adapter.TableMappings.Add(Table, Table);
-                Adapters[Tables.ToList().IndexOf(Table)] = Adapter;
+                Adapters[iTable] = Adapter;
             }
             if (Tools.Methods.IsOnline)
                 await ReadTables();
@@ -122,6 +124,7 @@ namespace MelleLor
                 {
                     Tools.Extensions.Report(ex);
                     DS = new DataSet();
+                    throw; // reading again would fail the same way
                 }
                 await Tools.Extensions.Clock(MSQCon.CloseAsync(), "SQL.ReadTables( ) : MSQCon.CloseAsync( )");
             }
@@ -141,6 +144,7 @@ namespace MelleLor
                 {
                     foreach (MySqlDataAdapter Adapter in Adapters)
                     {
+                        Adapter.SelectCommand.Connection = MSQCon;
                         MySqlCommandBuilder builder = new MySqlCommandBuilder(Adapter);
                         Adapter.UpdateCommand = builder.GetUpdateCommand();
                         Tasks.Add(Tools.Extensions.Clock(Adapter.UpdateAsync(DS, Adapter.TableMappings.Cast<System.Data.Common.DataTableMapping>().First().SourceTable), "SQL.WriteTables( ) : Adapter.UpdateAsync( ... )"));
@@ -150,6 +154,7 @@ namespace MelleLor
                 catch (Exception ex)
                 {
                     Tools.Extensions.Report(ex);
+                    throw; // the changes were not saved
                 }
             }
         }

@@ -51,13 +51,14 @@ namespace MelleLor
 
             try
             {
-                using (var localFile = new FileStream($"{TargetDir}/{File}", FileMode.Create, FileAccess.Write))
                 using (Stream ftpStream = (await request.GetResponseAsync() as FtpWebResponse).GetResponseStream())
+                using (var localFile = new FileStream($"{TargetDir}/{File}", FileMode.Create, FileAccess.Write))
                     await ftpStream.CopyToAsync(localFile);
             }
             catch
             {
                 Console.WriteLine($"FTP.GetFile : Permissions Error or File Already exists ");
+                throw;
             }
         }
 
