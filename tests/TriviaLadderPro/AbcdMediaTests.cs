@@ -225,6 +225,80 @@ namespace Tests.TriviaLadderPro
             Assert.True(host.IsPlaying && audience.IsPlaying);
         }
 
+        /// <summary>How many handlers the control's Click runs.</summary>
+        static int ClickHandlers(Control control)
+        {
+            var events = (System.ComponentModel.EventHandlerList)typeof(System.ComponentModel.Component).GetProperty("Events", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(control);
+            Delegate click = events[typeof(Control).GetField("ClickEvent", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null)];
+            return click == null ? 0 : click.GetInvocationList().Length;
+        }
+
+        [Fact]
+        public void ReplayAfterTheVideoEndedAgainReplaysItOnce()
+        {
+            string wav = TriviaEditorTests.WriteWav("short.wav", 4);
+            GamePlay game = Open("Again", Question(1, "Media", wav + "^Video^60^0:0:0.0^0:0:0.5^1.00", 2));
+            GlobalVariables.IsShowAnswerTogather = true;
+            GlobalVariables.IsShowAnswerWithDelay = false;
+            Start(game, false);
+            Button replay = Of<Button>(Host(game), "btnReplay");
+            for (int end = 1; end <= 2; end++)
+            {
+                Assert.True(AppHost.WaitUntil(() => replay.Visible));
+                Assert.Equal(1, ClickHandlers(replay)); // one click, one replay
+                AppHost.Click(replay);
+                Assert.True(Of<VlcControl>(Host(game), "vlcMediaPlayer").IsPlaying);
+            }
+        }
+
+        [Fact]
+        public void AQuestionOfFourWordsShowsEveryWordUnderACommaDecimalCulture()
+        {
+            GamePlay game = Open("Words", Question(1, "Standard", "", 2).Replace("Question 1?", "Which number is largest?"));
+            GlobalVariables.IsShowAnswerTogather = true;
+            GlobalVariables.IsShowAnswerWithDelay = false;
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try { Start(game, false); }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+            foreach (ucShowTriviaInText shown in new[] { Host(game), Audience() })
+                Assert.Equal(new[] { "Which", "number", "is", "largest?" },
+                    AppHost.Field<Panel>(shown, "pnlQuestion").Controls[0].Text.Split(new[] { ' ', '\n' }, StringSplitOptions.RemoveEmptyEntries));
+        }
+
+        [Fact]
+        public void AMusicQuestionShownFromAWorkerThreadSetsItsControlsOnTheirOwnThread()
+        {
+            string wav = TriviaEditorTests.WriteWav("tune.wav", 2);
+            AppHost.Reset();
+            GlobalVariables.IsShowAnswerTogather = true;
+            GlobalVariables.IsShowAnswerWithDelay = false;
+            using (Form form = new Form())
+            {
+                ucShowTriviaInText shown = new ucShowTriviaInText { Dock = DockStyle.Fill };
+                form.Controls.Add(shown);
+                form.Show();
+                AppHost.Pump(100);
+                Exception error = null;
+                var worker = new System.Threading.Thread(() =>
+                {
+                    try { shown.ShowTrivia("Name this tune", new List<string> { "One", "Two" }, "MultipleChoice", wav + "^Music^80^0:0:0.0^0:0:1.0^1.00", 1, false, 0); }
+                    catch (Exception e) { error = e; }
+                });
+                bool check = Control.CheckForIllegalCrossThreadCalls;
+                Control.CheckForIllegalCrossThreadCalls = true; // as under a debugger: a control used off its thread throws
+                try
+                {
+                    worker.Start();
+                    Assert.True(AppHost.WaitUntil(() => !worker.IsAlive));
+                }
+                finally { Control.CheckForIllegalCrossThreadCalls = check; }
+                Assert.Null(error);
+                Assert.True(Of<VlcControl>(shown, "vlcMediaPlayer").IsPlaying);
+                Assert.NotNull(Of<Panel>(shown, "pnlMedia").BackgroundImage);
+            }
+        }
+
         [Fact]
         public void MissingMediaShowsNoMediaAndTheLocatedPathIsSaved()
         {

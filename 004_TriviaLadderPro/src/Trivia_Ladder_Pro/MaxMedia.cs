@@ -50,6 +50,7 @@ namespace Trivia_Ladder_Pro
             this.pnlImage.Visible = true;
 
             this.vlcVideoPlayer.Visible = false;
+            this.vlcVideoPlayer.Stop();
 
             this.pnlImage.BackColor = Color.Black;
 
@@ -58,6 +59,7 @@ namespace Trivia_Ladder_Pro
             int y = this.Height / 2 - pnlImage.Height / 2;
             this.pnlImage.Location = new Point(x, y);
             
+            if (this.pnlImage.BackgroundImage != null) this.pnlImage.BackgroundImage.Dispose();
             this.pnlImage.BackgroundImage = Image.FromFile(mediaString);
             this.pnlImage.BackgroundImageLayout = ImageLayout.Stretch;
             this.pnlImage.Anchor = AnchorStyles.None;
@@ -87,6 +89,8 @@ namespace Trivia_Ladder_Pro
         {
             if (disposing && (this.components != null))
                 this.components.Dispose();
+            if (disposing && this.pnlImage.BackgroundImage != null)
+                this.pnlImage.BackgroundImage.Dispose();
             base.Dispose(disposing);
         }
 

@@ -99,9 +99,10 @@ namespace Trivia_Ladder_Pro
         protected override void OnMouseUp(MouseEventArgs e)
         {
             base.OnMouseUp(e);
+            bool seeking = Seeking;
             _LLClicked = _SeekerClicked = _ULClicked = false;
-            OnPaint(new PaintEventArgs(this.CreateGraphics(), this.ClientRectangle));
-            if (SeekingEnded != null) SeekingEnded(this, new EventArgs());
+            using (Graphics g = this.CreateGraphics()) OnPaint(new PaintEventArgs(g, this.ClientRectangle));
+            if (seeking && SeekingEnded != null) SeekingEnded(this, new EventArgs());
         }
         protected override void OnResize(EventArgs e)
         {
@@ -117,7 +118,9 @@ namespace Trivia_Ladder_Pro
             {
                 rctTrimmed = new Rectangle(9, 7, Width - 18, 9);
                 Locs = new int[] { rctTrimmed.Left, rctTrimmed.Left, rctTrimmed.Right };
-                OnResize(e);
+                LowerLimit = dblLowerLimit;
+                Value = dblValue;
+                UpperLimit = dblUpperLimit;
             }
         }
         #endregion
@@ -134,7 +137,6 @@ namespace Trivia_Ladder_Pro
         }
         private void PaintRectangles(Graphics g)
         {
-            using (g)
             {
                 using (SolidBrush bkBrush = new SolidBrush(this.BackColor))
                 {
@@ -233,7 +235,7 @@ namespace Trivia_Ladder_Pro
                 else if (value > Value) value = Value;
                 dblLowerLimit = value;
                 Locs[0] = (int)(value * PPT) + rctTrimmed.Left;
-                OnPaint(new PaintEventArgs(CreateGraphics(), ClientRectangle));
+                using (Graphics g = CreateGraphics()) OnPaint(new PaintEventArgs(g, ClientRectangle));
                 OnPropertyChanged("LowerLimit");
             }
         }
@@ -250,7 +252,7 @@ namespace Trivia_Ladder_Pro
                 else if (value > UpperLimit) value = UpperLimit;
                 dblValue = value;
                 Locs[1] = (int)(value * PPT) + rctTrimmed.Left;
-                OnPaint(new PaintEventArgs(CreateGraphics(), ClientRectangle));
+                using (Graphics g = CreateGraphics()) OnPaint(new PaintEventArgs(g, ClientRectangle));
                 OnPropertyChanged("Value");
             }
         }
@@ -267,7 +269,7 @@ namespace Trivia_Ladder_Pro
                 else if (value < Value) value = Value;
                 dblUpperLimit = value;
                 Locs[2] = (int)(value * PPT) + rctTrimmed.Left;
-                OnPaint(new PaintEventArgs(CreateGraphics(), ClientRectangle));
+                using (Graphics g = CreateGraphics()) OnPaint(new PaintEventArgs(g, ClientRectangle));
                 OnPropertyChanged("UpperLimit");
             }
         }

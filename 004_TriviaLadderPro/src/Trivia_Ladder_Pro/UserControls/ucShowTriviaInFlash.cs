@@ -44,6 +44,7 @@ namespace Trivia_Ladder_Pro
             alblText.Glow = GlobalVariables.BorderThickness / 10;
             alblText.Text = QuestionString;
 
+            for (int i = tlpAnswers.Controls.Count - 1; i >= 0; i--) tlpAnswers.Controls[i].Dispose();
             tlpAnswers.Controls.Clear();
             tlpAnswers.RowStyles.Clear();
             tlpAnswers.RowCount = AnswerStrings.Count;

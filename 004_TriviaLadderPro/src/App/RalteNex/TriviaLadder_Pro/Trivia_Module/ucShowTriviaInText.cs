@@ -89,9 +89,9 @@ namespace Trivia_Ladder_Pro
             {
                 decimal OddNumCheck = (decimal)NoOfWords / (decimal)3;
                 string extraWords = "0";
-                if (Math.Round(OddNumCheck, 2).ToString().Contains("."))
+                if (Math.Round(OddNumCheck, 2).ToString(System.Globalization.CultureInfo.InvariantCulture).Contains("."))
                 {
-                    extraWords = Math.Round(OddNumCheck, 2).ToString().Split('.')[1].ToString();
+                    extraWords = Math.Round(OddNumCheck, 2).ToString(System.Globalization.CultureInfo.InvariantCulture).Split('.')[1].ToString();
                 }
 
                 int FirstLetterToAdd = 0;
@@ -274,7 +274,11 @@ namespace Trivia_Ladder_Pro
 
                     if (File.Exists(mediaString))
                     {
-                        pnlMedia.BackgroundImage = Image.FromFile(mediaString);
+                        this.Invoke((MethodInvoker)delegate
+                        {
+                            pnlMedia.BackgroundImage = Image.FromFile(mediaString);
+                        });
+                        this.Disposed += (s, e) => pnlMedia.BackgroundImage.Dispose();
 
                         if (!isMute)
                         {
@@ -355,22 +359,28 @@ namespace Trivia_Ladder_Pro
                     }
                     else
                     {
-                        pnlMedia.BackgroundImage = Resources.nomedia;
+                        this.Invoke((MethodInvoker)delegate
+                        {
+                            pnlMedia.BackgroundImage = Resources.nomedia;
+                        });
                     }
                 }
                 else if (mediaType == "Music")
                 {
-                    vlcMediaPlayer.Visible = false;
-                    if (File.Exists(mediaString))
+                    this.Invoke((MethodInvoker)delegate
                     {
-                        pnlMedia.BackgroundImage = Resources.music;
-                        var pathMedia = new PathMedia(mediaString);
-                        PlayMusic(pathMedia, StartTimeTS, EndTimeOffsetTS, speed, Volume, false, isMute, true);
-                   }
-                    else
-                    {
-                        pnlMedia.BackgroundImage = Resources.nomedia;
-                    }
+                        vlcMediaPlayer.Visible = false;
+                        if (File.Exists(mediaString))
+                        {
+                            pnlMedia.BackgroundImage = Resources.music;
+                            var pathMedia = new PathMedia(mediaString);
+                            PlayMusic(pathMedia, StartTimeTS, EndTimeOffsetTS, speed, Volume, false, isMute, true);
+                        }
+                        else
+                        {
+                            pnlMedia.BackgroundImage = Resources.nomedia;
+                        }
+                    });
                 }
                 else if (mediaType == "Video")
                 {
@@ -436,8 +446,11 @@ namespace Trivia_Ladder_Pro
                     }
                     catch
                     {
-                        vlcMediaPlayer.Visible = false;
-                        pnlMedia.BackgroundImage = Resources.nomedia;
+                        this.Invoke((MethodInvoker)delegate
+                        {
+                            vlcMediaPlayer.Visible = false;
+                            pnlMedia.BackgroundImage = Resources.nomedia;
+                        });
                     }
                 }
             }
@@ -512,8 +525,19 @@ namespace Trivia_Ladder_Pro
         public void ShowTrivia(string QuestionString, List<string> AnswerStrings, string AnswerType, string MediaInfo,
             int CorrectAnswer, bool isMute, int BackGroundNumber)
         {
-            ResizeThis(MediaInfo != "");
-            BackGround(BackGroundNumber);
+            if (this.InvokeRequired)
+            {
+                this.Invoke((MethodInvoker)delegate
+                {
+                    ResizeThis(MediaInfo != "");
+                    BackGround(BackGroundNumber);
+                });
+            }
+            else
+            {
+                ResizeThis(MediaInfo != "");
+                BackGround(BackGroundNumber);
+            }
 
             // write data
             int DelayForNextAnswer = GlobalVariables.IsShowAnswerTogather == true ? 1 : (1000 * GlobalVariables.AnswerAfterQuestionDelay);
@@ -701,8 +725,10 @@ namespace Trivia_Ladder_Pro
                                         catch
                                         { }
 
-                                    this.btnReplay.Click += (sender1, e1) =>
+                                    EventHandler replay = null;
+                                    replay = (sender1, e1) =>
                                     {
+                                        btnReplay.Click -= replay;
                                         if (FSS.Visible)
                                         {
                                             FSS.RePlayVideoMedia(media, StartTime, EndTime, speed, 0, true, true, true);
@@ -717,6 +743,7 @@ namespace Trivia_Ladder_Pro
                                             btnResize.Text = "Maximize";
                                         }
                                     };
+                                    this.btnReplay.Click += replay;
                                     btnReplay.Visible = true;
                                     btnResize.Visible = false;
                                     tm.Stop();
@@ -726,6 +753,8 @@ namespace Trivia_Ladder_Pro
                                 else
                                 {
                                     vlcMediaPlayer.AudioProperties.Volume = 0;
+                                    tm.Stop();
+                                    tm.Dispose();
                                 }
                             }
                         };
@@ -759,11 +788,14 @@ namespace Trivia_Ladder_Pro
                                 if (currentTime >= EndTime)
                                 {
                                     vlcMediaPlayer.Stop();
-                                    this.btnReplay.Click += (sender1, e1) =>
+                                    EventHandler replay = null;
+                                    replay = (sender1, e1) =>
                                     {
+                                        btnReplay.Click -= replay;
                                         PlayMusic(media, StartTime, EndTime, speed, volume, isVideo, isMute, enableTimer);
                                         btnReplay.Visible = false;
                                     };
+                                    this.btnReplay.Click += replay;
                                     btnReplay.Visible = true;
                                     tm.Stop();
                                     tm.Dispose();
@@ -944,7 +976,7 @@ namespace Trivia_Ladder_Pro
                     FSS = (SecondaryScreen)frm;
                     break;
                 }
-                else
+                else if (FSS == null || FSS.IsDisposed)
                 {
                     FSS = new SecondaryScreen();
                 }
