@@ -229,7 +229,9 @@ namespace Tests.TriviaLadderPro
         static int ClickHandlers(Control control)
         {
             var events = (System.ComponentModel.EventHandlerList)typeof(System.ComponentModel.Component).GetProperty("Events", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(control);
-            Delegate click = events[typeof(Control).GetField("ClickEvent", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null)];
+            System.Reflection.FieldInfo key = typeof(Control).GetField("ClickEvent", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
+                ?? typeof(Control).GetField("EventClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static); // Mono's name, the framework's
+            Delegate click = events[key.GetValue(null)];
             return click == null ? 0 : click.GetInvocationList().Length;
         }
 
