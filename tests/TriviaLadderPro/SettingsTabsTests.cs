@@ -101,6 +101,51 @@ namespace Tests.TriviaLadderPro
             }
         }
 
+        [Fact]
+        public void ClosingTheNamePromptCancelsIt()
+        {
+            using (AppHost.Answerer answers = Select(3, DialogResult.OK))
+            {
+                PrizeSettingsTab tab = AppHost.Tab<PrizeSettingsTab>(main);
+                int prompts = 0;
+                answers.Before = dialog => Answered(dialog, ref prompts, d => d.Close()); // as the title bar's close button
+                Assert.True(AppHost.WaitUntil(() => prompts == 1)); // with no prize set chosen the tab asks a new set's name
+                AppHost.Pump(300);
+                Assert.DoesNotContain(answers.Texts, t => t.EndsWith(StringResources.Errors.NameCannotBeBlank));
+                Assert.Equal("New Prize Set", AppHost.Field<Control>(tab, "gbtnNewPrize").Text);
+            }
+        }
+
+        [Fact]
+        public void CancellingTheNamePromptOnSaveSavesNothing()
+        {
+            File.Delete(Path.Combine(GlobalVariables.PrizePath, "Select a Prize.db"));
+            using (AppHost.Answerer answers = Select(3, DialogResult.OK, DialogResult.OK))
+            {
+                PrizeSettingsTab tab = AppHost.Tab<PrizeSettingsTab>(main);
+                FlowLayoutPanel steps = AppHost.Field<FlowLayoutPanel>(tab, "flpPrizeContainer");
+                int prompts = 0;
+                answers.Before = dialog => Answered(dialog, ref prompts, d => AppHost.Click(d.Controls["btnCancel"]));
+                Assert.True(AppHost.WaitUntil(() => prompts == 1)); // the tab's own prompt for a new set's name: cancelled
+                AppHost.Click(AppHost.Field<Control>(tab, "gbtnAdd"));
+                ((ucPrizeContent)steps.Controls[0]).PrizeText = "$100";
+                AppHost.Click(AppHost.Field<Control>(tab, "gbtnSavePrize"));
+                Assert.True(AppHost.WaitUntil(() => prompts == 2));
+                Assert.Contains(answers.Texts, t => t.EndsWith(StringResources.Prompts.NamePrizeSetPrompt));
+                Assert.False(File.Exists(Path.Combine(GlobalVariables.PrizePath, "Select a Prize.db")));
+                Assert.Single(steps.Controls);
+            }
+        }
+
+        /// <summary>Answers the name prompt (the program's input box) with this action and counts it.</summary>
+        static bool Answered(Form dialog, ref int prompts, Action<Form> action)
+        {
+            if (dialog.Name != "frmInputForm") return false;
+            prompts++;
+            action(dialog);
+            return true;
+        }
+
         static bool NameIt(Form dialog, string name)
         {
             if (dialog.Name != "frmInputForm") return false;

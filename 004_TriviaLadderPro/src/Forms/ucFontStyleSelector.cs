@@ -130,6 +130,7 @@ namespace Trivia_Ladder_Pro
                 }
                 catch { }
             }
+            color.Dispose();
         }
 
         public event FontAndStyle ProvideFontAndStyle;
@@ -169,6 +170,7 @@ namespace Trivia_Ladder_Pro
                 chkBold.Enabled = ff.IsStyleAvailable(FontStyle.Bold);
                 chkItalic.Enabled = ff.IsStyleAvailable(FontStyle.Italic);
                 chkUnderlined.Enabled = ff.IsStyleAvailable(FontStyle.Underline);
+                ff.Dispose();
             }
             catch { }
         }

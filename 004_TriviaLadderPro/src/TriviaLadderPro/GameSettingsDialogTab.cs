@@ -362,7 +362,7 @@ namespace Trivia_Ladder_Pro
                     FSS = (SecondaryScreen)frm;
                     break;
                 }
-                else
+                else if (FSS == null || FSS.IsDisposed)
                     this.FSS = new SecondaryScreen();
             }
         }

@@ -41,6 +41,8 @@ namespace Trivia_Ladder_Pro
                 cmbPrizeSet.Enabled = true;
                 gbtnNewPrize.Text = "New Prize Set";
             }
+            for (int i = flpPrizeContainer.Controls.Count - 1; i >= 0; i--)
+                flpPrizeContainer.Controls[i].Dispose();
             flpPrizeContainer.Controls.Clear();
         }
 
@@ -81,9 +83,9 @@ namespace Trivia_Ladder_Pro
                 }
                 GetToBottom();
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(this, "Could not load the Prize Set.\n" + ex.Message, GlobalVariables.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         }
 
@@ -126,6 +128,8 @@ namespace Trivia_Ladder_Pro
                 {
                     MessageBox.Show(this, StringResources.Prompts.NamePrizeSetPrompt, GlobalVariables.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     PromptForNewFileName();
+                    prizeSetName = cmbPrizeSet.Text;
+                    if (prizeSetName == "Select a Prize") return; // the name was not given: nothing is saved
                 }
             }
             
@@ -238,7 +242,7 @@ namespace Trivia_Ladder_Pro
         {
             int prizeCount = flpPrizeContainer.Controls.Count;
             int maxCount = GlobalVariables.MaximumPrizeCount;
-            string file = PrizePath + "\\" + cmbPrizeSet.SelectedValue.ToString();
+            string file = PrizePath + "\\" + Convert.ToString(cmbPrizeSet.SelectedValue);
 
             if (prizeCount < maxCount)
             {

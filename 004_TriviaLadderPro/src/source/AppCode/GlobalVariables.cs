@@ -298,11 +298,11 @@ namespace Trivia_Ladder_Pro.AppCode
         static List<string> FileFilters()
         {
             List<string> fileFilters = new List<string>();
-            fileFilters.Add("Music Files | *.3ga; *.669; *.a52; *.aac; *.ac3; *.adt; *.aif; *.aifc; *.aiff; *.amr; *.aob; *.ape; *.awb; *.caf; *.cda; *.dts; *.flac; *.it; " + "\r\n" +
-                            "*.m4a; *.m4p; *.mid; *.mka; *.mlp; *.mod; *.mp1; *.mp2; *.mp3; *.mpc; *.mpga; *.oga; *.ogg; *.oma; *.opus; *.qcp; *.ra; *.rmi; *.s3m; *.spx; *.thd; *.tta; " + "\r\n" +
+            fileFilters.Add("Music Files | *.3ga; *.669; *.a52; *.aac; *.ac3; *.adt; *.aif; *.aifc; *.aiff; *.amr; *.aob; *.ape; *.awb; *.caf; *.cda; *.dts; *.flac; *.it; " +
+                            "*.m4a; *.m4p; *.mid; *.mka; *.mlp; *.mod; *.mp1; *.mp2; *.mp3; *.mpc; *.mpga; *.oga; *.ogg; *.oma; *.opus; *.qcp; *.ra; *.rmi; *.s3m; *.spx; *.thd; *.tta; " +
                             "*.voc; *.vqf; *.w64; *.wav; *.wma; *.wv; *.xa; *.xm");
-            fileFilters.Add("Video Files | *.3g2; *.3gp; *.3gp2; *.amv; *.asf; *.avi; *.bin; *.divx; *.drc; *.dv; *.f4v; *.flv; *.gxf; *.iso; *.m1v; *.m2v; *.m2t; " + "\r\n" +
-                            "*.m2ts; *.m4v; *.mkv; *.mov; *.mp2; *.mp2v; *.mp4; *.mp4v; *.mpa; *.mpe; *.mpeg; *.mpeg1; *.mpeg2; *.mpeg4; *.mpg; *.mpv2; *.mts; *.mtv; *.mxf; *.mxg; *.nsv; *.nuv; *.ogg; *.ogm; " + "\r\n" +
+            fileFilters.Add("Video Files | *.3g2; *.3gp; *.3gp2; *.amv; *.asf; *.avi; *.bin; *.divx; *.drc; *.dv; *.f4v; *.flv; *.gxf; *.iso; *.m1v; *.m2v; *.m2t; " +
+                            "*.m2ts; *.m4v; *.mkv; *.mov; *.mp2; *.mp2v; *.mp4; *.mp4v; *.mpa; *.mpe; *.mpeg; *.mpeg1; *.mpeg2; *.mpeg4; *.mpg; *.mpv2; *.mts; *.mtv; *.mxf; *.mxg; *.nsv; *.nuv; *.ogg; *.ogm; " +
                             "*.ogv; *.ogx; *.ps; *.rec; *.rm; *.rmvb; *.tod; *.ts; *.tts; *.vob; *.vro; *.webm; *.wm; *.wmv");
             fileFilters.Add("Image Files | *.jpg;*.jpeg;*.png;*.bmp;*.gif;*.tif");
             return fileFilters;

@@ -81,9 +81,10 @@ namespace Trivia_Ladder_Pro.AppCode
             Label1.Text = Caption;
             Label2.Text = Prompt;
             Form1.Text = Title;
-            Form1.ShowDialog(ParentControl);
+            bool cancelled = Form1.ShowDialog(ParentControl) != DialogResult.OK;
+            Form1.Dispose();
 
-            if (ReturnString == "xXx")
+            if (cancelled)
             {
                 return CancelValue;
             }
@@ -101,7 +102,7 @@ namespace Trivia_Ladder_Pro.AppCode
         static void btnOK_Click(object sender, EventArgs e)
         {
             ReturnString = TextBox1.Text;
-            Form1.Close();
+            Form1.DialogResult = DialogResult.OK;
         }
         static void frmInputForm_OnLoad(object sender, EventArgs e)
         {

@@ -206,6 +206,7 @@ namespace Trivia_Ladder_Pro
                 {
                     ucPlayerName uc = (ucPlayerName)pnlMiddle.Controls[0];
                     pnlMiddle.Controls.Remove(uc);
+                    uc.Dispose();
                 }
         }
 
@@ -236,6 +237,7 @@ namespace Trivia_Ladder_Pro
                 ucPlayerName selectedControl = (ucPlayerName)pnlMiddle.Controls[count - 1];
 
                 pnlMiddle.Controls.Remove(selectedControl);
+                selectedControl.Dispose();
                 pnlMiddle.AutoScrollPosition = new Point(0, pnlMiddle.VerticalScroll.Maximum);
 
                 count = pnlMiddle.Controls.Count;
@@ -276,7 +278,7 @@ namespace Trivia_Ladder_Pro
                     FGP = (GamePlay)single;
                     break;
                 }
-                else
+                else if (FGP == null || FGP.IsDisposed)
                     FGP = new GamePlay();
             }
         }

@@ -136,7 +136,7 @@ namespace Trivia_Ladder_Pro.AppCode
             if (Number > 20)
             {
                 var Length = Number.ToString().Length;
-                var Right = Convert.ToInt32(Number.ToString().Substring(Length - 1, 1));
+                var Right = Number % 100 / 10 == 1 ? 0 : Convert.ToInt32(Number.ToString().Substring(Length - 1, 1)); // 111..119 take "th"
                 switch (Right)
                 {
                     case 1:
@@ -240,7 +240,7 @@ namespace Trivia_Ladder_Pro.AppCode
                 dr = dt.NewRow();
                 dr["Value_Member"] = i.ToString();
                 dr["Display_Member"] = i.ToString();
-                dt.Rows.InsertAt(dr, i);
+                dt.Rows.Add(dr);
             }
             ComboBox.ValueMember = dt.Columns["Value_Member"].ToString();
             ComboBox.DisplayMember = dt.Columns["Display_Member"].ToString();
@@ -283,9 +283,8 @@ namespace Trivia_Ladder_Pro.AppCode
 
             B.InterpolationColors = Cb;
 
-            B.RotateTransform(angle);
-            
             e.Graphics.FillRectangle(B, c.ClientRectangle);
+            B.Dispose();
         }
 
         static void DrawRoundRect(Graphics g, Pen p, float X, float Y, float width, float height, float radius)
