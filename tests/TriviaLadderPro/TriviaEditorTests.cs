@@ -282,5 +282,116 @@ namespace Tests.TriviaLadderPro
             Assert.Equal("tune.wav 0:0:1.000", shown);
             Assert.Equal("Media=" + song + "^Music^60^0:0:0.050^0:0:0.750^1.25", Questions("Tunes")[0][3]);
         }
+            /// <summary>Presses the program's input box Cancel.</summary>
+        static bool CancelName(Form f)
+        {
+            if (f.Name != "frmInputForm") return false;
+            f.Controls.OfType<Button>().First(b => b.Name == "btnCancel").PerformClick();
+            return true;
+        }
+
+        [Fact]
+        public void FailedSaveKeepsTheQuestions()
+        {
+            TabControl tabs = Field<TabControl>(main, "tabControlMain");
+            using (Answerer a = Answer(DialogResult.Yes, DialogResult.Yes, DialogResult.Yes))
+            {
+                a.Before = CancelName; // asked to save, the user gives no name
+                Press("gbtnNewTrivia");
+                Fill("Capital of Chile?", "BuzzIn", 1, "Santiago");
+                Press("gbtnNewTrivia");
+                Assert.Equal("1 Capital of Chile?", Field<List<Array>>(tab, "data").Count + " " + C("txtQuestionText").Text);
+                Press("gbtnExit");
+                Assert.Equal("1 Capital of Chile? 2", Field<List<Array>>(tab, "data").Count + " " + C("txtQuestionText").Text + " " + tabs.SelectedIndex);
+                Assert.Equal(4, a.Texts.Count);
+            }
+        }
+
+        [Fact]
+        public void RemovingQuestionsMarksTheSetUnsavedAndHidesRemoveWhenNoneIsLeft()
+        {
+            WriteSet("Rivers", BuzzIn("Longest river?", "Nile"), BuzzIn("River of Paris?", "Seine"));
+            using (Answer(DialogResult.Yes, DialogResult.Yes))
+            {
+                ((ComboBox)C("cmbTriviaSet")).SelectedValue = "Rivers.db";
+                Pump();
+                Press("gbtnLast");
+                Press("gbtnRemoveQuestion");
+                Assert.True(WaitUntil(() => C("lblUnSaved").Visible));
+                Press("gbtnRemoveQuestion");
+                Pump(1500); // the editor's check runs each second
+                Assert.Empty(Field<List<Array>>(tab, "data"));
+                Assert.False(C("gbtnRemoveQuestion").Visible);
+            }
+        }
+
+        [Fact]
+        public void SetKeptInTheListKeepsItsQuestions()
+        {
+            WriteSet("Oceans", BuzzIn("Largest ocean?", "Pacific"), BuzzIn("Ocean east of Africa?", "Indian"));
+            ComboBox sets = (ComboBox)C("cmbTriviaSet");
+            sets.SelectedValue = "Oceans.db";
+            Pump();
+            Press("gbtnNext");
+            Call(sets, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)); // opens the list; the user keeps the set
+            Pump();
+            sets.DroppedDown = false;
+            Pump();
+            Assert.Equal("2 Ocean east of Africa? Question no. 2 of 2.", Field<List<Array>>(tab, "data").Count + " " + C("txtQuestionText").Text + " " + C("lblRecords").Text);
+        }
+
+        [Fact]
+        public void RecordLabelClickedWhileItShowsStatusText()
+        {
+            using (Answerer a = Answer(DialogResult.OK, DialogResult.OK, DialogResult.OK))
+            {
+                a.Before = InputName("Rock & Pop", "");
+                Press("gbtnNewTrivia");
+                Fill("Band of Freddie Mercury?", "BuzzIn", 1, "Queen");
+                Press("gbtnSaveTrivia"); // the name is taken but the set cannot be written under it
+                Assert.Equal("Creating a New Trivia Set.", C("lblRecords").Text);
+                Press("lblRecords");
+                Assert.Equal(3, a.Texts.Count);
+                Assert.Contains("Go to Question", a.Texts[2]);
+                Assert.Equal("Band of Freddie Mercury?", C("txtQuestionText").Text);
+            }
+        }
+
+        /// <summary>The folder button's file dialog: the user types the file, chooses the filter at that index and presses Open.</summary>
+        static bool PickMedia(Form f, string file, int filter)
+        {
+            if (f.Text != "Supported Media") return false;
+            f.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDownList).SelectedIndex = filter;
+            f.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+            f.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+            return true;
+        }
+
+        [Fact]
+        public void VideoThePlayerCannotPlayIsPickedAndItsSettingsOpen()
+        {
+            string clip = Path.Combine(Home, "clip.mp4"), shown = null;
+            File.WriteAllText(clip, "not a video");
+            using (Answerer a = Answer(DialogResult.OK, DialogResult.OK))
+            {
+                a.Before = f =>
+                {
+                    if (PickMedia(f, clip, 1)) return true;
+                    if (!(f is MediaSettingsDialog) || shown != null) return false;
+                    SeekBar bar = Field<SeekBar>(f, "sbMedia");
+                    shown = Field<Control>(f, "txtFileName").Text + " " + bar.LowerLimit + " " + bar.UpperLimit;
+                    f.BeginInvoke((Action)(() => Click(Field<Control>(f, "gbtnClose"))));
+                    return true;
+                };
+                Press("gbtnNewTrivia");
+                C("txtQuestionText").Text = "Name this film";
+                ((ComboBox)C("cmbQuestionType")).SelectedItem = "Media";
+                Press("gbtnFolder");
+                Assert.Equal("clip.mp4", C("txtMedia").Text);
+                Press("gbtnEdit");
+                Assert.Equal(2, a.Texts.Count); // closed without being asked to save unchanged settings
+            }
+            Assert.Equal("clip.mp4 0 1", shown);
+        }
     }
 }

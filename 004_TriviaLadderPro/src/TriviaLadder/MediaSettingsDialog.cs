@@ -67,7 +67,7 @@ namespace Trivia_Ladder_Pro {
 
                     switch (MediaType) {
                         case "Video":
-                            while (!VlcMediaPlayer.IsPlaying) {
+                            for (int wait = 0; wait < 50 && !VlcMediaPlayer.IsPlaying; wait++) {
                                 System.Threading.Thread.Sleep(100);
                             }
                             break;
@@ -85,7 +85,7 @@ namespace Trivia_Ladder_Pro {
 
                     txtRunTime.Text = txtDuration.Text;
 
-                    float LL = (float) (tsStart.TotalMilliseconds/tsDuration.TotalMilliseconds);
+                    float LL = tsDuration.TotalMilliseconds > 0 ? (float) (tsStart.TotalMilliseconds/tsDuration.TotalMilliseconds) : 0f;
 
                     if (LL > this.sbMedia.Value) {
                         this.sbMedia.Value = LL;
@@ -113,7 +113,7 @@ namespace Trivia_Ladder_Pro {
                         var tsDuration = TimeSpan.Parse(txtDuration.Text);
                         var tsEnd = tsStart + tsRun;
 
-                        float UL = (float) (tsEnd.TotalMilliseconds/tsDuration.TotalMilliseconds);
+                        float UL = tsDuration.TotalMilliseconds > 0 ? (float) (tsEnd.TotalMilliseconds/tsDuration.TotalMilliseconds) : 1f;
 
                         this.UL = UL;
                         this.sbMedia.UpperLimit = UL;
@@ -150,9 +150,9 @@ namespace Trivia_Ladder_Pro {
                     var tlibMusic = TagLib.File.Create(MediaPath);
 
                     try {
-                        txtAlbumName.Text = tlibMusic.Tag.Album.ToString();
-                        txtArtistName.Text = tlibMusic.Tag.AlbumArtists[0].ToString();
-                        txtTitle.Text = tlibMusic.Tag.Title.ToString();
+                        txtAlbumName.Text = tlibMusic.Tag.Album;
+                        txtArtistName.Text = tlibMusic.Tag.FirstAlbumArtist;
+                        txtTitle.Text = tlibMusic.Tag.Title;
                         var ts = tlibMusic.Properties.Duration;
                         txtDuration.Text = string.Format("{0}:{1}:{2}.{3:000}", ts.Hours, ts.Minutes, ts.Seconds, ts.Milliseconds);
                     }
@@ -312,6 +312,11 @@ namespace Trivia_Ladder_Pro {
         private void frmMediaSettings_FormClosing(object sender, FormClosingEventArgs e) {
             if (VlcMediaPlayer.IsPlaying) {
                 StopPlaying();
+            }
+
+            if (MediaType == "Image" && pnlMedia.BackgroundImage != null) {
+                pnlMedia.BackgroundImage.Dispose();
+                pnlMedia.BackgroundImage = null;
             }
         }
 

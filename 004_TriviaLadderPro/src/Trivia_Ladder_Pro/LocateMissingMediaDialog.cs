@@ -117,6 +117,7 @@ namespace Trivia_Ladder_Pro
                     break;
             }
             DialogResult dialogResult = openFileDialog.ShowDialog(this);
+            openFileDialog.Dispose();
             if (dialogResult == DialogResult.OK)
                 this.txtMediaPath.Text = openFileDialog.FileName;
             this.DialogResult = dialogResult;

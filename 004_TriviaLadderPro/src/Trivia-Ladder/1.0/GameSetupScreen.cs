@@ -640,8 +640,10 @@ namespace Trivia_Ladder_Pro
                 }
                 xDoc.Save(FileName);
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(this, "Error! Could not save the Trivia Set : " + ex.Message, GlobalVariables.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
         #endregion
         #endregion

@@ -64,7 +64,7 @@ namespace Trivia_Ladder_Pro
                 gbtnImportAnExcel.Visible = true;
             }
 
-            if(!isAdd)
+            if(!isAdd && data.Count > 0)
             {
                 gbtnRemoveQuestion.Visible = true;
             }
@@ -127,7 +127,7 @@ namespace Trivia_Ladder_Pro
 
                     int RecordCount = xdoc.SelectNodes(expression).Count;
 
-                    if (data.Count > RecordCount) //If data has more,the Triva file must be unsaved.
+                    if (data.Count != RecordCount) //If data has more or fewer,the Triva file must be unsaved.
                     {
                         returnValue = false;
                     }
@@ -709,6 +709,7 @@ namespace Trivia_Ladder_Pro
                     if (SaveNewTrivia == DialogResult.Yes)
                     {
                         gbtnSaveTrivia_Click(sender, e);
+                        if (!CheckIfTriviaSaved) { return; }
                     }
                 }
 
@@ -904,6 +905,7 @@ namespace Trivia_Ladder_Pro
                 if (SaveMessage == DialogResult.Yes)
                 {
                     gbtnSaveTrivia_Click(sender, e);
+                    if (!CheckIfTriviaSaved) { return; }
                 }
                 else
                 {
@@ -939,6 +941,7 @@ namespace Trivia_Ladder_Pro
                 timerCheckUnsavedTrivia.Stop();
                 timerCheckUnsavedTrivia.Enabled = false;
                 lblUnSaved.Visible = false;
+                data = new List<Array>();
                 CleanQuestion(0);
                 ShowInformation("No Trivia File Selected", Color.DarkRed);
                 pnlNavigation.Visible = false;
@@ -999,9 +1002,9 @@ namespace Trivia_Ladder_Pro
 
                 ShowInformation("Showing Question No. " + navRecNo.ToString(), Color.Green);
             }
-            catch
+            catch (Exception ex)
             {
-
+                ShowInformation("Error! Could not read the Trivia Set : " + ex.Message, Color.Red);
             }
         }
 
@@ -1024,9 +1027,9 @@ namespace Trivia_Ladder_Pro
                 }
             }
 
-            data = new List<Array>();
+            if (cmbTriviaSet.SelectedIndex <= 0) { data = new List<Array>(); } //A set kept or chosen again keeps its questions.
             cmbTriviaSet.DroppedDown = true;
-            lblRecords.Text = "Question no. " + data.Count.ToString() + " of " + data.Count.ToString() + ".";
+            lblRecords.Text = "Question no. " + (data.Count > 0 ? navRecNo : 0).ToString() + " of " + data.Count.ToString() + ".";
             lblRecords.Refresh();
             ShowInformation("", Color.Black);
         }
@@ -1154,7 +1157,7 @@ namespace Trivia_Ladder_Pro
 
                     if (mediaType == "Video")
                     {
-                        while (!VlcMediaPlayer.IsPlaying)
+                        for (int wait = 0; wait < 50 && !VlcMediaPlayer.IsPlaying; wait++)
                         {
                             Thread.Sleep(100);
                         }
@@ -1857,7 +1860,7 @@ namespace Trivia_Ladder_Pro
         private void lblRecords_Click(object sender, EventArgs e)
         {
             string[] Question = lblRecords.Text.Split(' ');
-            int newQNo = Convert.ToInt32(Question[2]);
+            int newQNo = Functions.IsNumeric(Question[2]) ? Convert.ToInt32(Question[2]) : navRecNo;
 
             string goToQNo = Special.InputBox(
                                                     this,
