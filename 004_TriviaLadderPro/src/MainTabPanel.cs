@@ -192,6 +192,7 @@ namespace Trivia_Ladder_Pro {
                     } else {
                         tabi = 2;
                     }
+                    GS.Dispose();
 
                 } else if (allowPrompt == false) {
                     getfrmSetTrivia();
@@ -241,6 +242,7 @@ namespace Trivia_Ladder_Pro {
                 getfrmAbout();
                 Text = MainFormText + " (" + FA.Text + ")";
                 FA.ShowDialog();
+                FA.Dispose();
 
                 if ((tabi == 0) && (GlobalVariables.GameON == true)) {
                     ShowTitle = "(" + tabControlMain.TabPages[tabi].Tag + ") - Playing with " + Path.GetFileNameWithoutExtension(GlobalVariables.PlayingTriviaFile);
@@ -248,7 +250,7 @@ namespace Trivia_Ladder_Pro {
                     ShowTitle = "(" + tabControlMain.TabPages[tabi].Tag + ")";
                 }
 
-                tabControlMain.SelectTab(tabi);
+                e.Cancel = true; //stay on the tab shown: the About page itself is empty
             }
 
             if (PromptMsg != "") {
@@ -271,7 +273,7 @@ namespace Trivia_Ladder_Pro {
                     FSS = null;
                     FSS = (SecondaryScreen)F;
                     break;
-                } else {
+                } else if (FSS == null || FSS.IsDisposed) {
                     FSS = new SecondaryScreen();
                 }
             }
@@ -288,7 +290,7 @@ namespace Trivia_Ladder_Pro {
                     FGP = null;
                     FGP = (GamePlay)F;
                     break;
-                } else {
+                } else if (FGP == null || FGP.IsDisposed) {
                     FGP = new GamePlay();
                 }
             }
@@ -305,7 +307,7 @@ namespace Trivia_Ladder_Pro {
                     FSPNs = null;
                     FSPNs = (PlayerSettingsTab)F;
                     break;
-                } else {
+                } else if (FSPNs == null || FSPNs.IsDisposed) {
                     FSPNs = new PlayerSettingsTab();
                 }
             }
@@ -322,7 +324,7 @@ namespace Trivia_Ladder_Pro {
                     FST = null;
                     FST = (TriviaSettingsTab)F;
                     break;
-                } else {
+                } else if (FST == null || FST.IsDisposed) {
                     FST = new TriviaSettingsTab();
                 }
             }
@@ -339,7 +341,7 @@ namespace Trivia_Ladder_Pro {
                     FSP = null;
                     FSP = (PrizeSettingsTab)F;
                     break;
-                } else {
+                } else if (FSP == null || FSP.IsDisposed) {
                     FSP = new PrizeSettingsTab();
                 }
             }
@@ -356,7 +358,7 @@ namespace Trivia_Ladder_Pro {
                     FSG = null;
                     FSG = (GameSettingsDialogTab)F;
                     break;
-                } else {
+                } else if (FSG == null || FSG.IsDisposed) {
                     FSG = new GameSettingsDialogTab();
                 }
             }
@@ -373,7 +375,7 @@ namespace Trivia_Ladder_Pro {
                     FRG = null;
                     FRG = (ResetGameTab)F;
                     break;
-                } else {
+                } else if (FRG == null || FRG.IsDisposed) {
                     FRG = new ResetGameTab();
                 }
             }
@@ -390,7 +392,7 @@ namespace Trivia_Ladder_Pro {
                     FA = null;
                     FA = (AboutWindow)F;
                     break;
-                } else {
+                } else if (FA == null || FA.IsDisposed) {
                     FA = new AboutWindow();
                 }
             }
@@ -407,7 +409,7 @@ namespace Trivia_Ladder_Pro {
                     FIE = null;
                     FIE = (ExcelImportDialog)F;
                     break;
-                } else {
+                } else if (FIE == null || FIE.IsDisposed) {
                     FIE = new ExcelImportDialog();
                 }
             }

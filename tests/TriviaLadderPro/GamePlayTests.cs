@@ -19,7 +19,7 @@ namespace Tests.TriviaLadderPro
         static readonly string Report = Path.Combine(GlobalVariables.ConfigPath, "report.conf");
 
         /// <summary>Writes the sets and players, sets the options, and opens the main window as GameSetupScreen does.</summary>
-        static GamePlay Open(string trivia = "GP Quiz.db", string prizes = "GP Prizes.db", int players = 3)
+        static GamePlay Open(string trivia = "GP Quiz.db", string prizes = "GP Prizes.db", int players = 3, Dictionary<int, string> options = null, bool audience = true)
         {
             WriteTriviaSet("GP Quiz", Enumerable.Range(1, 5).Select(n => new[] { "Question " + n + "?", "Standard", "", "BuzzIn", "Answer " + n, "1" }).ToArray());
             WritePrizeSet("GP Prizes", "Car", "TV", "Radio", "Pen", "Cap", "Mug", "Pin", "Cup");
@@ -32,7 +32,10 @@ namespace Tests.TriviaLadderPro
             // next question and answers at once, buzzers on with the question, penalize incorrect, not unanswered; mode 1 (Enable Buzzer)
             foreach (var line in new Dictionary<int, string> { { 0, "0" }, { 1, "True" }, { 2, "False" }, { 4, "False" }, { 6, "0" }, { 7, "True" }, { 8, "False" }, { 10, "True" }, { 11, "False" }, { 33, "True" }, { 34, "False" }, { 35, "False" } })
                 lines[line.Key] = line.Value;
+            foreach (var line in options ?? new Dictionary<int, string>())
+                lines[line.Key] = line.Value;
             File.WriteAllLines(settings, lines);
+            GlobalVariables.isTest = audience; // without the program's isTest switch a single monitor has no audience screen
             GlobalVariables.PlayingTriviaFile = trivia;
             GlobalVariables.PlayingPrizeFile = prizes;
             GlobalVariables.PlayingPlayerCount = players;
@@ -42,6 +45,8 @@ namespace Tests.TriviaLadderPro
         static void Done()
         {
             CloseAll();
+            FieldInfo paused = typeof(Paused).GetField("_Instance", BindingFlags.NonPublic | BindingFlags.Static);
+            if (paused.GetValue(null) is Form f && f.IsDisposed) paused.SetValue(null, null);  // disposed, not closed: the next pause makes a new one
         }
 
         static SecondaryScreen Audience => Application.OpenForms.OfType<SecondaryScreen>().Single(s => s.Visible);
@@ -356,6 +361,160 @@ namespace Tests.TriviaLadderPro
                 Assert.Equal(new[] { "False", "True", "False" }, File.ReadAllLines(settings).Skip(33));
                 ((RadioButton)main.Controls.Find("rbMode1", true).Single()).Checked = true;
                 Assert.Equal(new[] { "True", "False", "False" }, File.ReadAllLines(settings).Skip(33));
+            }
+            finally { Done(); }
+        });
+
+        [Fact]
+        public void BuzzersOnWithTheQuestionWaitForTheirDelayAlsoThroughAPauseAndTheRemotesAreThenHeard() => Ui(() =>
+        {
+            GamePlay gp = Open(options: new Dictionary<int, string> { { 0, "1" }, { 1, "False" }, { 4, "True" } });
+            try
+            {
+                Control button = Field<Control>(gp, "gbtnStartPause");
+                Click(button);
+                Assert.False(gp.EnableKeyPress, "input held for the 1 s delay");
+                Click(button);  // PAUSE while the delay runs out
+                Pump(1500);
+                Assert.False(gp.EnableKeyPress, "input held while paused");
+                Transceiver.FakeBuzzIn(2, Buttons.X);
+                Pump(300);
+                Assert.Equal("0", Label(gp, "alblBuzzerNo"));
+                Click(button);  // RESUME
+                Assert.True(gp.EnableKeyPress);
+                Buzz(gp, 2);
+                Judge(gp, "gbtnCorrect");  // the next question: held again for its delay, then the remotes are heard
+                Buzz(gp, 3);
+            }
+            finally { Done(); }
+        });
+
+        [Fact]
+        public void BuzzersOnWithTheQuestionAndNoDelayAreOnAtOnce() => Ui(() =>
+        {
+            GamePlay gp = Open(options: new Dictionary<int, string> { { 0, "0" }, { 1, "False" }, { 4, "True" } });
+            try
+            {
+                Start(gp);
+                Buzz(gp, 1);
+            }
+            finally { Done(); }
+        });
+
+        [Fact]
+        public void EscShowsTheQuestionAgainInTheOneTriviaControlOfTheTab() => Ui(() =>
+        {
+            GamePlay gp = Open();
+            try
+            {
+                MainTabPanel main = Application.OpenForms.OfType<MainTabPanel>().Single();
+                Start(gp);
+                Buzz(gp, 2);
+                Focus(main);
+                Key("Escape", true);
+                Assert.True(WaitUntil(() => Label(gp, "alblBuzzerNo") == "0"));
+                Key("Escape", false);
+                Control trivia = Assert.Single(Field<Panel>(gp, "pnlTrivia").Controls.Cast<Control>());
+                Assert.Contains("Question 1?", Texts(trivia));
+                Assert.Same(trivia, gp.GetSet_ucShowTriviaInText);
+            }
+            finally { Key("Escape", false); Done(); }
+        });
+
+        [Fact]
+        public void ADigitKeyHeldDownPicksItsPlayerOnceAndANewPressAddsTheNextDigit() => Ui(() =>
+        {
+            WriteTriviaSet("GP Choice", new[] { "Which is red?", "Standard", "", "MultipleChoice", "Sky", "Rose", "Snow", "Coal", "2" });
+            GamePlay gp = Open(trivia: "GP Choice.db", players: 12);
+            try
+            {
+                MainTabPanel main = Application.OpenForms.OfType<MainTabPanel>().Single();
+                Start(gp);
+                Focus(main);
+                Key("D1", true);
+                Assert.True(WaitUntil(() => Label(gp, "alblBuzzerNo") == "1"));
+                Assert.False(WaitUntil(() => Label(gp, "alblBuzzerNo") != "1", 1000), "still held: player " + Label(gp, "alblBuzzerNo"));
+                Key("D1", false);
+                Pump(300);
+                Key("D2", true);
+                Assert.True(WaitUntil(() => Label(gp, "alblBuzzerNo") == "12"));
+                Key("D2", false);
+            }
+            finally { Key("D1", false); Key("D2", false); Done(); }
+        });
+
+        [Fact]
+        public void ChoosingThePlayersAgainAfterAGameKeepsTheLadderSteps() => Ui(() =>
+        {
+            GamePlay gp;
+            using (Answer(DialogResult.OK))  // a prize set longer than the ladder: the information dialog, then the regular 10 steps
+                gp = Open(prizes: "GP Long.db");
+            try
+            {
+                Start(gp);
+                Buzz(gp, 1);
+                Judge(gp, "gbtnCorrect");
+                using (var answers = Answer(DialogResult.Yes, DialogResult.OK))
+                {
+                    answers.Before = d => { if (d is GameOver) Click(Field<Control>(d, "gbtnClose")); return d is GameOver; };
+                    Click(Field<Control>(gp, "gbtnEnd"));
+                }
+                Assert.Equal(10, Steps(gp));
+                using (var answers = Answer(DialogResult.OK, DialogResult.OK))
+                {
+                    answers.Before = d => { if (d is SelectPlayerCount) PickInDialog(d, "cmbPlayerCount", "3"); return d is SelectPlayerCount; };
+                    Click(Field<Control>(gp, "gbtnGetPlayers"));
+                    Assert.True(WaitUntil(() => answers.Texts.Count == 2));
+                }
+                Assert.Equal(10, Steps(gp));
+                Assert.Equal(3, Chips(gp).Count);
+            }
+            finally { Done(); }
+        });
+
+        [Fact]
+        public void EachSoundReleasesThePlayerOfTheSoundBefore() => Ui(() =>
+        {
+            GamePlay gp = Open();
+            try
+            {
+                Start(gp);
+                Buzz(gp, 1);  // the buzz-in sound
+                Control first = Field<Control>(gp, "VLCPlayer");
+                Judge(gp, "gbtnCorrect");  // the correct-answer sound
+                Assert.NotSame(first, Field<Control>(gp, "VLCPlayer"));
+                Assert.True(first.IsDisposed);
+            }
+            finally { Done(); }
+        });
+
+        [Fact]
+        public void APressFromARemoteOutsideTheGameIsLoggedInTheSettingsFolderAndTheGameGoesOn() => Ui(() =>
+        {
+            GamePlay gp = Open();
+            string log = Path.Combine(GlobalVariables.ConfigPath, "TLPR3Error.txt");
+            File.Delete(log);
+            try
+            {
+                Start(gp);
+                Transceiver.FakeBuzzIn(5, Buttons.X);  // 3 players: remote 5 has no chip
+                Assert.True(WaitUntil(() => File.Exists(log)));
+                Assert.Contains("Exception : ", File.ReadAllText(log));
+                Buzz(gp, 2);
+            }
+            finally { Done(); File.Delete(log); }
+        });
+
+        [Fact]
+        public void WithoutAnAudienceScreenTheGameKeepsOneStandIn() => Ui(() =>
+        {
+            GamePlay gp = Open(audience: false);  // one monitor, no isTest switch: no audience screen
+            try
+            {
+                Call(gp, "getfrmSecondaryScreen");
+                SecondaryScreen standIn = Field<SecondaryScreen>(gp, "FSS");
+                Call(gp, "getfrmSecondaryScreen");
+                Assert.Same(standIn, Field<SecondaryScreen>(gp, "FSS"));
             }
             finally { Done(); }
         });

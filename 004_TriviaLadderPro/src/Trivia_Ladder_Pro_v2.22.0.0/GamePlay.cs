@@ -31,6 +31,7 @@ namespace Trivia_Ladder_Pro
         private string AnswerType = "";
         private int BuzzerNumber = 0;
         private string input = "";
+        private string heldInput = "";    // the key read on the last tick, while it is held
         private List<List<string>> SummaryData = new List<List<string>>();
         private Color DefaultColor = Color.MediumBlue;
         private Color ButtonBlinkBackColor;
@@ -48,6 +49,7 @@ namespace Trivia_Ladder_Pro
 
         VlcControl VLCPlayer;
         private bool IsSummaryScreenOpen;
+        private bool BuzzerInputOn = false;    // what the question allows; the keys wait for it and for the end of a pause
         private bool BuzzerInputEnabled
         {
             get
@@ -56,7 +58,7 @@ namespace Trivia_Ladder_Pro
             }
             set
             {
-                if (value == EnableKeyPress) return;
+                BuzzerInputOn = value;
                 EnableKeyPress = value;
                 Transceiver.AreRemotesLocked = !value;
             }
@@ -81,7 +83,7 @@ namespace Trivia_Ladder_Pro
                     FSS = (SecondaryScreen)frm;
                     break;
                 }
-                else
+                else if (FSS == null || FSS.IsDisposed)
                 {
                     FSS = new SecondaryScreen();
                 }
@@ -342,7 +344,7 @@ namespace Trivia_Ladder_Pro
 				}
             }
             catch (Exception ex) {
-                using (StreamWriter outputFile = new StreamWriter(@"C:\TLPR3Error.txt", true))
+                using (StreamWriter outputFile = new StreamWriter(Path.Combine(GlobalVariables.ConfigPath, "TLPR3Error.txt"), true))
                 {
                     do
                     {
@@ -443,8 +445,7 @@ namespace Trivia_Ladder_Pro
                     gbtnEnd.Visible = true;
                     timerblink.Stop();
                     timerblink.Enabled = false;
-                    timerKyePress.Enabled = true;
-                    timerKyePress.Start();
+                    EnableKeyPress = true;
                     ToolTip1.SetToolTip(gbtnStartPause, "Click to Pause the Game.");
                 }
                 else if (gbtnStartPause.Text.ToString() == "PAUSE GAME")
@@ -463,8 +464,7 @@ namespace Trivia_Ladder_Pro
                     gbtnStartPause.Text = "PAUSE GAME";
                     GamePaused = false;
                     gbtnEnd.Visible = true;
-                    timerKyePress.Start();
-                    timerKyePress.Enabled = true;
+                    EnableKeyPress = true;
                     ToolTip1.SetToolTip(gbtnStartPause, "Click To Pause Game");
                     Paused frmPause = Paused.Instance;
                     frmPause.Hide();
@@ -690,7 +690,7 @@ namespace Trivia_Ladder_Pro
                 // Start Interval Timer
                 System.Windows.Forms.Timer tm = new System.Windows.Forms.Timer();
                 int Sec = GlobalVariables.ShowNextQuestionDelay;
-                tm.Interval = 1000 * Sec;
+                tm.Interval = Sec == 0 ? 1 : 1000 * Sec;
                 tm.Enabled = true;
                 tm.Start();
 
@@ -725,7 +725,8 @@ namespace Trivia_Ladder_Pro
 			}
 			set
 			{
-				ucShowTriviaInText uc = new ucShowTriviaInText();
+				ClearTrivia();
+				ucShowTriviaInText uc = value;
 				uc.Dock = DockStyle.Fill;
 				pnlTrivia.Controls.Add(uc);
 				pnlTrivia.Refresh();
@@ -748,7 +749,8 @@ namespace Trivia_Ladder_Pro
 			}
 			set
 			{
-				ucShowTriviaInFlash uc = new ucShowTriviaInFlash();
+				ClearTrivia();
+				ucShowTriviaInFlash uc = value;
 				uc.Dock = DockStyle.Fill;
 				pnlTrivia.Controls.Add(uc);
 				pnlTrivia.Refresh();
@@ -1584,13 +1586,14 @@ namespace Trivia_Ladder_Pro
             }
 			if (Count < PrevCount)
             {
-				int PrizeCount = pnlPlayerContainer.Controls.Count;
+				int PrizeCount = pnlPrizeContainer.Controls[0].Controls.Count;
                 ClearPrizePanel();
                 LoadPrizeSet(PrizeCount);
             }
         }
         private void PlayMusic(string url)
         {
+            if (VLCPlayer != null) VLCPlayer.Dispose();
             VLCPlayer = new VlcControl();
             PathMedia path = new PathMedia(url);
             this.VLCPlayer.Play(path);
@@ -1706,6 +1709,8 @@ namespace Trivia_Ladder_Pro
                     }
 
                 }
+                string held = input;
+                if (held == heldInput) input = "";    // still held since the last tick: not a new press
                 if (input != "")
                 {
                     if (Functions.IsNumeric(input))
@@ -1763,6 +1768,7 @@ namespace Trivia_Ladder_Pro
                         }
                     }
                 }
+                heldInput = EnableKeyPress ? held : "";
             }
         }
         private void gbtnEnd_Click(object sender, EventArgs e)
@@ -2184,7 +2190,7 @@ namespace Trivia_Ladder_Pro
 			}
 			set
 			{
-				if(value)
+				if(value && BuzzerInputOn && !GamePaused)
 				{
 					timerKyePress.Enabled = value;
 					timerKyePress.Start();
@@ -2192,7 +2198,7 @@ namespace Trivia_Ladder_Pro
 				else
 				{
 					timerKyePress.Stop();
-					timerKyePress.Enabled = value;
+					timerKyePress.Enabled = false;
 				}
 			}
 		}
@@ -2797,8 +2803,9 @@ namespace Trivia_Ladder_Pro
 				}
 				xdoc.Save(FileName);
 			}
-			catch
-			{				
+			catch (Exception ex)
+			{
+				MessageBox.Show(this, ex.Message, GlobalVariables.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 		private void ProcessBuzzInAnswers(string AnswerNo)

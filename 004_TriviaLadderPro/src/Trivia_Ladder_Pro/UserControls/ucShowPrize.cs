@@ -39,7 +39,6 @@ namespace Trivia_Ladder_Pro
                     ucGamePlayer thisGamePlayer = (ucGamePlayer)ctrl;
                     if (thisGamePlayer.PlayerNumber == BuzzNo)
                     {
-                        pnlPlayer.Controls.Add(thisGamePlayer);
                         myGamePlayer = thisGamePlayer;
                         break;
                     }

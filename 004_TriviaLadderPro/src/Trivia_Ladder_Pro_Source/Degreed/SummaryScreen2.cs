@@ -39,7 +39,7 @@ namespace Trivia_Ladder_Pro
         private void timerAutoExit_Tick(object sender, EventArgs e)
         {
             int R = GlobalVariables.SummaryScreenStayDelay;
-            this.alblExitTime.Text = "Auto Exit in " + (R - this.t).ToString() + " Secs.";
+            this.alblExitTime.Text = "Auto Exit in " + (R - this.t - 1).ToString() + " Secs.";
             this.alblExitTime.Refresh();
             t++;
             if (this.t == R)
