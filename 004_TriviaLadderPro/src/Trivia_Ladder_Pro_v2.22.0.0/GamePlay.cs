@@ -1288,7 +1288,7 @@ namespace Trivia_Ladder_Pro
 								fAPOT.ShowDialog(this);
 								if(fAPOT.result == "Continue Playing")
 								{
-									timerKyePress.Start();
+									EnableKeyPress = true;
 									timerPlay.Start();
 								}
 								if(fAPOT.result == "Declare Winner")
