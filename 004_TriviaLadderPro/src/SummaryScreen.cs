@@ -74,7 +74,7 @@ namespace Trivia_Ladder_Pro
         {
             int delay = AppCode.GlobalVariables.SummaryScreenStayDelay;
 
-            alblExitTime.Text = "Auto Exit in " + (delay - t).ToString() + " Secs.";
+            alblExitTime.Text = "Auto Exit in " + (delay - t - 1).ToString() + " Secs.";
             alblExitTime.Refresh();
 
             t++;
