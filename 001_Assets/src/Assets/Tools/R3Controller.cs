@@ -200,8 +200,8 @@ namespace Tools
             hRead = OpenDevice(DevicePath);
             hWrite = OpenDevice(DevicePath);
 
-            fsRead = new FileStream(hRead, FileAccess.ReadWrite, (int)(Capabilities.OutputReportByteLength), false);
-            fsWrite = new FileStream(hWrite, FileAccess.ReadWrite, (int)(Capabilities.OutputReportByteLength), false);
+            fsRead = new FileStream(hRead, FileAccess.ReadWrite, Capabilities.OutputReportByteLength, false);
+            fsWrite = new FileStream(hWrite, FileAccess.ReadWrite, Capabilities.OutputReportByteLength, false);
 
             if (fsRead.CanRead)
             {
@@ -321,7 +321,7 @@ namespace Tools
 
         #endregion
 
-        #region EventRegistratirs
+        #region EventRegistrars
 
         public static event EventHandler Connected
         {
@@ -524,9 +524,9 @@ namespace Tools
             }
         }
 
-        public static bool IsPlayerLocked(int P)
+        public static bool IsPlayerLocked(int Controller)
         {
-            return (Locked || LockedControllers.Contains(P));
+            return (Locked || LockedControllers.Contains(Controller));
         }
 
         /// <summary>
