@@ -34,7 +34,7 @@ namespace GraphicsLib
         /// </summary>
         public static Color ParseIntsToColor(int[] RGB)
         {
-            return Color.FromArgb((int)RGB[0], (int)RGB[1], (int)RGB[2]);
+            return Color.FromArgb(RGB[0], RGB[1], RGB[2]);
         }
 
         /// <summary>
