@@ -94,16 +94,16 @@ namespace MelleLor
 
         public static async Task CreateDirectories(string Directory)
         {
-            string x = "/";
+            string ParentDir = "/";
             foreach (string d in Directory.Split("/".ToCharArray(), StringSplitOptions.RemoveEmptyEntries))
             {
                 string CurrentDir = d;
-                IEnumerable<string> Dir = await FTP.DirectoryList(x) ;
+                IEnumerable<string> Dir = await FTP.DirectoryList(ParentDir) ;
                 if (!Dir.Contains(CurrentDir))
                     // Create current directory
-                    await FTP.CreateDirectory(x + CurrentDir);
+                    await FTP.CreateDirectory(ParentDir + CurrentDir);
 
-                x += CurrentDir + '/';    
+                ParentDir += CurrentDir + '/';    
             }
         }
 

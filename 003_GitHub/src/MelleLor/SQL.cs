@@ -44,10 +44,10 @@ namespace MelleLor
             {
                 using (DataSet DS = new DataSet())
                 using (MySqlConnection MCon = new MySqlConnection(ConnectionString))
-                using (MySqlDataAdapter Adapater = new MySqlDataAdapter("SELECT UNIX_TIMESTAMP() AS NOW", MCon))
+                using (MySqlDataAdapter Adapter = new MySqlDataAdapter("SELECT UNIX_TIMESTAMP() AS NOW", MCon))
                 {
                     MCon.OpenAsync().Wait();
-                    Adapater.FillAsync(DS).Wait();
+                    Adapter.FillAsync(DS).Wait();
                     return TimeSpan.FromSeconds(DS.Tables[0].AsEnumerable().First().Field<long>("NOW"));
                 }
             }
