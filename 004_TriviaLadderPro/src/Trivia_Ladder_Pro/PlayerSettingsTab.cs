@@ -269,13 +269,13 @@ namespace Trivia_Ladder_Pro
 
         void getfrmGamePlay()
         {
-            FormCollection await = Application.OpenForms;
-            foreach (Form single in await)
+            FormCollection fc = Application.OpenForms;
+            foreach (Form frm in fc)
             {
-                if (single is GamePlay)
+                if (frm is GamePlay)
                 {
                     FGP = null;
-                    FGP = (GamePlay)single;
+                    FGP = (GamePlay)frm;
                     break;
                 }
                 else if (FGP == null || FGP.IsDisposed)
