@@ -278,9 +278,9 @@ namespace Trivia_Ladder_Pro
         private void gbtnRemove_Click(object sender, EventArgs e)
         {
             int prizeCount = flpPrizeContainer.Controls.Count;
-            int maxCount = GlobalVariables.MinimumPrizeCount;
+            int minCount = GlobalVariables.MinimumPrizeCount;
 
-            if (prizeCount > maxCount)
+            if (prizeCount > minCount)
             {
                 ucPrizeContent list = (ucPrizeContent)flpPrizeContainer.Controls[prizeCount - 1];
                 flpPrizeContainer.Controls.Remove(list);
