@@ -63,14 +63,14 @@ namespace Trivia_Ladder_Pro
         private void LoadBackgrounds(ComboBox comboBox)
         {
             string BackGroundsPath = GlobalVariables.FlashPath + @"\Backgrounds\";
-            System.IO.DirectoryInfo fifo = new DirectoryInfo(BackGroundsPath);
-            System.IO.FileInfo[] f = fifo.GetFiles("*.swf");
+            System.IO.DirectoryInfo dirInfo = new DirectoryInfo(BackGroundsPath);
+            System.IO.FileInfo[] files = dirInfo.GetFiles("*.swf");
 
             int i = 0;
-            int[] a = new int[f.Length];
-            foreach (FileInfo fi in f)
+            int[] numbers = new int[files.Length];
+            foreach (FileInfo fi in files)
             {
-                a[i] = Convert.ToInt32(Path.GetFileNameWithoutExtension(fi.Name.ToString()));
+                numbers[i] = Convert.ToInt32(Path.GetFileNameWithoutExtension(fi.Name.ToString()));
                 i += 1;
             }
 
@@ -83,8 +83,8 @@ namespace Trivia_Ladder_Pro
             row["Visual"] = "Select a Background";
             oTable.Rows.InsertAt(row, i);
 
-            Array.Sort(a);
-            foreach (int number in a)
+            Array.Sort(numbers);
+            foreach (int number in numbers)
             {
                 row = oTable.NewRow();
                 row["Value"] = number.ToString();
