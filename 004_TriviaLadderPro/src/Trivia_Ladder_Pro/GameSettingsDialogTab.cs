@@ -135,11 +135,11 @@ namespace Trivia_Ladder_Pro
 
             int i = 0;
             System.Data.DataRow row = null;
-            foreach (ManagementObject share in searcher.Get())
+            foreach (ManagementObject device in searcher.Get())
             {
                 row = oTable.NewRow();
-                row["devicename"] = share.GetPropertyValue("Name").ToString(); 
-                row["deviceid"] = share.GetPropertyValue("DeviceId").ToString();
+                row["devicename"] = device.GetPropertyValue("Name").ToString(); 
+                row["deviceid"] = device.GetPropertyValue("DeviceId").ToString();
                 oTable.Rows.InsertAt(row, i);
                 i += 1;
             }
@@ -591,9 +591,9 @@ namespace Trivia_Ladder_Pro
             string deviceid = "";
             if (coll != null)
             {
-                foreach (ManagementObject share in coll)
+                foreach (ManagementObject device in coll)
                 {
-                    deviceid = share.GetPropertyValue("DeviceId").ToString();
+                    deviceid = device.GetPropertyValue("DeviceId").ToString();
                 }
             }
             cmbSoundCards.SelectedValue = deviceid;
