@@ -489,7 +489,7 @@ namespace Trivia_Ladder_Pro {
                 if (i == 17) {   //define line number of indicator
                     Rfields[17] = GlobalVariables.SpecialTextString;
                 } else {
-                    Rfields[i] = lines[i].ToString();
+                    Rfields[i] = lines[i];
                 }
             }
 

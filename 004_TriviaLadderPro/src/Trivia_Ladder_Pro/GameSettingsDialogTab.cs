@@ -70,7 +70,7 @@ namespace Trivia_Ladder_Pro
             int[] numbers = new int[files.Length];
             foreach (FileInfo fi in files)
             {
-                numbers[i] = Convert.ToInt32(Path.GetFileNameWithoutExtension(fi.Name.ToString()));
+                numbers[i] = Convert.ToInt32(Path.GetFileNameWithoutExtension(fi.Name));
                 i += 1;
             }
 
@@ -248,11 +248,11 @@ namespace Trivia_Ladder_Pro
             int i = 0;
             foreach (ucBuzzerRouters childCtl in flpContainer.Controls)
             {
-                childCtl.RoutedBuzzerNo = GlobalVariables.GetRouting()[i].ToString();
+                childCtl.RoutedBuzzerNo = GlobalVariables.GetRouting()[i];
                 i++;
             }
 
-            chkSwapRouters.Checked = Convert.ToBoolean(GlobalVariables.GetRouting()[GlobalVariables.MaximumPlayerCount].ToString());
+            chkSwapRouters.Checked = Convert.ToBoolean(GlobalVariables.GetRouting()[GlobalVariables.MaximumPlayerCount]);
             flpContainer.Refresh();
         }
 

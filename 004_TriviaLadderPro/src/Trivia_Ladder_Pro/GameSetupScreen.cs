@@ -140,16 +140,16 @@ namespace Trivia_Ladder_Pro
             {
                 int count = q.ChildNodes.Count;
                 string[] r = new string[count];
-                string qType = q.ChildNodes[2].InnerText.ToString();
+                string qType = q.ChildNodes[2].InnerText;
                 if (qType == "Media")
                 {
-                    r[0] = q.ChildNodes[0].InnerText.ToString();
-                    r[1] = q.ChildNodes[1].InnerText.ToString();
-                    r[2] = q.ChildNodes[2].InnerText.ToString();
-                    string mytring = q.ChildNodes[3].InnerText.ToString();
+                    r[0] = q.ChildNodes[0].InnerText;
+                    r[1] = q.ChildNodes[1].InnerText;
+                    r[2] = q.ChildNodes[2].InnerText;
+                    string mytring = q.ChildNodes[3].InnerText;
                     string[] msMedia = mytring.Split('^');
-                    string msMediaLoc = msMedia[0].ToString();
-                    string msType = msMedia[1].ToString();
+                    string msMediaLoc = msMedia[0];
+                    string msType = msMedia[1];
                     if (File.Exists(msMediaLoc) == false)
                     {
                         DialogResult dlgRes = MessageBox.Show(this, StringResources.Errors.MediaFileMissing, GlobalVariables.ApplicationName, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
@@ -165,15 +165,15 @@ namespace Trivia_Ladder_Pro
 
                             msMediaLoc = locMed.MediaPath;
                             msType = locMed.MediaType;
-                            mytring = mytring.Replace(msMedia[0].ToString(), msMediaLoc);
-                            mytring = mytring.Replace(msMedia[1].ToString(), msType);
+                            mytring = mytring.Replace(msMedia[0], msMediaLoc);
+                            mytring = mytring.Replace(msMedia[1], msType);
                         }
                         else if (dlgRes == DialogResult.No)
                         {
                             msMediaLoc = msMedia[0];
                             msType = msMedia[1];
-                            mytring = mytring.Replace(msMedia[0].ToString(), msMediaLoc);
-                            mytring = mytring.Replace(msMedia[1].ToString(), msType);
+                            mytring = mytring.Replace(msMedia[0], msMediaLoc);
+                            mytring = mytring.Replace(msMedia[1], msType);
                         }
                         else if (dlgRes == System.Windows.Forms.DialogResult.Cancel)
                         {
@@ -187,18 +187,18 @@ namespace Trivia_Ladder_Pro
                         }
                     }
                     r[3] = mytring;
-                    r[4] = q.ChildNodes[4].InnerText.ToString();
+                    r[4] = q.ChildNodes[4].InnerText;
                     int i = 0;
                     for (i = 0; i < count - 6; i++)
                     {
-                        r[i + 5] = q.ChildNodes[i + 5].InnerText.ToString();
+                        r[i + 5] = q.ChildNodes[i + 5].InnerText;
                     }
-                    r[i + 5] = q.ChildNodes[i + 5].InnerText.ToString();
+                    r[i + 5] = q.ChildNodes[i + 5].InnerText;
                 }
                 else
                 {
                     for (int k = 0; k < count; k++)
-                        r[k] = q.ChildNodes[k].InnerText.ToString();
+                        r[k] = q.ChildNodes[k].InnerText;
                 }
                 triviaCollection.Add(r);
             }
@@ -307,7 +307,7 @@ namespace Trivia_Ladder_Pro
         //3.2 Load confirmed player count
         private void PlayerNumberItem_Click(object sender, string s)
         {
-            lblPlayerCount.Text = "Selected " + s.ToString() + " Players to play with.";
+            lblPlayerCount.Text = "Selected " + s + " Players to play with.";
             PlayerCount = Convert.ToInt32(s);
 
             ucGameItemSelector ucGIS = new ucGameItemSelector();

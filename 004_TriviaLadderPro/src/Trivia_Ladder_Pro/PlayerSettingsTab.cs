@@ -65,7 +65,7 @@ namespace Trivia_Ladder_Pro
                     {
                         ucPlayerName ucUserLogin = new ucPlayerName();
                         ucUserLogin.LableText = "Player " + (j + 1);
-                        ucUserLogin.PlayerName = names[j].ToString();
+                        ucUserLogin.PlayerName = names[j];
                         pnlMiddle.Controls.Add(ucUserLogin);
                     }
                 }
@@ -256,7 +256,7 @@ namespace Trivia_Ladder_Pro
                 {
                     ucPlayerName ucUserLogin = new ucPlayerName();
                     ucUserLogin.LableText = "Player " + (j + 1);
-                    ucUserLogin.PlayerName = names[j].ToString();
+                    ucUserLogin.PlayerName = names[j];
                     pnlMiddle.Controls.Add(ucUserLogin);
                 }
             }

@@ -67,7 +67,7 @@ namespace Trivia_Ladder_Pro
                     {
                         ucPrizeContent list = new ucPrizeContent();
                         list.LableText = Functions.ReturnPosition(index + 1) + " Position's Prize";
-                        list.PrizeText = array[index].ToString();
+                        list.PrizeText = array[index];
                         flpPrizeContainer.Controls.Add(list);
                     }
                 }else{

@@ -85,12 +85,12 @@ namespace Trivia_Ladder_Pro
 
 
         public string MyFontFamily {
-            get { return cmbFontFamily.Text.ToString(); }
+            get { return cmbFontFamily.Text; }
             set {cmbFontFamily.Text= value; } 
         }
         public string MyFontSize
         {
-            get { return cmbFontSize.Text.ToString(); }
+            get { return cmbFontSize.Text; }
             set { cmbFontSize.Text = value; }
         }
         public bool MyFontIsBold
