@@ -146,8 +146,8 @@ namespace Trivia_Ladder_Pro
                     r[0] = q.ChildNodes[0].InnerText;
                     r[1] = q.ChildNodes[1].InnerText;
                     r[2] = q.ChildNodes[2].InnerText;
-                    string mytring = q.ChildNodes[3].InnerText;
-                    string[] msMedia = mytring.Split('^');
+                    string mediaString = q.ChildNodes[3].InnerText;
+                    string[] msMedia = mediaString.Split('^');
                     string msMediaLoc = msMedia[0];
                     string msType = msMedia[1];
                     if (File.Exists(msMediaLoc) == false)
@@ -165,15 +165,15 @@ namespace Trivia_Ladder_Pro
 
                             msMediaLoc = locMed.MediaPath;
                             msType = locMed.MediaType;
-                            mytring = mytring.Replace(msMedia[0], msMediaLoc);
-                            mytring = mytring.Replace(msMedia[1], msType);
+                            mediaString = mediaString.Replace(msMedia[0], msMediaLoc);
+                            mediaString = mediaString.Replace(msMedia[1], msType);
                         }
                         else if (dlgRes == DialogResult.No)
                         {
                             msMediaLoc = msMedia[0];
                             msType = msMedia[1];
-                            mytring = mytring.Replace(msMedia[0], msMediaLoc);
-                            mytring = mytring.Replace(msMedia[1], msType);
+                            mediaString = mediaString.Replace(msMedia[0], msMediaLoc);
+                            mediaString = mediaString.Replace(msMedia[1], msType);
                         }
                         else if (dlgRes == System.Windows.Forms.DialogResult.Cancel)
                         {
@@ -186,7 +186,7 @@ namespace Trivia_Ladder_Pro
                             break;
                         }
                     }
-                    r[3] = mytring;
+                    r[3] = mediaString;
                     r[4] = q.ChildNodes[4].InnerText;
                     int i = 0;
                     for (i = 0; i < count - 6; i++)
