@@ -519,9 +519,8 @@ namespace Trivia_Ladder_Pro {
             int tCount = tabControlMain.TabPages.Count;
             int tPageHeight = tabControlMain.Height;
             int tItemHeight = tabControlMain.ImageList.ImageSize.Height + 13;
-            int x = tabControlMain.ImageList.ImageSize.Width;
             int tempHeight = tPageHeight - (tItemHeight * tCount);
-            int tabImageSize = x + 4;
+            int tabImageSize = tabControlMain.ImageList.ImageSize.Width + 4;
 
             int locX = 2;
             int locY = (this.Height) - tempHeight;
@@ -601,8 +600,7 @@ namespace Trivia_Ladder_Pro {
 
                 foreach (Control c in Controls) {
                     if (c.Name == "pnlOptions") {
-                        var pnlOptions = (Panel)c;
-                        returnValue = pnlOptions.Enabled;
+                        returnValue = c.Enabled;
                         break;
                     }
                 }
@@ -613,8 +611,7 @@ namespace Trivia_Ladder_Pro {
 
                 foreach (Control c in Controls) {
                     if (c.Name == "pnlOptions") {
-                        var pnlOptions = (Panel)c;
-                        pnlOptions.Enabled = value;
+                        c.Enabled = value;
                         break;
                     }
                 }
