@@ -1083,7 +1083,7 @@ namespace Trivia_Ladder_Pro
 					string information = "Actual Prize Count "+ tCount +"\r\nof the file, being greater than\r\nRegular Prize Count "+ rPrize +"\r\nAdded Number of Regular Prizes in the Ladder\r\nPlease follow below instructions...";
 					PrizeInformationDialog prizeInformation = new PrizeInformationDialog();
 					prizeInformation.information = information;
-					prizeInformation.var = "Prize Ladder";
+					prizeInformation.title = "Prize Ladder";
 					prizeInformation.ShowDialog(this);
 				}
 				FlowLayoutPanel f1 = new FlowLayoutPanel();

@@ -320,7 +320,7 @@ namespace Trivia_Ladder_Pro
 
             PrizeInformationDialog dlg = new PrizeInformationDialog();
             dlg.information = information;
-            dlg.@var = "Prize Editor";
+            dlg.title = "Prize Editor";
             dlg.ShowDialog(this);
         }
 

@@ -6,12 +6,12 @@ namespace Trivia_Ladder_Pro
 {
     /// <summary>
     /// Tells the user what was done to a prize list and how to go on, for the prize ladder (Play The Game tab)
-    /// or the prize editor (Prize Settings tab), as "var" names.
+    /// or the prize editor (Prize Settings tab), as "title" names.
     /// </summary>
     public partial class PrizeInformationDialog : Form
     {
         public string information = "";
-        public string var = "";
+        public string title = "";
 
         public PrizeInformationDialog()
         {
@@ -20,9 +20,9 @@ namespace Trivia_Ladder_Pro
 
         private void PrizeInformationDialog_Load(object sender, EventArgs e)
         {
-            Text = var;
+            Text = title;
             lblInformation.Text = information;
-            if (var == "Prize Ladder")
+            if (title == "Prize Ladder")
             {
                 lblInstructions.Text = "1. Click + below the ladder to add the next prize of the set as a step at the bottom.\r\n" +
                     "2. Click - to remove the bottom step (down to " + GlobalVariables.MinimumPrizeCount + " steps).\r\n" +
