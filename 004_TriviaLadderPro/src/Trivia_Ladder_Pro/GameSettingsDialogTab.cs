@@ -527,16 +527,16 @@ namespace Trivia_Ladder_Pro
             nudQuestionShowDelay.Value = Decimal.One;
             rbEnableBuzzImmediately.Checked = true;
             rbEnableBuzzAfterDelay.Checked = false;
-            nudEnableBuzzAfterDelay.Value = Convert.ToDecimal (5);
+            nudEnableBuzzAfterDelay.Value = 5;
             rbEnableBuzzWithQuestion.Checked = false;
-            nudAnswerAfterQuestionDelay.Value = decimal.Parse("1");
+            nudAnswerAfterQuestionDelay.Value = 1;
             rbShowAnswerTogather.Checked = false;
             rbShowAnswerWithDelay.Checked = true;
             nudShowAnswerWithDelay.Value = 0.8m;
             cbPenalizeIncorrect.Checked = true;
             cbPenalizeUnanswered.Checked = false;
             cmbShowSummaryScreenAfter.SelectedValue = "25";
-            nudSummaryScreenStayDelay.Value = Convert.ToDecimal (7);
+            nudSummaryScreenStayDelay.Value = 7;
             btnApply.Focus();
         }
 
