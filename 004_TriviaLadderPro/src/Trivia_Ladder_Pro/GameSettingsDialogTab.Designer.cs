@@ -29,7 +29,7 @@ namespace Trivia_Ladder_Pro
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.ucFSSTextFont = new System.Windows.Forms.TabControl();
+            this.tabControlSettings = new System.Windows.Forms.TabControl();
             this.tpGameControl = new System.Windows.Forms.TabPage();
             this.btnGameControlDefault = new System.Windows.Forms.Button();
             this.groupBox5 = new System.Windows.Forms.GroupBox();
@@ -95,7 +95,7 @@ namespace Trivia_Ladder_Pro
             this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.chkImportTrivia = new System.Windows.Forms.CheckBox();
-            this.ucFSSTextFont.SuspendLayout();
+            this.tabControlSettings.SuspendLayout();
             this.tpGameControl.SuspendLayout();
             this.groupBox5.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.nudQuestionShowDelay)).BeginInit();
@@ -113,18 +113,18 @@ namespace Trivia_Ladder_Pro
             this.contextMenuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
-            // ucFSSTextFont
+            // tabControlSettings
             // 
-            this.ucFSSTextFont.Anchor = System.Windows.Forms.AnchorStyles.Top;
-            this.ucFSSTextFont.Controls.Add(this.tpGameControl);
-            this.ucFSSTextFont.Controls.Add(this.tpCustomizeGraphics);
-            this.ucFSSTextFont.Controls.Add(this.tpSoundCards);
-            this.ucFSSTextFont.Controls.Add(this.tpTMRouting);
-            this.ucFSSTextFont.Location = new System.Drawing.Point(12, 27);
-            this.ucFSSTextFont.Name = "ucFSSTextFont";
-            this.ucFSSTextFont.SelectedIndex = 0;
-            this.ucFSSTextFont.Size = new System.Drawing.Size(629, 596);
-            this.ucFSSTextFont.TabIndex = 0;
+            this.tabControlSettings.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            this.tabControlSettings.Controls.Add(this.tpGameControl);
+            this.tabControlSettings.Controls.Add(this.tpCustomizeGraphics);
+            this.tabControlSettings.Controls.Add(this.tpSoundCards);
+            this.tabControlSettings.Controls.Add(this.tpTMRouting);
+            this.tabControlSettings.Location = new System.Drawing.Point(12, 27);
+            this.tabControlSettings.Name = "tabControlSettings";
+            this.tabControlSettings.SelectedIndex = 0;
+            this.tabControlSettings.Size = new System.Drawing.Size(629, 596);
+            this.tabControlSettings.TabIndex = 0;
             // 
             // tpGameControl
             // 
@@ -915,7 +915,7 @@ namespace Trivia_Ladder_Pro
             this.ContextMenuStrip = this.contextMenuStrip1;
             this.Controls.Add(this.chkImportTrivia);
             this.Controls.Add(this.btnCancel);
-            this.Controls.Add(this.ucFSSTextFont);
+            this.Controls.Add(this.tabControlSettings);
             this.Controls.Add(this.btnApply);
             this.Cursor = System.Windows.Forms.Cursors.Hand;
             this.DoubleBuffered = true;
@@ -926,7 +926,7 @@ namespace Trivia_Ladder_Pro
             this.TopMost = true;
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmSetGame_FormClosing);
             this.Load += new System.EventHandler(this.frmSetGame_Load);
-            this.ucFSSTextFont.ResumeLayout(false);
+            this.tabControlSettings.ResumeLayout(false);
             this.tpGameControl.ResumeLayout(false);
             this.groupBox5.ResumeLayout(false);
             this.groupBox5.PerformLayout();
@@ -957,7 +957,7 @@ namespace Trivia_Ladder_Pro
 
         #endregion
 
-        private System.Windows.Forms.TabControl ucFSSTextFont;
+        private System.Windows.Forms.TabControl tabControlSettings;
         private System.Windows.Forms.TabPage tpGameControl;
         private System.Windows.Forms.Button btnApply;
         private System.Windows.Forms.Button btnCancel;
