@@ -62,8 +62,8 @@ namespace Trivia_Ladder_Pro.AppCode
 
 
 
-        protected static readonly string[] arr = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString().Split('.');
-        protected static readonly string versionString = arr[0] + "." + arr[1] + "." + arr[2];
+        protected static readonly string[] versionParts = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString().Split('.');
+        protected static readonly string versionString = versionParts[0] + "." + versionParts[1] + "." + versionParts[2];
         public static readonly string ApplicationVerion = versionString;
 
         static string fileName = ApplicationPath + "\\" + Application.ProductName + ".exe";
