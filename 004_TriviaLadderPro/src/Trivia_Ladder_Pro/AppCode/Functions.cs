@@ -159,8 +159,7 @@ namespace Trivia_Ladder_Pro.AppCode
         public static bool IsNumeric(string Value)
         {
             decimal Qty;
-            bool isDecimal = decimal.TryParse(Value, out Qty);
-            return isDecimal;
+            return decimal.TryParse(Value, out Qty);
         }
 
         public static void LoadTriviaFiles(ComboBox ComboBox, string ShowText)         // Populates Comboboxes with Trivia Files

@@ -56,8 +56,7 @@ namespace Trivia_Ladder_Pro.AppCode
         {
             FirstStart.PutDefaultsInPlace();
             string fileName = System.IO.Path.Combine(ConfigPath, "settings.conf");
-            string[] returnValues = System.IO.File.ReadAllLines(fileName);
-            return returnValues;
+            return System.IO.File.ReadAllLines(fileName);
         }
 
 
@@ -212,8 +211,7 @@ namespace Trivia_Ladder_Pro.AppCode
         public static string[] GetRouting()
         {
             string fileName = System.IO.Path.Combine(ConfigPath, "routing.conf");
-            string[] returnValues = System.IO.File.ReadAllLines(fileName);
-            return returnValues;
+            return System.IO.File.ReadAllLines(fileName);
         }
 
 
