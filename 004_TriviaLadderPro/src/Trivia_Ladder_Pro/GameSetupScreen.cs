@@ -133,7 +133,6 @@ namespace Trivia_Ladder_Pro
             //start reading
             string n = Path.GetFileNameWithoutExtension(triviaFile).Replace(" ", "_");
             string xmlPath = "/" + n + "/Questions";
-            int qCount = xDoc.SelectNodes(xmlPath).Count;
             bool isSave = false;
 
             foreach (XmlElement q in xDoc.SelectNodes(xmlPath))

@@ -178,7 +178,6 @@ namespace Trivia_Ladder_Pro
         private bool IsTextEmpty(Control ControlName)
         {
             bool result = false;
-            int i = 0;
             foreach (Control ctrl in ControlName.Controls)
             {
                 if (ctrl is ucPlayerName)
@@ -193,7 +192,6 @@ namespace Trivia_Ladder_Pro
                     else
                         result = false;
                 }
-                i++;
             }
             return result;
         }
