@@ -63,20 +63,20 @@ namespace Trivia_Ladder_Pro
                     string[] names = File.ReadAllLines(PlayerFile);
                     for(int j = 0; j <= i - 1; j++)
                     {
-                        ucPlayerName ucUserLogin = new ucPlayerName();
-                        ucUserLogin.LableText = "Player " + (j + 1);
-                        ucUserLogin.PlayerName = names[j];
-                        pnlMiddle.Controls.Add(ucUserLogin);
+                        ucPlayerName player = new ucPlayerName();
+                        player.LableText = "Player " + (j + 1);
+                        player.PlayerName = names[j];
+                        pnlMiddle.Controls.Add(player);
                     }
                 }
                 else
                 {
                     for (int j = 0; j <= i - 1; j++)
                     {
-                        ucPlayerName ucUserLogin = new ucPlayerName();
-                        ucUserLogin.LableText = "Player " + (j + 1);
-                        ucUserLogin.PlayerName = ucUserLogin.LableText;
-                        pnlMiddle.Controls.Add(ucUserLogin);
+                        ucPlayerName player = new ucPlayerName();
+                        player.LableText = "Player " + (j + 1);
+                        player.PlayerName = player.LableText;
+                        pnlMiddle.Controls.Add(player);
                     }
                 }
             }
@@ -99,9 +99,9 @@ namespace Trivia_Ladder_Pro
                 if (File.Exists(PlayerFile))
                     File.Delete(PlayerFile);
 
-                foreach (ucPlayerName ucUserLogin in pnlMiddle.Controls)
+                foreach (ucPlayerName player in pnlMiddle.Controls)
                 {
-                    UserNames[g] = ucUserLogin.PlayerName;
+                    UserNames[g] = player.PlayerName;
                     g += 1;
                 }
                 File.WriteAllLines(PlayerFile, UserNames);
@@ -122,10 +122,10 @@ namespace Trivia_Ladder_Pro
             ClearContainer();
             for (int j = 0; j <= GlobalVariables.PlayingPlayerCount - 1; j++)
             {
-                ucPlayerName ucUserLogin = new ucPlayerName();
-                ucUserLogin.LableText = "Player " + (j + 1);
-                ucUserLogin.PlayerName = ucUserLogin.LableText;
-                pnlMiddle.Controls.Add(ucUserLogin);
+                ucPlayerName player = new ucPlayerName();
+                player.LableText = "Player " + (j + 1);
+                player.PlayerName = player.LableText;
+                pnlMiddle.Controls.Add(player);
             }
         }
         #endregion
@@ -210,16 +210,16 @@ namespace Trivia_Ladder_Pro
 
         private void gbtnAdd_Click(object sender, EventArgs e)
         {
-            ucPlayerName ucUserLogin = new ucPlayerName();
+            ucPlayerName player = new ucPlayerName();
 
             int count = pnlMiddle.Controls.Count;
 
             if (count < GlobalVariables.MaximumPlayerCount)
             {
-                ucUserLogin.LableText = "Player " + (count + 1);
-                ucUserLogin.PlayerName = ucUserLogin.LableText;
+                player.LableText = "Player " + (count + 1);
+                player.PlayerName = player.LableText;
 
-                pnlMiddle.Controls.Add(ucUserLogin);
+                pnlMiddle.Controls.Add(player);
                 pnlMiddle.AutoScrollPosition = new Point(0, pnlMiddle.VerticalScroll.Maximum);
 
                 count = pnlMiddle.Controls.Count;
@@ -252,10 +252,10 @@ namespace Trivia_Ladder_Pro
                 string[] names = File.ReadAllLines(PlayerFile);
                 for (int j = 0; j <= count - 1; j++)
                 {
-                    ucPlayerName ucUserLogin = new ucPlayerName();
-                    ucUserLogin.LableText = "Player " + (j + 1);
-                    ucUserLogin.PlayerName = names[j];
-                    pnlMiddle.Controls.Add(ucUserLogin);
+                    ucPlayerName player = new ucPlayerName();
+                    player.LableText = "Player " + (j + 1);
+                    player.PlayerName = names[j];
+                    pnlMiddle.Controls.Add(player);
                 }
             }
         }
