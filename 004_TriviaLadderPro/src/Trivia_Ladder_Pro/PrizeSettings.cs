@@ -65,20 +65,20 @@ namespace Trivia_Ladder_Pro
            
                     for (var index = 0; index <= lineCount - 1; index++)
                     {
-                        ucPrizeContent list = new ucPrizeContent();
-                        list.LableText = Functions.ReturnPosition(index + 1) + " Position's Prize";
-                        list.PrizeText = array[index];
-                        flpPrizeContainer.Controls.Add(list);
+                        ucPrizeContent prize = new ucPrizeContent();
+                        prize.LableText = Functions.ReturnPosition(index + 1) + " Position's Prize";
+                        prize.PrizeText = array[index];
+                        flpPrizeContainer.Controls.Add(prize);
                     }
                 }else{
                     int prizeCount = GlobalVariables.MinimumPrizeCount;
 
                     for (var index = 0; index <= prizeCount - 1; index++)
                     {
-                        ucPrizeContent list = new ucPrizeContent();
-                        list.LableText = Functions.ReturnPosition(index + 1) + " Position's Prize";
-                        list.PrizeText = "";
-                        flpPrizeContainer.Controls.Add(list);
+                        ucPrizeContent prize = new ucPrizeContent();
+                        prize.LableText = Functions.ReturnPosition(index + 1) + " Position's Prize";
+                        prize.PrizeText = "";
+                        flpPrizeContainer.Controls.Add(prize);
                     }
                 }
                 GetToBottom();
@@ -92,11 +92,11 @@ namespace Trivia_Ladder_Pro
         private bool IsTextEmpty(Control ControlName)
         {
             bool flag = false;
-            foreach (Control list in ControlName.Controls)
+            foreach (Control ctrl in ControlName.Controls)
             {
-                if (list is ucPrizeContent)
+                if (ctrl is ucPrizeContent)
                 {
-                    ucPrizeContent item = (ucPrizeContent)list;
+                    ucPrizeContent item = (ucPrizeContent)ctrl;
                     if (string.IsNullOrEmpty(item.PrizeText) || Functions.IsTextBlank(item.PrizeText))
                     {
                         item.Controls[0].Focus();
@@ -246,27 +246,27 @@ namespace Trivia_Ladder_Pro
 
             if (prizeCount < maxCount)
             {
-                ucPrizeContent list = new ucPrizeContent();
-                list.LableText = Functions.ReturnPosition(prizeCount + 1) + " Position's Prize";
+                ucPrizeContent prize = new ucPrizeContent();
+                prize.LableText = Functions.ReturnPosition(prizeCount + 1) + " Position's Prize";
 
                 if (File.Exists(file))
                 {
                     string[] arrayOfPrizes = File.ReadAllLines(file);
                     try
                     {
-                        list.PrizeText = arrayOfPrizes[prizeCount];
+                        prize.PrizeText = arrayOfPrizes[prizeCount];
                     }
                     catch
                     {
-                        list.PrizeText = "";
+                        prize.PrizeText = "";
                     }
                 }
                 else
                 {
-                    list.PrizeText = "";
+                    prize.PrizeText = "";
                 }
 
-                flpPrizeContainer.Controls.Add(list);
+                flpPrizeContainer.Controls.Add(prize);
                 GetToBottom();
             }
             else
@@ -282,8 +282,8 @@ namespace Trivia_Ladder_Pro
 
             if (prizeCount > minCount)
             {
-                ucPrizeContent list = (ucPrizeContent)flpPrizeContainer.Controls[prizeCount - 1];
-                flpPrizeContainer.Controls.Remove(list);
+                ucPrizeContent prize = (ucPrizeContent)flpPrizeContainer.Controls[prizeCount - 1];
+                flpPrizeContainer.Controls.Remove(prize);
                 flpPrizeContainer.AutoScrollPosition = new Point(0, flpPrizeContainer.VerticalScroll.Maximum);
             }
             else
@@ -307,10 +307,10 @@ namespace Trivia_Ladder_Pro
             
             for (var index = 0; index <= minCount - 1; index++)
             {
-                ucPrizeContent list = new ucPrizeContent();
-                list.LableText = Functions.ReturnPosition(index + 1) + " Position's Prize";
-                list.PrizeText = "";
-                flpPrizeContainer.Controls.Add(list);
+                ucPrizeContent prize = new ucPrizeContent();
+                prize.LableText = Functions.ReturnPosition(index + 1) + " Position's Prize";
+                prize.PrizeText = "";
+                flpPrizeContainer.Controls.Add(prize);
             }
             GetToBottom();
 
