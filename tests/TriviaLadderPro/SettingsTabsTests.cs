@@ -240,7 +240,7 @@ namespace Tests.TriviaLadderPro
             using (AppHost.Answerer answers = Select(6, DialogResult.OK))
             {
                 Assert.Contains(GlobalVariables.ApplicationName, answers.Texts.Single());
-                Assert.Contains("Version " + GlobalVariables.ApplicationVerion, answers.Texts.Single());
+                Assert.Contains("Version " + GlobalVariables.ApplicationVersion, answers.Texts.Single());
                 AppHost.Pump(100);
                 Assert.Equal(1, tabs.SelectedIndex);
             }

@@ -63,7 +63,7 @@ namespace Trivia_Ladder_Pro.AppCode
 
         protected static readonly string[] versionParts = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString().Split('.');
         protected static readonly string versionString = versionParts[0] + "." + versionParts[1] + "." + versionParts[2];
-        public static readonly string ApplicationVerion = versionString;
+        public static readonly string ApplicationVersion = versionString;
 
         static string fileName = ApplicationPath + "\\" + Application.ProductName + ".exe";
         static System.IO.FileInfo fi = new System.IO.FileInfo(fileName);

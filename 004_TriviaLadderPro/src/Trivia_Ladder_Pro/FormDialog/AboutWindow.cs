@@ -9,7 +9,7 @@ namespace Trivia_Ladder_Pro
         {
             InitializeComponent();
             alblApplicationName.Text = GlobalVariables.ApplicationName;
-            alblVersion.Text = "Version " + GlobalVariables.ApplicationVerion;
+            alblVersion.Text = "Version " + GlobalVariables.ApplicationVersion;
             alblReleaseDate.Text = "Released " + GlobalVariables.ReleaseDate.ToLongDateString();
         }
     }
