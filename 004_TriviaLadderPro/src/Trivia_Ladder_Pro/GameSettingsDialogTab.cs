@@ -63,14 +63,14 @@ namespace Trivia_Ladder_Pro
         private void LoadBackgrounds(ComboBox comboBox)
         {
             string BackGroundsPath = GlobalVariables.FlashPath + @"\Backgrounds\";
-            System.IO.DirectoryInfo fifo = new DirectoryInfo(BackGroundsPath);
-            System.IO.FileInfo[] f = fifo.GetFiles("*.swf");
+            System.IO.DirectoryInfo dirInfo = new DirectoryInfo(BackGroundsPath);
+            System.IO.FileInfo[] files = dirInfo.GetFiles("*.swf");
 
             int i = 0;
-            int[] a = new int[f.Length];
-            foreach (FileInfo fi in f)
+            int[] numbers = new int[files.Length];
+            foreach (FileInfo fi in files)
             {
-                a[i] = Convert.ToInt32(Path.GetFileNameWithoutExtension(fi.Name.ToString()));
+                numbers[i] = Convert.ToInt32(Path.GetFileNameWithoutExtension(fi.Name));
                 i += 1;
             }
 
@@ -83,8 +83,8 @@ namespace Trivia_Ladder_Pro
             row["Visual"] = "Select a Background";
             oTable.Rows.InsertAt(row, i);
 
-            Array.Sort(a);
-            foreach (int number in a)
+            Array.Sort(numbers);
+            foreach (int number in numbers)
             {
                 row = oTable.NewRow();
                 row["Value"] = number.ToString();
@@ -135,11 +135,11 @@ namespace Trivia_Ladder_Pro
 
             int i = 0;
             System.Data.DataRow row = null;
-            foreach (ManagementObject share in searcher.Get())
+            foreach (ManagementObject device in searcher.Get())
             {
                 row = oTable.NewRow();
-                row["devicename"] = share.GetPropertyValue("Name").ToString(); 
-                row["deviceid"] = share.GetPropertyValue("DeviceId").ToString();
+                row["devicename"] = device.GetPropertyValue("Name").ToString(); 
+                row["deviceid"] = device.GetPropertyValue("DeviceId").ToString();
                 oTable.Rows.InsertAt(row, i);
                 i += 1;
             }
@@ -248,11 +248,11 @@ namespace Trivia_Ladder_Pro
             int i = 0;
             foreach (ucBuzzerRouters childCtl in flpContainer.Controls)
             {
-                childCtl.RoutedBuzzerNo = GlobalVariables.GetRouting()[i].ToString();
+                childCtl.RoutedBuzzerNo = GlobalVariables.GetRouting()[i];
                 i++;
             }
 
-            chkSwapRouters.Checked = Convert.ToBoolean(GlobalVariables.GetRouting()[GlobalVariables.MaximumPlayerCount].ToString());
+            chkSwapRouters.Checked = Convert.ToBoolean(GlobalVariables.GetRouting()[GlobalVariables.MaximumPlayerCount]);
             flpContainer.Refresh();
         }
 
@@ -527,16 +527,16 @@ namespace Trivia_Ladder_Pro
             nudQuestionShowDelay.Value = Decimal.One;
             rbEnableBuzzImmediately.Checked = true;
             rbEnableBuzzAfterDelay.Checked = false;
-            nudEnableBuzzAfterDelay.Value = Convert.ToDecimal (5);
+            nudEnableBuzzAfterDelay.Value = 5;
             rbEnableBuzzWithQuestion.Checked = false;
-            nudAnswerAfterQuestionDelay.Value = decimal.Parse("1");
+            nudAnswerAfterQuestionDelay.Value = 1;
             rbShowAnswerTogather.Checked = false;
             rbShowAnswerWithDelay.Checked = true;
             nudShowAnswerWithDelay.Value = 0.8m;
             cbPenalizeIncorrect.Checked = true;
             cbPenalizeUnanswered.Checked = false;
             cmbShowSummaryScreenAfter.SelectedValue = "25";
-            nudSummaryScreenStayDelay.Value = Convert.ToDecimal (7);
+            nudSummaryScreenStayDelay.Value = 7;
             btnApply.Focus();
         }
 
@@ -591,9 +591,9 @@ namespace Trivia_Ladder_Pro
             string deviceid = "";
             if (coll != null)
             {
-                foreach (ManagementObject share in coll)
+                foreach (ManagementObject device in coll)
                 {
-                    deviceid = share.GetPropertyValue("DeviceId").ToString();
+                    deviceid = device.GetPropertyValue("DeviceId").ToString();
                 }
             }
             cmbSoundCards.SelectedValue = deviceid;

@@ -56,15 +56,14 @@ namespace Trivia_Ladder_Pro.AppCode
         {
             FirstStart.PutDefaultsInPlace();
             string fileName = System.IO.Path.Combine(ConfigPath, "settings.conf");
-            string[] returnValues = System.IO.File.ReadAllLines(fileName);
-            return returnValues;
+            return System.IO.File.ReadAllLines(fileName);
         }
 
 
 
-        protected static readonly string[] arr = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString().Split('.');
-        protected static readonly string versionString = arr[0] + "." + arr[1] + "." + arr[2];
-        public static readonly string ApplicationVerion = versionString;
+        protected static readonly string[] versionParts = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString().Split('.');
+        protected static readonly string versionString = versionParts[0] + "." + versionParts[1] + "." + versionParts[2];
+        public static readonly string ApplicationVersion = versionString;
 
         static string fileName = ApplicationPath + "\\" + Application.ProductName + ".exe";
         static System.IO.FileInfo fi = new System.IO.FileInfo(fileName);
@@ -212,8 +211,7 @@ namespace Trivia_Ladder_Pro.AppCode
         public static string[] GetRouting()
         {
             string fileName = System.IO.Path.Combine(ConfigPath, "routing.conf");
-            string[] returnValues = System.IO.File.ReadAllLines(fileName);
-            return returnValues;
+            return System.IO.File.ReadAllLines(fileName);
         }
 
 
