@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Tests.TriviaLadderPro
 {
-    /// <summary>ABCD keypad mode with its summary screens, and media questions on both screens (issue 7).</summary>
+    /// <summary>ABCD keypad mode with its summary screens, and media questions on both screens.</summary>
     public class AbcdMediaTests : IDisposable
     {
         static readonly string[] Numbers = { "Three", "Four", "Five", "Six" };
