@@ -13,7 +13,7 @@ namespace Trivia_Ladder_Pro
         #region Private Variables
 
         public bool isProcess = false;
-        int t = 0; //--> For Auto Exit Time
+        int elapsedSeconds = 0; //--> For Auto Exit Time
         string thisCorrectAnswerChar, thisCorrectAnswerText;
 
         List<List<string>> ThisSummaryData;
@@ -74,11 +74,11 @@ namespace Trivia_Ladder_Pro
         {
             int delay = AppCode.GlobalVariables.SummaryScreenStayDelay;
 
-            alblExitTime.Text = "Auto Exit in " + (delay - t - 1).ToString() + " Secs.";
+            alblExitTime.Text = "Auto Exit in " + (delay - elapsedSeconds - 1).ToString() + " Secs.";
             alblExitTime.Refresh();
 
-            t++;
-            if (t == delay)
+            elapsedSeconds++;
+            if (elapsedSeconds == delay)
             {
                 timerAutoExit.Stop();
 
@@ -144,11 +144,11 @@ namespace Trivia_Ladder_Pro
 
         private void LoadSummaryPlayers()
         {
-            foreach( var l in ThisSummaryData) 
+            foreach( var line in ThisSummaryData) 
             {
-                string playerOrderNumber = l[0].ToString();
-                string playerName = l[1].ToString();
-                string playerAnswer = l[2].ToString();
+                string playerOrderNumber = line[0].ToString();
+                string playerName = line[1].ToString();
+                string playerAnswer = line[2].ToString();
 
                 int playerHeight = HeightWidth[0];
                 int playerWidth = HeightWidth[1];

@@ -8,7 +8,7 @@ namespace Trivia_Ladder_Pro
 {
     public partial class SummaryScreen2 : Form
     {
-        private int t = 0;
+        private int elapsedSeconds = 0;
         private string thisCorrectAnswerChar;
         private string thisCorrectAnswerText;
         private List<List<string>> ThisSummaryData;
@@ -31,18 +31,18 @@ namespace Trivia_Ladder_Pro
             this.LoadHeaders(this.flpCorrectContainer);
             this.LoadHeaders(this.flpInCorrectContainer);
             this.LoadSummaryPlayers();
-            int R = GlobalVariables.SummaryScreenStayDelay;
-            this.alblExitTime.Text = "Auto Exit in " + R + " Secs.";
+            int delay = GlobalVariables.SummaryScreenStayDelay;
+            this.alblExitTime.Text = "Auto Exit in " + delay + " Secs.";
             this.alblExitTime.Refresh();
         }
 
         private void timerAutoExit_Tick(object sender, EventArgs e)
         {
-            int R = GlobalVariables.SummaryScreenStayDelay;
-            this.alblExitTime.Text = "Auto Exit in " + (R - this.t - 1).ToString() + " Secs.";
+            int delay = GlobalVariables.SummaryScreenStayDelay;
+            this.alblExitTime.Text = "Auto Exit in " + (delay - this.elapsedSeconds - 1).ToString() + " Secs.";
             this.alblExitTime.Refresh();
-            t++;
-            if (this.t == R)
+            elapsedSeconds++;
+            if (this.elapsedSeconds == delay)
             {
                 timerAutoExit.Stop();
                 timerAutoExit.Enabled = false;
@@ -73,10 +73,10 @@ namespace Trivia_Ladder_Pro
             int H = 0; int W = 0;
             H = this.HeightWidth[0];
             W = this.HeightWidth[1];
-            int hr = 2;
-            if (this.ThisSummaryData.Count <= 20) { hr = 1; }
+            int headerCount = 2;
+            if (this.ThisSummaryData.Count <= 20) { headerCount = 1; }
 
-            for (int r = 0; r < hr; r++)
+            for (int r = 0; r < headerCount; r++)
             {
                 ucSummaryPlayer uc = new ucSummaryPlayer();
                 uc.Height = H;
