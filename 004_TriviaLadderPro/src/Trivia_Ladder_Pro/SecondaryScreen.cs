@@ -735,7 +735,7 @@ namespace Trivia_Ladder_Pro
 
         private void frmSecondaryScreen_Resize(System.Object sender, System.EventArgs e)
         {
-            tlpInformation.Height = Convert.ToInt32(Height * 20 / 100);
+            tlpInformation.Height = Height * 20 / 100;
             pnlTrivia.Width = Convert.ToInt32(Width * 63.5 / 100);
             pnlLadder.Width = Convert.ToInt32(Width * 34.5 / 100);
         }
@@ -850,7 +850,7 @@ namespace Trivia_Ladder_Pro
         public void StartSummaryScreenCountDown()
         {
             timerSummary.Interval = 1000;
-            t = GlobalVariables.ShowSummaryScreenAfter; // the setting as it is now (the options tab changes it during the session)
+            summaryDelay = GlobalVariables.ShowSummaryScreenAfter; // the setting as it is now (the options tab changes it during the session)
             timerSummary.Enabled = true;
             timerSummary.Start();
         }
@@ -911,18 +911,18 @@ namespace Trivia_Ladder_Pro
             GetSet_ucShowTriviaInText.VideoRePlay(media, StartTime, EndTime, speed, volume, isVideo, isMute, enableTimer);
         }
 
-        private int t = GlobalVariables.ShowSummaryScreenAfter;
-        private int c = 0;
+        private int summaryDelay = GlobalVariables.ShowSummaryScreenAfter;
+        private int summaryElapsed = 0;
         private void timerSummary_Tick(object sender, EventArgs e)
         {
-            alblShowTimer.Text = (t - c).ToString();
-            c++;
-            if (c >= t)
+            alblShowTimer.Text = (summaryDelay - summaryElapsed).ToString();
+            summaryElapsed++;
+            if (summaryElapsed >= summaryDelay)
             {
                 timerSummary.Stop();
                 alblShowTimer.Text = "";
                 timerSummary.Enabled = false;
-                c = 0;
+                summaryElapsed = 0;
             }
             alblShowTimer.Refresh();
         }
@@ -942,7 +942,7 @@ namespace Trivia_Ladder_Pro
                     timerSummary.Enabled = false;
                     alblShowTimer.Text = "";
                 }
-                c = 0;
+                summaryElapsed = 0;
             }
         }
         #endregion
