@@ -34,43 +34,43 @@ namespace Trivia_Ladder_Pro
                 {
                     if (frm is GamePlay)
                     {
-                        FTF = (GamePlay)frm;
-                        if (FTF.Visible == true)
+                        formToFocus = frm;
+                        if (formToFocus.Visible == true)
                             break;
                     }
 
                     if (frm is PlayerSettingsTab)
                     {
-                        FTF = (PlayerSettingsTab)frm;
-                        if (FTF.Visible == true)
+                        formToFocus = frm;
+                        if (formToFocus.Visible == true)
                             break;
                     }
 
                     if (frm is TriviaSettingsTab)
                     {
-                        FTF = (TriviaSettingsTab)frm;
-                        if (FTF.Visible == true)
+                        formToFocus = frm;
+                        if (formToFocus.Visible == true)
                             break;
                     }
 
                     if (frm is PrizeSettingsTab)
                     {
-                        FTF = (PrizeSettingsTab)frm;
-                        if (FTF.Visible == true)
+                        formToFocus = frm;
+                        if (formToFocus.Visible == true)
                             break;
                     }
 
                     if (frm is GameSettingsDialogTab)
                     {
-                        FTF = (GameSettingsDialogTab)frm;
-                        if (FTF.Visible == true)
+                        formToFocus = frm;
+                        if (formToFocus.Visible == true)
                             break;
                     }
 
                     if (frm is ResetGameTab)
                     {
-                        FTF = (ResetGameTab)frm;
-                        if (FTF.Visible == true)
+                        formToFocus = frm;
+                        if (formToFocus.Visible == true)
                             break;
                     }
                 }
@@ -501,7 +501,7 @@ namespace Trivia_Ladder_Pro
         private string PlayerBackgroundURL = "";
         private string LogoImageURL = "";
         private string CheckFile = "";
-        private dynamic FTF = null;
+        private dynamic formToFocus = null;
         public SecondaryScreen()
         {
             InitializeComponent();
@@ -744,7 +744,7 @@ namespace Trivia_Ladder_Pro
         {
             Enabled = false;
             getFormToFocus();
-            FTF.Focus();
+            formToFocus.Focus();
 
             timerShowDemo.Stop();
             timerShowDemo.Enabled = false;
@@ -763,7 +763,7 @@ namespace Trivia_Ladder_Pro
                 Demo d = new Demo();
                 d.Show(this);
             }
-            FTF.Focus();
+            formToFocus.Focus();
             timerCloseDemo.Enabled = true;
             timerCloseDemo.Start();
         }

@@ -25,7 +25,7 @@ namespace Trivia_Ladder_Pro
 
         private SecondaryScreen FSS = null;
 
-        private dynamic FTF = null;
+        private dynamic formToFocus = null;
 
         #endregion
 
@@ -302,7 +302,7 @@ namespace Trivia_Ladder_Pro
                                 {
                                     getFormToFocus();
 
-                                    FTF.Focus();
+                                    formToFocus.Focus();
 
                                     btnResize.Text = "Restore";
                                     int nScreens = Screen.AllScreens.Length;
@@ -332,7 +332,7 @@ namespace Trivia_Ladder_Pro
                                         frmMaxMedia.Show(this.FSS);
                                     }
 
-                                    FTF.Focus();
+                                    formToFocus.Focus();
                                 }
                                 else if (btnResize.Text == "Restore")
                                 {
@@ -408,13 +408,13 @@ namespace Trivia_Ladder_Pro
                             {
                                 getFormToFocus();
 
-                                FTF.Focus();
+                                formToFocus.Focus();
 
                                 btnResize.Text = "Restore";
                                 MaxMedia frmMax = new MaxMedia();
                                 frmMax.Show(this.FSS);
                                 frmMax.ShowVideo(media, vlcMediaPlayer.Time, speed, 0);
-                                FTF.Focus();
+                                formToFocus.Focus();
                             }
                             else if (btnResize.Text == "Restore")
                             {
@@ -993,38 +993,38 @@ namespace Trivia_Ladder_Pro
                 {
                     if (frm is GamePlay)
                     {
-                        FTF = (GamePlay)frm;
-                        if (FTF.Visible == true)
+                        formToFocus = frm;
+                        if (formToFocus.Visible == true)
                         { break; }
                     }
                     if (frm is PlayerSettingsTab)
                     {
-                        FTF = (PlayerSettingsTab)frm;
-                        if (FTF.Visible == true)
+                        formToFocus = frm;
+                        if (formToFocus.Visible == true)
                         { break; }
                     }
                     if (frm is TriviaSettingsTab)
                     {
-                        FTF = (TriviaSettingsTab)frm;
-                        if (FTF.Visible == true)
+                        formToFocus = frm;
+                        if (formToFocus.Visible == true)
                         { break; }
                     }
                     if (frm is PrizeSettingsTab)
                     {
-                        FTF = (PrizeSettingsTab)frm;
-                        if (FTF.Visible == true)
+                        formToFocus = frm;
+                        if (formToFocus.Visible == true)
                         { break; }
                     }
                     if (frm is GameSettingsDialogTab)
                     {
-                        FTF = (GameSettingsDialogTab)frm;
-                        if (FTF.Visible == true)
+                        formToFocus = frm;
+                        if (formToFocus.Visible == true)
                         { break; }
                     }
                     if (frm is ResetGameTab)
                     {
-                        FTF = (ResetGameTab)frm;
-                        if (FTF.Visible == true)
+                        formToFocus = frm;
+                        if (formToFocus.Visible == true)
                         { break; }
                     }
                 }
