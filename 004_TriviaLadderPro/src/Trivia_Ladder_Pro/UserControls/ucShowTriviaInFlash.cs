@@ -51,18 +51,18 @@ namespace Trivia_Ladder_Pro
             for (int i = 1; i <= AnswerStrings.Count; i++)
             {
                 tlpAnswers.RowStyles.Add(new RowStyle(SizeType.Percent, 100F / AnswerStrings.Count));
-                ucAnswerSlide AI = new ucAnswerSlide();
-                AI.AnswerString = AnswerStrings[i - 1];
-                AI.AnswerNumber = Functions.NumToChar(i);
-                AI.ShowBorder = GlobalVariables.IsBorderShown;
-                AI.BorderColor = GlobalVariables.BorderColor;
-                AI.BorderWidth = GlobalVariables.BorderThickness;
+                ucAnswerSlide answerSlide = new ucAnswerSlide();
+                answerSlide.AnswerString = AnswerStrings[i - 1];
+                answerSlide.AnswerNumber = Functions.NumToChar(i);
+                answerSlide.ShowBorder = GlobalVariables.IsBorderShown;
+                answerSlide.BorderColor = GlobalVariables.BorderColor;
+                answerSlide.BorderWidth = GlobalVariables.BorderThickness;
                 if (i == CorrectAnswer)
-                    AI.CorrectAnswerColor = Color.DarkRed;
+                    answerSlide.CorrectAnswerColor = Color.DarkRed;
                 else
-                    AI.OtherAnswerColor = TextColor;
-                AI.Dock = DockStyle.Fill;
-                tlpAnswers.Controls.Add(AI);
+                    answerSlide.OtherAnswerColor = TextColor;
+                answerSlide.Dock = DockStyle.Fill;
+                tlpAnswers.Controls.Add(answerSlide);
             }
             tlpAnswers.Visible = AnswerVisible && AnswerStrings.Count > 0;
         }

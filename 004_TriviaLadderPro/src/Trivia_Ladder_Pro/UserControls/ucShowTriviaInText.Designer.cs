@@ -259,7 +259,7 @@ namespace Trivia_Ladder_Pro
             this.Margin = new System.Windows.Forms.Padding(0);
             this.Name = "ucShowTriviaInText";
             this.Size = new System.Drawing.Size(1067, 738);
-            this.Load += new System.EventHandler(this.frmSecondary_Load);
+            this.Load += new System.EventHandler(this.ucShowTriviaInText_Load);
             this.Resize += new System.EventHandler(this.ucShowTriviaInText_Resize);
             this.pnlMedia.ResumeLayout(false);
             this.pnlMediaControl.ResumeLayout(false);

@@ -52,9 +52,9 @@ namespace Trivia_Ladder_Pro
             //First getting smallest font size
             foreach (Control c in AnswerLayoutPanel.Controls)
             {
-                var ai = ((ucAnswerSlide)c);
-                ai.alblAnsNo.SetFontSize(true);
-                var answerFontSize = ai.alblAnswer.GetFontSize();
+                var answerSlide = (ucAnswerSlide)c;
+                answerSlide.alblAnsNo.SetFontSize(true);
+                var answerFontSize = answerSlide.alblAnswer.GetFontSize();
                 if (answerFontSize < smallestFontSize)
                 {
                     smallestFontSize = answerFontSize;
@@ -64,12 +64,12 @@ namespace Trivia_Ladder_Pro
             //Over riding font size
             foreach (Control c in AnswerLayoutPanel.Controls)
             {
-                var ai = ((ucAnswerSlide)c);
-                ai.alblAnswer.OverrideFontSize = smallestFontSize;
+                var answerSlide = (ucAnswerSlide)c;
+                answerSlide.alblAnswer.OverrideFontSize = smallestFontSize;
             }
         }
 
-        private void frmSecondary_Load(object sender, EventArgs e)
+        private void ucShowTriviaInText_Load(object sender, EventArgs e)
         {
             this.BackColor = Color.White;
             alblRunTime.Font = new Font("Digital dream", alblRunTime.Font.Size, alblRunTime.Font.Style);
@@ -147,7 +147,7 @@ namespace Trivia_Ladder_Pro
             string FontFamilyString, bool Bold, bool Italic, bool Underline,
             bool Border, Color BorderColor, int Thickness)
         {
-            AutoLabel l = new AutoLabel();
+            AutoLabel questionLabel = new AutoLabel();
 
             FontStyle FS = FontStyle.Regular;
             if (Bold) { FS = FontStyle.Bold; }
@@ -158,14 +158,14 @@ namespace Trivia_Ladder_Pro
             if (Italic && Underline) { FS = FontStyle.Italic | FontStyle.Underline; }
             if (Bold && Italic && Underline) { FS = FontStyle.Bold | FontStyle.Italic | FontStyle.Underline; }
 
-            l.Text = FormatQuestionText(QuestionString);
+            questionLabel.Text = FormatQuestionText(QuestionString);
 
-            l.Dock = DockStyle.Fill;
-            l.Font = new System.Drawing.Font(FontFamilyString, 20, FS);
-            l.ForeColor = TextColor;
-            l.GlowState = Border;
-            l.GlowColor = BorderColor;
-            l.Glow = Thickness / 10;
+            questionLabel.Dock = DockStyle.Fill;
+            questionLabel.Font = new System.Drawing.Font(FontFamilyString, 20, FS);
+            questionLabel.ForeColor = TextColor;
+            questionLabel.GlowState = Border;
+            questionLabel.GlowColor = BorderColor;
+            questionLabel.Glow = Thickness / 10;
 
 
             if (pnlQuestion.InvokeRequired && !this.IsDisposed)
@@ -185,38 +185,38 @@ namespace Trivia_Ladder_Pro
             }
             else
             {
-                pnlQuestion.Controls.Add(l);
+                pnlQuestion.Controls.Add(questionLabel);
                 pnlQuestion.Refresh();
             }
         }
 
         private void SetAnswerText(string AnswerString, int AnsNo, string AnswerType, int correctAns,
-            Color Color1, bool Border, Color Color2, int Thickness)
+            Color TextColor, bool Border, Color BorderColor, int Thickness)
         {
-                ucAnswerSlide AI = new ucAnswerSlide();
-                AI.AnswerString = AnswerString;
-                AI.AnswerNumber = Functions.NumToChar(AnsNo);
-                AI.Name = "ucQSp" + AnsNo.ToString();
-                AI.ShowBorder = Border;
-                AI.BorderColor = Color2;
-                AI.BorderWidth = Thickness;
+                ucAnswerSlide answerSlide = new ucAnswerSlide();
+                answerSlide.AnswerString = AnswerString;
+                answerSlide.AnswerNumber = Functions.NumToChar(AnsNo);
+                answerSlide.Name = "ucQSp" + AnsNo.ToString();
+                answerSlide.ShowBorder = Border;
+                answerSlide.BorderColor = BorderColor;
+                answerSlide.BorderWidth = Thickness;
 
-                AI.Dock = DockStyle.Fill;
+                answerSlide.Dock = DockStyle.Fill;
 
-                AI.Width = flpAnswers.Width;
+                answerSlide.Width = flpAnswers.Width;
 
                 if (AnsNo == correctAns)
                 {
 
-                    AI.CorrectAnswerColor = Color.DarkRed;
+                    answerSlide.CorrectAnswerColor = Color.DarkRed;
                 }
                 else
                 {
-                    AI.OtherAnswerColor = Color1;
+                    answerSlide.OtherAnswerColor = TextColor;
                 }
 
-                AI.Height = flpAnswers.Height / 6;
-                AI.BackColor = Color.Transparent;
+                answerSlide.Height = flpAnswers.Height / 6;
+                answerSlide.BackColor = Color.Transparent;
 
             if (!flpAnswers.IsDisposed)
             {
@@ -227,7 +227,7 @@ namespace Trivia_Ladder_Pro
                         this.Invoke((MethodInvoker)delegate
                         {
                             SetAnswerText(AnswerString, AnsNo, AnswerType, correctAns,
-                            Color1, Border, Color2, Thickness);
+                            TextColor, Border, BorderColor, Thickness);
                         });
                     }
                     catch (ObjectDisposedException)
@@ -238,7 +238,7 @@ namespace Trivia_Ladder_Pro
                 {
                     if (!flpAnswers.IsDisposed)
                     {
-                        AnswerLayoutPanel.Controls.Add(AI);
+                        AnswerLayoutPanel.Controls.Add(answerSlide);
                     }
                 }
             }
