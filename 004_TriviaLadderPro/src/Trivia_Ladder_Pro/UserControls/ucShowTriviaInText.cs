@@ -87,11 +87,11 @@ namespace Trivia_Ladder_Pro
             int NoOfWords = words.Length;
             if (NoOfWords > 3)
             {
-                decimal OddNumCheck = (decimal)NoOfWords / (decimal)3;
+                decimal OddNumCheck = (decimal)NoOfWords / 3;
                 string extraWords = "0";
                 if (Math.Round(OddNumCheck, 2).ToString(System.Globalization.CultureInfo.InvariantCulture).Contains("."))
                 {
-                    extraWords = Math.Round(OddNumCheck, 2).ToString(System.Globalization.CultureInfo.InvariantCulture).Split('.')[1].ToString();
+                    extraWords = Math.Round(OddNumCheck, 2).ToString(System.Globalization.CultureInfo.InvariantCulture).Split('.')[1];
                 }
 
                 int FirstLetterToAdd = 0;
@@ -588,9 +588,6 @@ namespace Trivia_Ladder_Pro
                 count++;
                 SetAnswerText(answerString, count, AnswerType, CorrectAnswer, QuestionColor,
                     BorderState, BorderColor, BorderThickness);
-
-                string Y2 = GlobalVariables.ApplicationPath + "\\sounds\\Y2.mp3";
-                var pathPlaybackMusic = new PathMedia(Y2);
             }
             
             SetMedia(MediaInfo,isMute);
