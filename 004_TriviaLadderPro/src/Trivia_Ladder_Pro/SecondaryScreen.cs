@@ -522,22 +522,22 @@ namespace Trivia_Ladder_Pro
         {
             get
             {
-                ucShowTriviaInText shn;
+                ucShowTriviaInText triviaInText;
                 try
                 {
-                    shn = (ucShowTriviaInText)pnlTrivia.Controls[0];
+                    triviaInText = (ucShowTriviaInText)pnlTrivia.Controls[0];
                 }
                 catch
                 {
-                    shn = null;
+                    triviaInText = null;
                 }
-                return shn;
+                return triviaInText;
             }
             set
             {
-                ucShowTriviaInText nSHN = new ucShowTriviaInText();
-                nSHN.Dock = DockStyle.Fill;
-                pnlTrivia.Controls.Add(nSHN);
+                ucShowTriviaInText newTriviaInText = new ucShowTriviaInText();
+                newTriviaInText.Dock = DockStyle.Fill;
+                pnlTrivia.Controls.Add(newTriviaInText);
                 pnlTrivia.Refresh();
             }
         }
@@ -545,22 +545,22 @@ namespace Trivia_Ladder_Pro
         {
             get
             {
-                ucShowTriviaInFlash shf;
+                ucShowTriviaInFlash triviaInFlash;
                 try
                 {
-                    shf = (ucShowTriviaInFlash)pnlTrivia.Controls[0];
+                    triviaInFlash = (ucShowTriviaInFlash)pnlTrivia.Controls[0];
                 }
                 catch
                 {
-                    shf = null;
+                    triviaInFlash = null;
                 }
-                return shf;
+                return triviaInFlash;
             }
             set
             {
-                ucShowTriviaInFlash nSHF = new ucShowTriviaInFlash();
-                nSHF.Dock = DockStyle.Fill;
-                pnlTrivia.Controls.Add(nSHF);
+                ucShowTriviaInFlash newTriviaInFlash = new ucShowTriviaInFlash();
+                newTriviaInFlash.Dock = DockStyle.Fill;
+                pnlTrivia.Controls.Add(newTriviaInFlash);
                 pnlTrivia.Refresh();
             }
         }
