@@ -671,21 +671,21 @@ namespace Trivia_Ladder_Pro
                 string decVal = decParts.Length > 1 ? decParts[1] : "0";
 
                 int n = 0,
-                x,
+                middleLineWords,
                 cntr,
                 cn;
 
                 if (Convert.ToInt32(decVal) == 33)
                 {
-                    x = (int)rVal + 1;
+                    middleLineWords = (int)rVal + 1;
                 }
                 else if (Convert.ToInt32(decVal) == 67)
                 {
-                    x = (int)rVal + 2;
+                    middleLineWords = (int)rVal + 2;
                 }
                 else
                 {
-                    x = (int)rVal;
+                    middleLineWords = (int)rVal;
                 }
 
                 cntr = 0;
@@ -696,7 +696,7 @@ namespace Trivia_Ladder_Pro
                     cntr = n;
                 }
 
-                for (cn = x; cn-- > 0;)
+                for (cn = middleLineWords; cn-- > 0;)
                 {
                     alblSpecialText2.Text = alblSpecialText2.Text + sText[n] + " ";
                     n++;

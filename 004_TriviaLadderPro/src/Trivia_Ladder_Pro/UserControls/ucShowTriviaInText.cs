@@ -94,9 +94,9 @@ namespace Trivia_Ladder_Pro
                     extraWords = Math.Round(OddNumCheck, 2).ToString(System.Globalization.CultureInfo.InvariantCulture).Split('.')[1];
                 }
 
-                int FirstLetterToAdd = 0;
+                int MiddleLineWords = 0;
 
-                int LetterDividedBy3 = (int)OddNumCheck;
+                int OuterLineWords = (int)OddNumCheck;
 
                 int i = 0;
                 int serial = 0;
@@ -104,32 +104,32 @@ namespace Trivia_Ladder_Pro
 
                 if (Convert.ToInt32(extraWords) == 33)
                 {
-                    FirstLetterToAdd = LetterDividedBy3 + 1;
+                    MiddleLineWords = OuterLineWords + 1;
                 }
                 else if (Convert.ToInt32(extraWords) == 67)
                 {
-                    FirstLetterToAdd = LetterDividedBy3 + 2;
+                    MiddleLineWords = OuterLineWords + 2;
                 }
                 else
                 {
-                    FirstLetterToAdd = LetterDividedBy3;
+                    MiddleLineWords = OuterLineWords;
                 }
 
-                for (i = 0; i < LetterDividedBy3; i++)
+                for (i = 0; i < OuterLineWords; i++)
                 {
                     FinalString += words[i] + " ";
                     serial++;
                 }
                 FinalString += "\n";
 
-                for (i = serial; i < serial + FirstLetterToAdd; i++)
+                for (i = serial; i < serial + MiddleLineWords; i++)
                 {
                     FinalString += words[i] + " ";
                     serial2++;
                 }
                 FinalString += "\n";
 
-                for (i = serial + serial2; i < serial + serial2 + LetterDividedBy3; i++)
+                for (i = serial + serial2; i < serial + serial2 + OuterLineWords; i++)
                 {
                     FinalString += words[i] + " ";
                 }
