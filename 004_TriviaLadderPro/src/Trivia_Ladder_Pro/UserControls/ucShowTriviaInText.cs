@@ -568,17 +568,6 @@ namespace Trivia_Ladder_Pro
             System.Threading.Thread.Sleep(DelayForNextAnswer);
 
 
-            AutoLabel Test = new AutoLabel();
-
-            for (int I = 1; I < AnswerStrings.Count + 1; I++)
-            {
-                Test.Text = Test.Text + "\n" + Convert.ToChar(I) + ". " + AnswerStrings;
-            }
-
-            Test.Width = this.flpAnswers.Width;
-            Test.Height = this.flpAnswers.Height;
-            Test.SetFontSize();
-
             foreach (string answerString in AnswerStrings)
             {
                 if (GlobalVariables.IsShowAnswerWithDelay)
