@@ -146,9 +146,9 @@ namespace Trivia_Ladder_Pro
         {
             foreach( var line in ThisSummaryData) 
             {
-                string playerOrderNumber = line[0].ToString();
-                string playerName = line[1].ToString();
-                string playerAnswer = line[2].ToString();
+                string playerOrderNumber = line[0];
+                string playerName = line[1];
+                string playerAnswer = line[2];
 
                 int playerHeight = HeightWidth[0];
                 int playerWidth = HeightWidth[1];

@@ -515,7 +515,7 @@ namespace Trivia_Ladder_Pro
             }
             set
             {
-                alblQuestionFor.Text = value.ToString();
+                alblQuestionFor.Text = value;
             }
         }
         public ucShowTriviaInText GetSet_ucShowTriviaInText

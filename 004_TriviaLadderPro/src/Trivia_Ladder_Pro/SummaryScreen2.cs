@@ -100,9 +100,9 @@ namespace Trivia_Ladder_Pro
             
            foreach (List<string> line in this.ThisSummaryData)
             {
-                pID = line[0].ToString();
-                pName = line[1].ToString();
-                pAnswer = line[2].ToString();
+                pID = line[0];
+                pName = line[1];
+                pAnswer = line[2];
                 int H = 0; int W = 0;
                 H = this.HeightWidth[0];
                 W = this.HeightWidth[1];
