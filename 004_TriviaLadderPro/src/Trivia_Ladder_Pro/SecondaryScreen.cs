@@ -34,43 +34,43 @@ namespace Trivia_Ladder_Pro
                 {
                     if (frm is GamePlay)
                     {
-                        FTF = (GamePlay)frm;
-                        if (FTF.Visible == true)
+                        formToFocus = frm;
+                        if (formToFocus.Visible == true)
                             break;
                     }
 
                     if (frm is PlayerSettingsTab)
                     {
-                        FTF = (PlayerSettingsTab)frm;
-                        if (FTF.Visible == true)
+                        formToFocus = frm;
+                        if (formToFocus.Visible == true)
                             break;
                     }
 
                     if (frm is TriviaSettingsTab)
                     {
-                        FTF = (TriviaSettingsTab)frm;
-                        if (FTF.Visible == true)
+                        formToFocus = frm;
+                        if (formToFocus.Visible == true)
                             break;
                     }
 
                     if (frm is PrizeSettingsTab)
                     {
-                        FTF = (PrizeSettingsTab)frm;
-                        if (FTF.Visible == true)
+                        formToFocus = frm;
+                        if (formToFocus.Visible == true)
                             break;
                     }
 
                     if (frm is GameSettingsDialogTab)
                     {
-                        FTF = (GameSettingsDialogTab)frm;
-                        if (FTF.Visible == true)
+                        formToFocus = frm;
+                        if (formToFocus.Visible == true)
                             break;
                     }
 
                     if (frm is ResetGameTab)
                     {
-                        FTF = (ResetGameTab)frm;
-                        if (FTF.Visible == true)
+                        formToFocus = frm;
+                        if (formToFocus.Visible == true)
                             break;
                     }
                 }
@@ -501,7 +501,7 @@ namespace Trivia_Ladder_Pro
         private string PlayerBackgroundURL = "";
         private string LogoImageURL = "";
         private string CheckFile = "";
-        private dynamic FTF = null;
+        private dynamic formToFocus = null;
         public SecondaryScreen()
         {
             InitializeComponent();
@@ -515,29 +515,29 @@ namespace Trivia_Ladder_Pro
             }
             set
             {
-                alblQuestionFor.Text = value.ToString();
+                alblQuestionFor.Text = value;
             }
         }
         public ucShowTriviaInText GetSet_ucShowTriviaInText
         {
             get
             {
-                ucShowTriviaInText shn;
+                ucShowTriviaInText triviaInText;
                 try
                 {
-                    shn = (ucShowTriviaInText)pnlTrivia.Controls[0];
+                    triviaInText = (ucShowTriviaInText)pnlTrivia.Controls[0];
                 }
                 catch
                 {
-                    shn = null;
+                    triviaInText = null;
                 }
-                return shn;
+                return triviaInText;
             }
             set
             {
-                ucShowTriviaInText nSHN = new ucShowTriviaInText();
-                nSHN.Dock = DockStyle.Fill;
-                pnlTrivia.Controls.Add(nSHN);
+                ucShowTriviaInText newTriviaInText = new ucShowTriviaInText();
+                newTriviaInText.Dock = DockStyle.Fill;
+                pnlTrivia.Controls.Add(newTriviaInText);
                 pnlTrivia.Refresh();
             }
         }
@@ -545,22 +545,22 @@ namespace Trivia_Ladder_Pro
         {
             get
             {
-                ucShowTriviaInFlash shf;
+                ucShowTriviaInFlash triviaInFlash;
                 try
                 {
-                    shf = (ucShowTriviaInFlash)pnlTrivia.Controls[0];
+                    triviaInFlash = (ucShowTriviaInFlash)pnlTrivia.Controls[0];
                 }
                 catch
                 {
-                    shf = null;
+                    triviaInFlash = null;
                 }
-                return shf;
+                return triviaInFlash;
             }
             set
             {
-                ucShowTriviaInFlash nSHF = new ucShowTriviaInFlash();
-                nSHF.Dock = DockStyle.Fill;
-                pnlTrivia.Controls.Add(nSHF);
+                ucShowTriviaInFlash newTriviaInFlash = new ucShowTriviaInFlash();
+                newTriviaInFlash.Dock = DockStyle.Fill;
+                pnlTrivia.Controls.Add(newTriviaInFlash);
                 pnlTrivia.Refresh();
             }
         }
@@ -671,21 +671,21 @@ namespace Trivia_Ladder_Pro
                 string decVal = decParts.Length > 1 ? decParts[1] : "0";
 
                 int n = 0,
-                x,
+                middleLineWords,
                 cntr,
                 cn;
 
                 if (Convert.ToInt32(decVal) == 33)
                 {
-                    x = (int)rVal + 1;
+                    middleLineWords = (int)rVal + 1;
                 }
                 else if (Convert.ToInt32(decVal) == 67)
                 {
-                    x = (int)rVal + 2;
+                    middleLineWords = (int)rVal + 2;
                 }
                 else
                 {
-                    x = (int)rVal;
+                    middleLineWords = (int)rVal;
                 }
 
                 cntr = 0;
@@ -696,7 +696,7 @@ namespace Trivia_Ladder_Pro
                     cntr = n;
                 }
 
-                for (cn = x; cn-- > 0;)
+                for (cn = middleLineWords; cn-- > 0;)
                 {
                     alblSpecialText2.Text = alblSpecialText2.Text + sText[n] + " ";
                     n++;
@@ -735,7 +735,7 @@ namespace Trivia_Ladder_Pro
 
         private void frmSecondaryScreen_Resize(System.Object sender, System.EventArgs e)
         {
-            tlpInformation.Height = Convert.ToInt32(Height * 20 / 100);
+            tlpInformation.Height = Height * 20 / 100;
             pnlTrivia.Width = Convert.ToInt32(Width * 63.5 / 100);
             pnlLadder.Width = Convert.ToInt32(Width * 34.5 / 100);
         }
@@ -744,7 +744,7 @@ namespace Trivia_Ladder_Pro
         {
             Enabled = false;
             getFormToFocus();
-            FTF.Focus();
+            formToFocus.Focus();
 
             timerShowDemo.Stop();
             timerShowDemo.Enabled = false;
@@ -763,7 +763,7 @@ namespace Trivia_Ladder_Pro
                 Demo d = new Demo();
                 d.Show(this);
             }
-            FTF.Focus();
+            formToFocus.Focus();
             timerCloseDemo.Enabled = true;
             timerCloseDemo.Start();
         }
@@ -850,7 +850,7 @@ namespace Trivia_Ladder_Pro
         public void StartSummaryScreenCountDown()
         {
             timerSummary.Interval = 1000;
-            t = GlobalVariables.ShowSummaryScreenAfter; // the setting as it is now (the options tab changes it during the session)
+            summaryDelay = GlobalVariables.ShowSummaryScreenAfter; // the setting as it is now (the options tab changes it during the session)
             timerSummary.Enabled = true;
             timerSummary.Start();
         }
@@ -911,18 +911,18 @@ namespace Trivia_Ladder_Pro
             GetSet_ucShowTriviaInText.VideoRePlay(media, StartTime, EndTime, speed, volume, isVideo, isMute, enableTimer);
         }
 
-        private int t = GlobalVariables.ShowSummaryScreenAfter;
-        private int c = 0;
+        private int summaryDelay = GlobalVariables.ShowSummaryScreenAfter;
+        private int summaryElapsed = 0;
         private void timerSummary_Tick(object sender, EventArgs e)
         {
-            alblShowTimer.Text = (t - c).ToString();
-            c++;
-            if (c >= t)
+            alblShowTimer.Text = (summaryDelay - summaryElapsed).ToString();
+            summaryElapsed++;
+            if (summaryElapsed >= summaryDelay)
             {
                 timerSummary.Stop();
                 alblShowTimer.Text = "";
                 timerSummary.Enabled = false;
-                c = 0;
+                summaryElapsed = 0;
             }
             alblShowTimer.Refresh();
         }
@@ -942,7 +942,7 @@ namespace Trivia_Ladder_Pro
                     timerSummary.Enabled = false;
                     alblShowTimer.Text = "";
                 }
-                c = 0;
+                summaryElapsed = 0;
             }
         }
         #endregion

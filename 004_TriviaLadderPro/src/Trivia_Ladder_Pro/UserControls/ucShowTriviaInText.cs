@@ -25,7 +25,7 @@ namespace Trivia_Ladder_Pro
 
         private SecondaryScreen FSS = null;
 
-        private dynamic FTF = null;
+        private dynamic formToFocus = null;
 
         #endregion
 
@@ -52,9 +52,9 @@ namespace Trivia_Ladder_Pro
             //First getting smallest font size
             foreach (Control c in AnswerLayoutPanel.Controls)
             {
-                var ai = ((ucAnswerSlide)c);
-                ai.alblAnsNo.SetFontSize(true);
-                var answerFontSize = ai.alblAnswer.GetFontSize();
+                var answerSlide = (ucAnswerSlide)c;
+                answerSlide.alblAnsNo.SetFontSize(true);
+                var answerFontSize = answerSlide.alblAnswer.GetFontSize();
                 if (answerFontSize < smallestFontSize)
                 {
                     smallestFontSize = answerFontSize;
@@ -64,12 +64,12 @@ namespace Trivia_Ladder_Pro
             //Over riding font size
             foreach (Control c in AnswerLayoutPanel.Controls)
             {
-                var ai = ((ucAnswerSlide)c);
-                ai.alblAnswer.OverrideFontSize = smallestFontSize;
+                var answerSlide = (ucAnswerSlide)c;
+                answerSlide.alblAnswer.OverrideFontSize = smallestFontSize;
             }
         }
 
-        private void frmSecondary_Load(object sender, EventArgs e)
+        private void ucShowTriviaInText_Load(object sender, EventArgs e)
         {
             this.BackColor = Color.White;
             alblRunTime.Font = new Font("Digital dream", alblRunTime.Font.Size, alblRunTime.Font.Style);
@@ -87,16 +87,16 @@ namespace Trivia_Ladder_Pro
             int NoOfWords = words.Length;
             if (NoOfWords > 3)
             {
-                decimal OddNumCheck = (decimal)NoOfWords / (decimal)3;
+                decimal OddNumCheck = (decimal)NoOfWords / 3;
                 string extraWords = "0";
                 if (Math.Round(OddNumCheck, 2).ToString(System.Globalization.CultureInfo.InvariantCulture).Contains("."))
                 {
-                    extraWords = Math.Round(OddNumCheck, 2).ToString(System.Globalization.CultureInfo.InvariantCulture).Split('.')[1].ToString();
+                    extraWords = Math.Round(OddNumCheck, 2).ToString(System.Globalization.CultureInfo.InvariantCulture).Split('.')[1];
                 }
 
-                int FirstLetterToAdd = 0;
+                int MiddleLineWords = 0;
 
-                int LetterDividedBy3 = (int)OddNumCheck;
+                int OuterLineWords = (int)OddNumCheck;
 
                 int i = 0;
                 int serial = 0;
@@ -104,32 +104,32 @@ namespace Trivia_Ladder_Pro
 
                 if (Convert.ToInt32(extraWords) == 33)
                 {
-                    FirstLetterToAdd = LetterDividedBy3 + 1;
+                    MiddleLineWords = OuterLineWords + 1;
                 }
                 else if (Convert.ToInt32(extraWords) == 67)
                 {
-                    FirstLetterToAdd = LetterDividedBy3 + 2;
+                    MiddleLineWords = OuterLineWords + 2;
                 }
                 else
                 {
-                    FirstLetterToAdd = LetterDividedBy3;
+                    MiddleLineWords = OuterLineWords;
                 }
 
-                for (i = 0; i < LetterDividedBy3; i++)
+                for (i = 0; i < OuterLineWords; i++)
                 {
                     FinalString += words[i] + " ";
                     serial++;
                 }
                 FinalString += "\n";
 
-                for (i = serial; i < serial + FirstLetterToAdd; i++)
+                for (i = serial; i < serial + MiddleLineWords; i++)
                 {
                     FinalString += words[i] + " ";
                     serial2++;
                 }
                 FinalString += "\n";
 
-                for (i = serial + serial2; i < serial + serial2 + LetterDividedBy3; i++)
+                for (i = serial + serial2; i < serial + serial2 + OuterLineWords; i++)
                 {
                     FinalString += words[i] + " ";
                 }
@@ -147,7 +147,7 @@ namespace Trivia_Ladder_Pro
             string FontFamilyString, bool Bold, bool Italic, bool Underline,
             bool Border, Color BorderColor, int Thickness)
         {
-            AutoLabel l = new AutoLabel();
+            AutoLabel questionLabel = new AutoLabel();
 
             FontStyle FS = FontStyle.Regular;
             if (Bold) { FS = FontStyle.Bold; }
@@ -158,14 +158,14 @@ namespace Trivia_Ladder_Pro
             if (Italic && Underline) { FS = FontStyle.Italic | FontStyle.Underline; }
             if (Bold && Italic && Underline) { FS = FontStyle.Bold | FontStyle.Italic | FontStyle.Underline; }
 
-            l.Text = FormatQuestionText(QuestionString);
+            questionLabel.Text = FormatQuestionText(QuestionString);
 
-            l.Dock = DockStyle.Fill;
-            l.Font = new System.Drawing.Font(FontFamilyString, 20, FS);
-            l.ForeColor = TextColor;
-            l.GlowState = Border;
-            l.GlowColor = BorderColor;
-            l.Glow = Thickness / 10;
+            questionLabel.Dock = DockStyle.Fill;
+            questionLabel.Font = new System.Drawing.Font(FontFamilyString, 20, FS);
+            questionLabel.ForeColor = TextColor;
+            questionLabel.GlowState = Border;
+            questionLabel.GlowColor = BorderColor;
+            questionLabel.Glow = Thickness / 10;
 
 
             if (pnlQuestion.InvokeRequired && !this.IsDisposed)
@@ -185,38 +185,38 @@ namespace Trivia_Ladder_Pro
             }
             else
             {
-                pnlQuestion.Controls.Add(l);
+                pnlQuestion.Controls.Add(questionLabel);
                 pnlQuestion.Refresh();
             }
         }
 
         private void SetAnswerText(string AnswerString, int AnsNo, string AnswerType, int correctAns,
-            Color Color1, bool Border, Color Color2, int Thickness)
+            Color TextColor, bool Border, Color BorderColor, int Thickness)
         {
-                ucAnswerSlide AI = new ucAnswerSlide();
-                AI.AnswerString = AnswerString;
-                AI.AnswerNumber = Functions.NumToChar(AnsNo);
-                AI.Name = "ucQSp" + AnsNo.ToString();
-                AI.ShowBorder = Border;
-                AI.BorderColor = Color2;
-                AI.BorderWidth = Thickness;
+                ucAnswerSlide answerSlide = new ucAnswerSlide();
+                answerSlide.AnswerString = AnswerString;
+                answerSlide.AnswerNumber = Functions.NumToChar(AnsNo);
+                answerSlide.Name = "ucQSp" + AnsNo.ToString();
+                answerSlide.ShowBorder = Border;
+                answerSlide.BorderColor = BorderColor;
+                answerSlide.BorderWidth = Thickness;
 
-                AI.Dock = DockStyle.Fill;
+                answerSlide.Dock = DockStyle.Fill;
 
-                AI.Width = flpAnswers.Width;
+                answerSlide.Width = flpAnswers.Width;
 
                 if (AnsNo == correctAns)
                 {
 
-                    AI.CorrectAnswerColor = Color.DarkRed;
+                    answerSlide.CorrectAnswerColor = Color.DarkRed;
                 }
                 else
                 {
-                    AI.OtherAnswerColor = Color1;
+                    answerSlide.OtherAnswerColor = TextColor;
                 }
 
-                AI.Height = flpAnswers.Height / 6;
-                AI.BackColor = Color.Transparent;
+                answerSlide.Height = flpAnswers.Height / 6;
+                answerSlide.BackColor = Color.Transparent;
 
             if (!flpAnswers.IsDisposed)
             {
@@ -227,7 +227,7 @@ namespace Trivia_Ladder_Pro
                         this.Invoke((MethodInvoker)delegate
                         {
                             SetAnswerText(AnswerString, AnsNo, AnswerType, correctAns,
-                            Color1, Border, Color2, Thickness);
+                            TextColor, Border, BorderColor, Thickness);
                         });
                     }
                     catch (ObjectDisposedException)
@@ -238,7 +238,7 @@ namespace Trivia_Ladder_Pro
                 {
                     if (!flpAnswers.IsDisposed)
                     {
-                        AnswerLayoutPanel.Controls.Add(AI);
+                        AnswerLayoutPanel.Controls.Add(answerSlide);
                     }
                 }
             }
@@ -302,7 +302,7 @@ namespace Trivia_Ladder_Pro
                                 {
                                     getFormToFocus();
 
-                                    FTF.Focus();
+                                    formToFocus.Focus();
 
                                     btnResize.Text = "Restore";
                                     int nScreens = Screen.AllScreens.Length;
@@ -332,7 +332,7 @@ namespace Trivia_Ladder_Pro
                                         frmMaxMedia.Show(this.FSS);
                                     }
 
-                                    FTF.Focus();
+                                    formToFocus.Focus();
                                 }
                                 else if (btnResize.Text == "Restore")
                                 {
@@ -408,13 +408,13 @@ namespace Trivia_Ladder_Pro
                             {
                                 getFormToFocus();
 
-                                FTF.Focus();
+                                formToFocus.Focus();
 
                                 btnResize.Text = "Restore";
                                 MaxMedia frmMax = new MaxMedia();
                                 frmMax.Show(this.FSS);
                                 frmMax.ShowVideo(media, vlcMediaPlayer.Time, speed, 0);
-                                FTF.Focus();
+                                formToFocus.Focus();
                             }
                             else if (btnResize.Text == "Restore")
                             {
@@ -568,17 +568,6 @@ namespace Trivia_Ladder_Pro
             System.Threading.Thread.Sleep(DelayForNextAnswer);
 
 
-            AutoLabel Test = new AutoLabel();
-
-            for (int I = 1; I < AnswerStrings.Count + 1; I++)
-            {
-                Test.Text = Test.Text + "\n" + Convert.ToChar(I) + ". " + AnswerStrings;
-            }
-
-            Test.Width = this.flpAnswers.Width;
-            Test.Height = this.flpAnswers.Height;
-            Test.SetFontSize();
-
             foreach (string answerString in AnswerStrings)
             {
                 if (GlobalVariables.IsShowAnswerWithDelay)
@@ -588,9 +577,6 @@ namespace Trivia_Ladder_Pro
                 count++;
                 SetAnswerText(answerString, count, AnswerType, CorrectAnswer, QuestionColor,
                     BorderState, BorderColor, BorderThickness);
-
-                string Y2 = GlobalVariables.ApplicationPath + "\\sounds\\Y2.mp3";
-                var pathPlaybackMusic = new PathMedia(Y2);
             }
             
             SetMedia(MediaInfo,isMute);
@@ -993,38 +979,38 @@ namespace Trivia_Ladder_Pro
                 {
                     if (frm is GamePlay)
                     {
-                        FTF = (GamePlay)frm;
-                        if (FTF.Visible == true)
+                        formToFocus = frm;
+                        if (formToFocus.Visible == true)
                         { break; }
                     }
                     if (frm is PlayerSettingsTab)
                     {
-                        FTF = (PlayerSettingsTab)frm;
-                        if (FTF.Visible == true)
+                        formToFocus = frm;
+                        if (formToFocus.Visible == true)
                         { break; }
                     }
                     if (frm is TriviaSettingsTab)
                     {
-                        FTF = (TriviaSettingsTab)frm;
-                        if (FTF.Visible == true)
+                        formToFocus = frm;
+                        if (formToFocus.Visible == true)
                         { break; }
                     }
                     if (frm is PrizeSettingsTab)
                     {
-                        FTF = (PrizeSettingsTab)frm;
-                        if (FTF.Visible == true)
+                        formToFocus = frm;
+                        if (formToFocus.Visible == true)
                         { break; }
                     }
                     if (frm is GameSettingsDialogTab)
                     {
-                        FTF = (GameSettingsDialogTab)frm;
-                        if (FTF.Visible == true)
+                        formToFocus = frm;
+                        if (formToFocus.Visible == true)
                         { break; }
                     }
                     if (frm is ResetGameTab)
                     {
-                        FTF = (ResetGameTab)frm;
-                        if (FTF.Visible == true)
+                        formToFocus = frm;
+                        if (formToFocus.Visible == true)
                         { break; }
                     }
                 }
