@@ -339,7 +339,7 @@ namespace Trivia_Ladder_Pro
         {
             bool returnValue = false;
             int startValueCount = 6;
-            int newValue = startValueCount - 1;
+            int firstAnswerIndex = startValueCount - 1;
 
             try
             {
@@ -392,14 +392,14 @@ namespace Trivia_Ladder_Pro
                             for (Ctrl = 0; Ctrl < Answers; Ctrl++)
                             {
                                 XmlNode Answer = xdoc.CreateElement("Answer" + (Ctrl + 1));
-                                Answer.AppendChild(xdoc.CreateTextNode(item.GetValue(Ctrl + newValue).ToString()));
+                                Answer.AppendChild(xdoc.CreateTextNode(item.GetValue(Ctrl + firstAnswerIndex).ToString()));
                                 Questions.AppendChild(Answer);
                             }
 
                             //Correct Answer
 
                             XmlNode CorrectNumnber = xdoc.CreateElement("Correct");
-                            CorrectNumnber.AppendChild(xdoc.CreateTextNode(item.GetValue(Ctrl + newValue).ToString()));
+                            CorrectNumnber.AppendChild(xdoc.CreateTextNode(item.GetValue(Ctrl + firstAnswerIndex).ToString()));
                             Questions.AppendChild(CorrectNumnber);
                         }
 
@@ -629,7 +629,7 @@ namespace Trivia_Ladder_Pro
                 int CorrectAnswers = CountCorrectAnswers();
                 int AnswerCount = AnswerStrings().Count;
                 int startValueCount = 6;
-                int newValue = startValueCount - 1;
+                int firstAnswerIndex = startValueCount - 1;
                 string[] singleNode = new string[AnswerCount + startValueCount];
                 int Ctrl = 0;
                 int i;
@@ -642,10 +642,10 @@ namespace Trivia_Ladder_Pro
 
                 for (Ctrl = 0; Ctrl < AnswerCount; Ctrl++)
                 {
-                    singleNode[Ctrl + newValue] = AnswerStrings()[Ctrl].ToString();
+                    singleNode[Ctrl + firstAnswerIndex] = AnswerStrings()[Ctrl].ToString();
                 }
 
-                singleNode[Ctrl + newValue] = CorrectAnswerNumber().ToString();
+                singleNode[Ctrl + firstAnswerIndex] = CorrectAnswerNumber().ToString();
 
                 string[] newNode = (string[])data[RecNo - 1];
 
@@ -1502,7 +1502,7 @@ namespace Trivia_Ladder_Pro
                 int QuestionNumber = QNO - 1;
                 int AnswerCtrl = 0; ;
                 int arrayLength = 6; //Total First No of Controls before answer.
-                int newValue = arrayLength - 1;
+                int firstAnswerIndex = arrayLength - 1;
                 int total = data.Count;
                 navRecNo = Convert.ToInt32(data[QuestionNumber].GetValue(0));
                 txtQuestionText.Text = data[QuestionNumber].GetValue(1).ToString();
@@ -1576,7 +1576,7 @@ namespace Trivia_Ladder_Pro
                 {
                     cmbAnswerType.SelectedIndex = 0;
                     AddAnswerControls(1);
-                    SetAnswer(0, data[QuestionNumber].GetValue(newValue).ToString());
+                    SetAnswer(0, data[QuestionNumber].GetValue(firstAnswerIndex).ToString());
                 }
                 else if (AnswerType == "MultipleChoice")
                 {
@@ -1586,11 +1586,11 @@ namespace Trivia_Ladder_Pro
                     AnswerCtrl = 0;
                     for (AnswerCtrl = 0; AnswerCtrl < AnswerNos; AnswerCtrl++)
                     {
-                        string Answer = data[QuestionNumber].GetValue(AnswerCtrl + newValue).ToString();
+                        string Answer = data[QuestionNumber].GetValue(AnswerCtrl + firstAnswerIndex).ToString();
                         SetAnswer(AnswerCtrl, Answer);
                     }
 
-                    int CorrectAnswer = Convert.ToInt32(data[QuestionNumber].GetValue(AnswerCtrl + newValue).ToString());
+                    int CorrectAnswer = Convert.ToInt32(data[QuestionNumber].GetValue(AnswerCtrl + firstAnswerIndex).ToString());
                     SetCorrectAnswer(CorrectAnswer);
                 }
                 else if (AnswerType == "Survey")
@@ -1601,7 +1601,7 @@ namespace Trivia_Ladder_Pro
                     AnswerCtrl = 0;
                     for (AnswerCtrl = 0; AnswerCtrl < AnswerNos; AnswerCtrl++)
                     {
-                        SetAnswer(AnswerCtrl, data[QuestionNumber].GetValue(AnswerCtrl + newValue).ToString());
+                        SetAnswer(AnswerCtrl, data[QuestionNumber].GetValue(AnswerCtrl + firstAnswerIndex).ToString());
                     }
                 }
 
@@ -1644,7 +1644,7 @@ namespace Trivia_Ladder_Pro
                 int CorrectAnswers = CountCorrectAnswers(); //If anycorrect answer.
                 int AnswerCount = AnswerStrings().Count;
                 int startValueCount = 6;
-                int newValue = startValueCount - 1;
+                int firstAnswerIndex = startValueCount - 1;
                 string[] singleNode = new string[AnswerCount + startValueCount];
                 int Ctrl = 0;
 
@@ -1694,7 +1694,7 @@ namespace Trivia_Ladder_Pro
                         return null;
                     }
 
-                    singleNode[Ctrl + newValue] = AnswerStrings()[Ctrl].ToString();
+                    singleNode[Ctrl + firstAnswerIndex] = AnswerStrings()[Ctrl].ToString();
                 }
 
                 if (CorrectAnswers == 0)
@@ -1710,7 +1710,7 @@ namespace Trivia_Ladder_Pro
                     return null;
                 }
 
-                singleNode[Ctrl + newValue] = CorrectAnswerNumber().ToString();
+                singleNode[Ctrl + firstAnswerIndex] = CorrectAnswerNumber().ToString();
 
                 return singleNode;
             }
@@ -1735,7 +1735,7 @@ namespace Trivia_Ladder_Pro
                 int CorrectAnswers = CountCorrectAnswers(); //If anycorrect answer.
                 int AnswerCount = AnswerStrings().Count;
                 int startValueCount = 6;
-                int newValue = startValueCount - 1;
+                int firstAnswerIndex = startValueCount - 1;
 
                 string[] singleNode = new string[AnswerCount + startValueCount];
                 int Ctrl = 0;
@@ -1786,7 +1786,7 @@ namespace Trivia_Ladder_Pro
                         return;
                     }
 
-                    singleNode[Ctrl + newValue] = AnswerStrings()[Ctrl].ToString();
+                    singleNode[Ctrl + firstAnswerIndex] = AnswerStrings()[Ctrl].ToString();
                 }
 
                 if (CorrectAnswers == 0)
@@ -1802,7 +1802,7 @@ namespace Trivia_Ladder_Pro
                     return;
                 }
 
-                singleNode[Ctrl + newValue] = CorrectAnswerNumber().ToString();
+                singleNode[Ctrl + firstAnswerIndex] = CorrectAnswerNumber().ToString();
 
                 data[navRecNo - 1] = singleNode;
             }
