@@ -21,7 +21,7 @@ namespace Trivia_Ladder_Pro
         private string mediaType = "";
         private int navRecNo = 0;
         private bool isAdd = false;
-        private int aHeight = 0;
+        private int mediaRowHeight = 0;
         private string MediaSettings = "";
 
         public TriviaSettingsTab()
@@ -681,7 +681,7 @@ namespace Trivia_Ladder_Pro
 
         private void frmSetTrivia_Shown(object sender, EventArgs e)
         {
-            aHeight = (int)tlpContainer1.RowStyles[3].Height;
+            mediaRowHeight = (int)tlpContainer1.RowStyles[3].Height;
             LoadComboBoxes();
             CleanQuestion(cmbAnswerType.SelectedIndex);
             ShowInformation("Add Question No. 1", Color.DarkGreen);
@@ -1061,7 +1061,7 @@ namespace Trivia_Ladder_Pro
             else if (cmbQuestionType.SelectedIndex == 1)
             {
                 pnlMedia.Visible = true;
-                tlpContainer1.RowStyles[3].Height = aHeight;
+                tlpContainer1.RowStyles[3].Height = mediaRowHeight;
                 SetAnswer(0, "");
             }
         }
