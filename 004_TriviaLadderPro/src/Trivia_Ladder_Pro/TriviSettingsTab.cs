@@ -626,7 +626,6 @@ namespace Trivia_Ladder_Pro
            
             try
             {
-                int CorrectAnswers = CountCorrectAnswers();
                 int AnswerCount = AnswerStrings().Count;
                 int startValueCount = 6;
                 int firstAnswerIndex = startValueCount - 1;
@@ -1075,10 +1074,6 @@ namespace Trivia_Ladder_Pro
           
             if (txtMedia.Text != "")
             {
-                string extension = Path.GetExtension(txtMedia.Text);
-
-                extension = extension ?? "";
-
                 if (mediaType == "Music")
                 {
                     FilterIndex = 1;
