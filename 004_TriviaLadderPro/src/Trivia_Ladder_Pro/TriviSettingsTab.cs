@@ -143,7 +143,7 @@ namespace Trivia_Ladder_Pro
 
                             foreach (XmlNode node in xe)
                             {
-                                string xmlValue = node.InnerText.ToString();
+                                string xmlValue = node.InnerText;
 
                                 if (singleNode.Contains(xmlValue))
                                 {
@@ -238,7 +238,7 @@ namespace Trivia_Ladder_Pro
                 GetNewFileName();
             }
 
-            string Path = System.IO.Path.Combine(GlobalVariables.TriviaPath, cmbTriviaSet.Text.ToString() + ".db");
+            string Path = System.IO.Path.Combine(GlobalVariables.TriviaPath, cmbTriviaSet.Text + ".db");
 
             bool filaSaved = SaveTriviaFile(Path);
 
@@ -355,7 +355,7 @@ namespace Trivia_Ladder_Pro
                         XmlDocument xdoc = new XmlDocument();
                         XmlNode DOC = xdoc.CreateXmlDeclaration("1.0", "UTF-8", "");
                         xdoc.AppendChild(DOC);
-                        XmlNode root = xdoc.CreateElement(cmbTriviaSet.Text.ToString().Replace(" ", "_"));
+                        XmlNode root = xdoc.CreateElement(cmbTriviaSet.Text.Replace(" ", "_"));
                         xdoc.AppendChild(root);
 
                         foreach (var item in data)
@@ -641,7 +641,7 @@ namespace Trivia_Ladder_Pro
 
                 for (Ctrl = 0; Ctrl < AnswerCount; Ctrl++)
                 {
-                    singleNode[Ctrl + firstAnswerIndex] = AnswerStrings()[Ctrl].ToString();
+                    singleNode[Ctrl + firstAnswerIndex] = AnswerStrings()[Ctrl];
                 }
 
                 singleNode[Ctrl + firstAnswerIndex] = CorrectAnswerNumber().ToString();
@@ -658,7 +658,7 @@ namespace Trivia_Ladder_Pro
                     returnValue = false;
                     for (i = 0; i < newNode.Length; i++)
                     {
-                        if (newNode[i].ToString() != singleNode[i].ToString())
+                        if (newNode[i] != singleNode[i])
                         {
                             returnValue = true;
                             return returnValue;
@@ -953,7 +953,7 @@ namespace Trivia_Ladder_Pro
                 timerCheckUnsavedTrivia.Enabled = true;
                 timerCheckUnsavedTrivia.Start();
                 
-                ShowInformation("Trivia File " + cmbTriviaSet.Text.ToString() + " Selected", Color.Green);
+                ShowInformation("Trivia File " + cmbTriviaSet.Text + " Selected", Color.Green);
                 ShowSelectedTriviaSet();
                 pnlNavigation.Visible = true;
                 isAdd = false;
@@ -989,7 +989,7 @@ namespace Trivia_Ladder_Pro
                     string[] singleNode = new string[Total];
                     for (Ctrl = 0; Ctrl < Total; Ctrl++)
                     {
-                        singleNode[Ctrl] = xe.ChildNodes[Ctrl].InnerText.ToString();
+                        singleNode[Ctrl] = xe.ChildNodes[Ctrl].InnerText;
                     }
 
                     data.Add(singleNode);
@@ -1495,7 +1495,7 @@ namespace Trivia_Ladder_Pro
             try
             {
                 int QuestionNumber = QNO - 1;
-                int AnswerCtrl = 0; ;
+                int AnswerCtrl = 0;
                 int arrayLength = 6; //Total First No of Controls before answer.
                 int firstAnswerIndex = arrayLength - 1;
                 int total = data.Count;
@@ -1538,16 +1538,16 @@ namespace Trivia_Ladder_Pro
                             mediaPath = locm.MediaPath == "" ? arrayMedia[0] : locm.MediaPath;
                             mediaType = locm.MediaType;
 
-                            DefaultMedia = DefaultMedia.Replace(arrayMedia[0].ToString(), mediaPath);
-                            DefaultMedia = DefaultMedia.Replace(arrayMedia[1].ToString(), mediaType);
+                            DefaultMedia = DefaultMedia.Replace(arrayMedia[0], mediaPath);
+                            DefaultMedia = DefaultMedia.Replace(arrayMedia[1], mediaType);
                         }
                         else
                         {
                             mediaPath = arrayMedia[0];
                             mediaType = arrayMedia[1];
 
-                            DefaultMedia = DefaultMedia.Replace(arrayMedia[0].ToString(), mediaPath);
-                            DefaultMedia = DefaultMedia.Replace(arrayMedia[1].ToString(), mediaType);
+                            DefaultMedia = DefaultMedia.Replace(arrayMedia[0], mediaPath);
+                            DefaultMedia = DefaultMedia.Replace(arrayMedia[1], mediaType);
                         }
 
  
@@ -1674,7 +1674,7 @@ namespace Trivia_Ladder_Pro
 
                 for (Ctrl = 0; Ctrl < AnswerCount; Ctrl++)
                 {
-                    if (AnswerStrings()[Ctrl].ToString() == "")
+                    if (AnswerStrings()[Ctrl] == "")
                     {
                         MessageBox.Show(
                                             this,
@@ -1689,7 +1689,7 @@ namespace Trivia_Ladder_Pro
                         return null;
                     }
 
-                    singleNode[Ctrl + firstAnswerIndex] = AnswerStrings()[Ctrl].ToString();
+                    singleNode[Ctrl + firstAnswerIndex] = AnswerStrings()[Ctrl];
                 }
 
                 if (CorrectAnswers == 0)
@@ -1766,7 +1766,7 @@ namespace Trivia_Ladder_Pro
 
                 for (Ctrl = 0; Ctrl < AnswerCount; Ctrl++)
                 {
-                    if (AnswerStrings()[Ctrl].ToString() == "")
+                    if (AnswerStrings()[Ctrl] == "")
                     {
                         MessageBox.Show(
                                             this,
@@ -1781,7 +1781,7 @@ namespace Trivia_Ladder_Pro
                         return;
                     }
 
-                    singleNode[Ctrl + firstAnswerIndex] = AnswerStrings()[Ctrl].ToString();
+                    singleNode[Ctrl + firstAnswerIndex] = AnswerStrings()[Ctrl];
                 }
 
                 if (CorrectAnswers == 0)
@@ -1824,7 +1824,7 @@ namespace Trivia_Ladder_Pro
 
                 string [] info = alblInformation.Text.Split(' ');
 
-                string IncorrectFileInfo = info[info.Length - 1].ToString();
+                string IncorrectFileInfo = info[info.Length - 1];
 
                 int IncorrectFile = 0;
 
