@@ -13,7 +13,7 @@ namespace Trivia_Ladder_Pro
 {
     public class LocateMissingMediaDialog : Form
     {
-        private string mt;
+        private string mediaType;
         private string ThisTriviaFileName;
         private AutoLabel alblInformation;
         private AutoLabel alblMissingFileName;
@@ -67,11 +67,11 @@ namespace Trivia_Ladder_Pro
         {
             get
             {
-                return this.mt;
+                return this.mediaType;
             }
             set
             {
-                this.mt = value;
+                this.mediaType = value;
                 this.alblInformation.Text = this.alblInformation.Text.ToString().Replace("<FILE>", value);
             }
         }
@@ -95,14 +95,14 @@ namespace Trivia_Ladder_Pro
             openFileDialog.FileName = Path.GetFileName(this.txtMediaPath.Text);
             openFileDialog.Filter = Trivia_Ladder_Pro.AppCode.GlobalVariables.GetFilter[0] + "|" + Trivia_Ladder_Pro.AppCode.GlobalVariables.GetFilter[1] + "|" + Trivia_Ladder_Pro.AppCode.GlobalVariables.GetFilter[2];
             openFileDialog.Multiselect = false;
-            int num = 0;
-            if (this.mt == "Music")
-                num = 1;
-            if (this.mt == "Video")
-                num = 2;
-            if (this.mt == "Image")
-                num = 3;
-            openFileDialog.FilterIndex = num;
+            int filterIndex = 0;
+            if (this.mediaType == "Music")
+                filterIndex = 1;
+            if (this.mediaType == "Video")
+                filterIndex = 2;
+            if (this.mediaType == "Image")
+                filterIndex = 3;
+            openFileDialog.FilterIndex = filterIndex;
             openFileDialog.RestoreDirectory = true;
             switch (this.ThisTriviaFileName)
             {
@@ -124,16 +124,16 @@ namespace Trivia_Ladder_Pro
             if (this.DialogResult != DialogResult.OK)
                 return;
             if (openFileDialog.FilterIndex == 1)
-                this.mt = "Music";
+                this.mediaType = "Music";
             else if (openFileDialog.FilterIndex == 2)
             {
-                this.mt = "Video";
+                this.mediaType = "Video";
             }
             else
             {
                 if (openFileDialog.FilterIndex != 3)
                     return;
-                this.mt = "Image";
+                this.mediaType = "Image";
             }
         }
 
