@@ -59,7 +59,7 @@ namespace Trivia_Ladder_Pro
             set
             {
                 this.txtMediaPath.Text = value;
-                this.alblMissingFileName.Text = this.alblMissingFileName.Text.ToString().Replace("FILE", Path.GetFileName(value));
+                this.alblMissingFileName.Text = this.alblMissingFileName.Text.Replace("FILE", Path.GetFileName(value));
             }
         }
 
@@ -72,7 +72,7 @@ namespace Trivia_Ladder_Pro
             set
             {
                 this.mediaType = value;
-                this.alblInformation.Text = this.alblInformation.Text.ToString().Replace("<FILE>", value);
+                this.alblInformation.Text = this.alblInformation.Text.Replace("<FILE>", value);
             }
         }
 
@@ -170,7 +170,7 @@ namespace Trivia_Ladder_Pro
             this.SuspendLayout();
             this.gbtnBrowse.BackColor = Color.Goldenrod;
             this.gbtnBrowse.Cursor = Cursors.Hand;
-            this.gbtnBrowse.Image = (Image)Trivia_Ladder_Pro.Properties.Resources.Browse;
+            this.gbtnBrowse.Image = Trivia_Ladder_Pro.Properties.Resources.Browse;
             this.gbtnBrowse.Location = new Point(532, 72);
             this.gbtnBrowse.Name = "gbtnBrowse";
             this.gbtnBrowse.Size = new Size(58, 49);
@@ -188,7 +188,7 @@ namespace Trivia_Ladder_Pro
             this.txtMediaPath.TabIndex = 0;
             this.gbtnOK.BackColor = Color.Green;
             this.gbtnOK.Cursor = Cursors.Hand;
-            this.gbtnOK.Image = (Image)Trivia_Ladder_Pro.Properties.Resources.Accept;
+            this.gbtnOK.Image = Trivia_Ladder_Pro.Properties.Resources.Accept;
             this.gbtnOK.Location = new Point(472, 127);
             this.gbtnOK.Name = "gbtnOK";
             this.gbtnOK.Size = new Size(58, 49);
@@ -198,7 +198,7 @@ namespace Trivia_Ladder_Pro
             this.gbtnCancel.BackColor = Color.Maroon;
             this.gbtnCancel.Cursor = Cursors.Hand;
             this.gbtnCancel.DialogResult = DialogResult.Cancel;
-            this.gbtnCancel.Image = (Image)Trivia_Ladder_Pro.Properties.Resources.Cancel;
+            this.gbtnCancel.Image = Trivia_Ladder_Pro.Properties.Resources.Cancel;
             this.gbtnCancel.Location = new Point(532, 127);
             this.gbtnCancel.Name = "gbtnCancel";
             this.gbtnCancel.Size = new Size(58, 49);
@@ -265,10 +265,10 @@ namespace Trivia_Ladder_Pro
             this.alblInformation.TabIndex = 0;
             this.alblInformation.Text = "Please browse for missing <FILE> file...";
             this.alblInformation.TextAlign = ContentAlignment.MiddleLeft;
-            this.AcceptButton = (IButtonControl)this.gbtnOK;
+            this.AcceptButton = this.gbtnOK;
             this.AutoScaleDimensions = new SizeF(6f, 13f);
             this.AutoScaleMode = AutoScaleMode.Font;
-            this.CancelButton = (IButtonControl)this.gbtnCancel;
+            this.CancelButton = this.gbtnCancel;
             this.ClientSize = new Size(594, 182);
             this.Controls.Add((Control)this.gbtnCancel);
             this.Controls.Add((Control)this.gbtnOK);
