@@ -323,9 +323,9 @@ namespace Trivia_Ladder_Pro {
         private void timerCheckPlay_Tick(object sender, EventArgs e) {
             try {
                 var LLTicks = TimeSpan.FromMilliseconds(VlcMediaPlayer.Media.Duration.TotalMilliseconds * sbMedia.LowerLimit);
-                var ULTicks = TimeSpan.FromMilliseconds(VlcMediaPlayer.Media.Duration.TotalMilliseconds * sbMedia.Value);
-                var ULTicks1 = TimeSpan.FromMilliseconds(VlcMediaPlayer.Media.Duration.TotalMilliseconds * sbMedia.UpperLimit);
-                if (ULTicks >= ULTicks1 && ULTicks.Milliseconds > 0) {
+                var positionTicks = TimeSpan.FromMilliseconds(VlcMediaPlayer.Media.Duration.TotalMilliseconds * sbMedia.Value);
+                var ULTicks = TimeSpan.FromMilliseconds(VlcMediaPlayer.Media.Duration.TotalMilliseconds * sbMedia.UpperLimit);
+                if (positionTicks >= ULTicks && positionTicks.Milliseconds > 0) {
                     StopPlaying();
                 }
                 else {
@@ -337,7 +337,7 @@ namespace Trivia_Ladder_Pro {
                     if (sbMedia.LowerLimit == 0 && sbMedia.UpperLimit == 1)
                         txtRunTime.Text = txtDuration.Text;
                     else {
-                        TimeSpan RunTicks = ULTicks1 - LLTicks;
+                        TimeSpan RunTicks = ULTicks - LLTicks;
 
                         txtRunTime.Text = string.Format("{0}:{1}:{2}.{3:000}", RunTicks.Hours, RunTicks.Minutes, RunTicks.Seconds, RunTicks.Milliseconds);
 
