@@ -213,8 +213,7 @@ namespace Trivia_Ladder_Pro {
                 if (!paused) {
                     VlcMediaPlayer.Play(m);
                     VlcMediaPlayer.AudioProperties.Volume = mtbVolume.ActValue;
-                    var ts = TimeSpan.Parse(txtStartTime.Text);
-                    VlcMediaPlayer.Time = ts;
+                    VlcMediaPlayer.Time = TimeSpan.Parse(txtStartTime.Text);
                 }
                 else if (paused) {
                     VlcMediaPlayer.Play();
