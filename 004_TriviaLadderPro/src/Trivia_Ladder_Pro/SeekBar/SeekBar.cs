@@ -79,21 +79,21 @@ namespace Trivia_Ladder_Pro
                 if (x < rctTrimmed.Left) x = rctTrimmed.Left;
                 else if (x > Locs[1]) x = Locs[1];
                 Locs[0] = x;
-                LowerLimit = (float)(x - rctTrimmed.Left) / (float)(PPT);
+                LowerLimit = (float)(x - rctTrimmed.Left) / PPT;
             }
             else if (_SeekerClicked)
             {
                 if (x < Locs[0]) x = Locs[0];
                 else if (x > Locs[2]) x = Locs[2];
                 Locs[1] = x;
-                Value = (float)(x - rctTrimmed.Left) / (float)(PPT);
+                Value = (float)(x - rctTrimmed.Left) / PPT;
             }
             else if (_ULClicked)
             {
                 if (x < Locs[1]) x = Locs[1];
                 else if (x > rctTrimmed.Right) x = rctTrimmed.Right;
                 Locs[2] = x;
-                UpperLimit = (float)(x - rctTrimmed.Left) / (float)(PPT);
+                UpperLimit = (float)(x - rctTrimmed.Left) / PPT;
             }
         }
         protected override void OnMouseUp(MouseEventArgs e)
