@@ -6,9 +6,9 @@ namespace Trivia_Ladder_Pro
 {
     public partial class ucAnswerTextBox : UserControl
     {
-        public delegate void myDelegate(object sender, MouseEventArgs e);
-        public event myDelegate thisMouseDown;
-        private int ANo = 0;
+        public delegate void CheckerMouseDownHandler(object sender, MouseEventArgs e);
+        public event CheckerMouseDownHandler thisMouseDown;
+        private int answerNumber = 0;
 
         private int thisIndex;
         public ucAnswerTextBox()
@@ -42,8 +42,8 @@ namespace Trivia_Ladder_Pro
 
         public int AnswerNumber
         {
-            set { ANo = value; }
-            get { return ANo; }
+            set { answerNumber = value; }
+            get { return answerNumber; }
         }
 
         public int Index
