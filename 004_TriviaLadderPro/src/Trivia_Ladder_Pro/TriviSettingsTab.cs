@@ -240,9 +240,9 @@ namespace Trivia_Ladder_Pro
 
             string Path = System.IO.Path.Combine(GlobalVariables.TriviaPath, cmbTriviaSet.Text + ".db");
 
-            bool filaSaved = SaveTriviaFile(Path);
+            bool fileSaved = SaveTriviaFile(Path);
 
-            if (filaSaved)
+            if (fileSaved)
             {
                 if (cmbTriviaSet.SelectedIndex == 0)
                 {
@@ -256,7 +256,7 @@ namespace Trivia_Ladder_Pro
 
                 ShowInformation("Trivia File Successfully Saved.", Color.Green);
             }
-            else if (!filaSaved)
+            else if (!fileSaved)
             {
                 ShowInformation("Error! Could not save the Trivia Set.", Color.Red);
             }
@@ -353,8 +353,8 @@ namespace Trivia_Ladder_Pro
                     if(data.Count > 0)
                     {
                         XmlDocument xdoc = new XmlDocument();
-                        XmlNode DOC = xdoc.CreateXmlDeclaration("1.0", "UTF-8", "");
-                        xdoc.AppendChild(DOC);
+                        XmlNode declaration = xdoc.CreateXmlDeclaration("1.0", "UTF-8", "");
+                        xdoc.AppendChild(declaration);
                         XmlNode root = xdoc.CreateElement(cmbTriviaSet.Text.Replace(" ", "_"));
                         xdoc.AppendChild(root);
 
@@ -398,9 +398,9 @@ namespace Trivia_Ladder_Pro
 
                             //Correct Answer
 
-                            XmlNode CorrectNumnber = xdoc.CreateElement("Correct");
-                            CorrectNumnber.AppendChild(xdoc.CreateTextNode(item.GetValue(Ctrl + firstAnswerIndex).ToString()));
-                            Questions.AppendChild(CorrectNumnber);
+                            XmlNode Correct = xdoc.CreateElement("Correct");
+                            Correct.AppendChild(xdoc.CreateTextNode(item.GetValue(Ctrl + firstAnswerIndex).ToString()));
+                            Questions.AppendChild(Correct);
                         }
 
                         xdoc.Save(FileName);
@@ -1255,7 +1255,7 @@ namespace Trivia_Ladder_Pro
             }
         }
 
-        void AddAnswerControls(int CtrlNos, bool showCheker = false)
+        void AddAnswerControls(int CtrlNos, bool showChecker = false)
         {
             int Ctrl = 0;
 
@@ -1284,7 +1284,7 @@ namespace Trivia_Ladder_Pro
                 ucAT.AnswerChecked = false;
                 ucAT.Width = CtrlWidth;
                 ucAT.Height = CtrlHeight;
-                ucAT.ShowChecker = showCheker;
+                ucAT.ShowChecker = showChecker;
                 ucAT.AnswerNumber = Ctrl + 1;
                 ucAT.Index = Ctrl;
                 ucAT.thisMouseDown += ucATB_thisMouseDown;
@@ -1292,10 +1292,10 @@ namespace Trivia_Ladder_Pro
                 flpAnswers.Controls.Add(ucAT);
             }
 
-            SetFocustFirst();
+            SetFocusFirst();
         }
 
-        void SetFocustFirst()
+        void SetFocusFirst()
         {
             ucAnswerTextBox ucAT = (ucAnswerTextBox)flpAnswers.Controls[0];
             ucAT.FocusText();
