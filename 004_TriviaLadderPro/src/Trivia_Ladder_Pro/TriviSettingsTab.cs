@@ -646,9 +646,9 @@ namespace Trivia_Ladder_Pro
 
                 singleNode[Ctrl + firstAnswerIndex] = CorrectAnswerNumber().ToString();
 
-                string[] newNode = (string[])data[RecNo - 1];
+                string[] savedNode = (string[])data[RecNo - 1];
 
-                if (newNode.Length != singleNode.Length)
+                if (savedNode.Length != singleNode.Length)
                 {
                     returnValue = true;
                     return returnValue;
@@ -656,9 +656,9 @@ namespace Trivia_Ladder_Pro
                 else
                 {
                     returnValue = false;
-                    for (i = 0; i < newNode.Length; i++)
+                    for (i = 0; i < savedNode.Length; i++)
                     {
-                        if (newNode[i] != singleNode[i])
+                        if (savedNode[i] != singleNode[i])
                         {
                             returnValue = true;
                             return returnValue;
@@ -1267,12 +1267,12 @@ namespace Trivia_Ladder_Pro
             if (CtrlNos == 1)
             {
                 CtrlWidth = flpAnswers.Width - 2;
-                isAddRemoveVisible(false);
+                SetAddRemoveVisible(false);
             }
             else
             {
                 CtrlWidth = flpAnswers.Width / 2;
-                isAddRemoveVisible(true);
+                SetAddRemoveVisible(true);
             }
 
             CtrlHeight = flpAnswers.Height / 6;
@@ -1309,7 +1309,7 @@ namespace Trivia_Ladder_Pro
             }
         }
 
-        void isAddRemoveVisible(bool status)
+        void SetAddRemoveVisible(bool status)
         {
             gbtnAdd.Visible = status;
             gbtnRemove.Visible = status;
@@ -1824,13 +1824,13 @@ namespace Trivia_Ladder_Pro
 
                 string [] info = alblInformation.Text.Split(' ');
 
-                string IncorrectFileInfo = info[info.Length - 1];
+                string lastInfoWord = info[info.Length - 1];
 
-                int IncorrectFile = 0;
+                int shownQuestionNo = 0;
 
-                if (Functions.IsNumeric(IncorrectFileInfo))
+                if (Functions.IsNumeric(lastInfoWord))
                 {
-                    IncorrectFile = Convert.ToInt32(IncorrectFileInfo);
+                    shownQuestionNo = Convert.ToInt32(lastInfoWord);
                 }
 
                 if (!isSaved)
@@ -1841,7 +1841,7 @@ namespace Trivia_Ladder_Pro
                 {
                     return false;
                 }
-                else if (isSaved && (IncorrectFile > data.Count && txtQuestionText.Text!=""))
+                else if (isSaved && (shownQuestionNo > data.Count && txtQuestionText.Text!=""))
                 {
                     return false;
                 }
