@@ -1167,9 +1167,7 @@ namespace Trivia_Ladder_Pro
 
                     VlcMediaPlayer.Stop();
 
-                    TimeSpan ts = VlcMediaPlayer.Media.Duration;
-
-                    MediaSettings = mediaPath + "^" + mediaType + "^" + "100" + "^" + "0:0:0.0" + "^" + ts.ToString() + "^" + "1.00";
+                    MediaSettings = mediaPath + "^" + mediaType + "^" + "100" + "^" + "0:0:0.0" + "^" + VlcMediaPlayer.Media.Duration.ToString() + "^" + "1.00";
                     ShowInformation(displayInformation, Color.Blue);
                 }
 
