@@ -282,7 +282,8 @@ namespace Tests.TriviaLadderPro
             Assert.Equal("tune.wav 0:0:1.000", shown);
             Assert.Equal("Media=" + song + "^Music^60^0:0:0.050^0:0:0.750^1.25", Questions("Tunes")[0][3]);
         }
-            /// <summary>Presses the program's input box Cancel.</summary>
+
+        /// <summary>Presses the program's input box Cancel.</summary>
         static bool CancelName(Form f)
         {
             if (f.Name != "frmInputForm") return false;
