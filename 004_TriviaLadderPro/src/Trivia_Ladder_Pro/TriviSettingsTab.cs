@@ -21,7 +21,7 @@ namespace Trivia_Ladder_Pro
         private string mediaType = "";
         private int navRecNo = 0;
         private bool isAdd = false;
-        private int aHeight = 0;
+        private int mediaRowHeight = 0;
         private string MediaSettings = "";
 
         public TriviaSettingsTab()
@@ -143,7 +143,7 @@ namespace Trivia_Ladder_Pro
 
                             foreach (XmlNode node in xe)
                             {
-                                string xmlValue = node.InnerText.ToString();
+                                string xmlValue = node.InnerText;
 
                                 if (singleNode.Contains(xmlValue))
                                 {
@@ -238,11 +238,11 @@ namespace Trivia_Ladder_Pro
                 GetNewFileName();
             }
 
-            string Path = System.IO.Path.Combine(GlobalVariables.TriviaPath, cmbTriviaSet.Text.ToString() + ".db");
+            string Path = System.IO.Path.Combine(GlobalVariables.TriviaPath, cmbTriviaSet.Text + ".db");
 
-            bool filaSaved = SaveTriviaFile(Path);
+            bool fileSaved = SaveTriviaFile(Path);
 
-            if (filaSaved)
+            if (fileSaved)
             {
                 if (cmbTriviaSet.SelectedIndex == 0)
                 {
@@ -256,7 +256,7 @@ namespace Trivia_Ladder_Pro
 
                 ShowInformation("Trivia File Successfully Saved.", Color.Green);
             }
-            else if (!filaSaved)
+            else if (!fileSaved)
             {
                 ShowInformation("Error! Could not save the Trivia Set.", Color.Red);
             }
@@ -339,7 +339,7 @@ namespace Trivia_Ladder_Pro
         {
             bool returnValue = false;
             int startValueCount = 6;
-            int newValue = startValueCount - 1;
+            int firstAnswerIndex = startValueCount - 1;
 
             try
             {
@@ -353,9 +353,9 @@ namespace Trivia_Ladder_Pro
                     if(data.Count > 0)
                     {
                         XmlDocument xdoc = new XmlDocument();
-                        XmlNode DOC = xdoc.CreateXmlDeclaration("1.0", "UTF-8", "");
-                        xdoc.AppendChild(DOC);
-                        XmlNode root = xdoc.CreateElement(cmbTriviaSet.Text.ToString().Replace(" ", "_"));
+                        XmlNode declaration = xdoc.CreateXmlDeclaration("1.0", "UTF-8", "");
+                        xdoc.AppendChild(declaration);
+                        XmlNode root = xdoc.CreateElement(cmbTriviaSet.Text.Replace(" ", "_"));
                         xdoc.AppendChild(root);
 
                         foreach (var item in data)
@@ -392,15 +392,15 @@ namespace Trivia_Ladder_Pro
                             for (Ctrl = 0; Ctrl < Answers; Ctrl++)
                             {
                                 XmlNode Answer = xdoc.CreateElement("Answer" + (Ctrl + 1));
-                                Answer.AppendChild(xdoc.CreateTextNode(item.GetValue(Ctrl + newValue).ToString()));
+                                Answer.AppendChild(xdoc.CreateTextNode(item.GetValue(Ctrl + firstAnswerIndex).ToString()));
                                 Questions.AppendChild(Answer);
                             }
 
                             //Correct Answer
 
-                            XmlNode CorrectNumnber = xdoc.CreateElement("Correct");
-                            CorrectNumnber.AppendChild(xdoc.CreateTextNode(item.GetValue(Ctrl + newValue).ToString()));
-                            Questions.AppendChild(CorrectNumnber);
+                            XmlNode Correct = xdoc.CreateElement("Correct");
+                            Correct.AppendChild(xdoc.CreateTextNode(item.GetValue(Ctrl + firstAnswerIndex).ToString()));
+                            Questions.AppendChild(Correct);
                         }
 
                         xdoc.Save(FileName);
@@ -626,10 +626,9 @@ namespace Trivia_Ladder_Pro
            
             try
             {
-                int CorrectAnswers = CountCorrectAnswers();
                 int AnswerCount = AnswerStrings().Count;
                 int startValueCount = 6;
-                int newValue = startValueCount - 1;
+                int firstAnswerIndex = startValueCount - 1;
                 string[] singleNode = new string[AnswerCount + startValueCount];
                 int Ctrl = 0;
                 int i;
@@ -642,14 +641,14 @@ namespace Trivia_Ladder_Pro
 
                 for (Ctrl = 0; Ctrl < AnswerCount; Ctrl++)
                 {
-                    singleNode[Ctrl + newValue] = AnswerStrings()[Ctrl].ToString();
+                    singleNode[Ctrl + firstAnswerIndex] = AnswerStrings()[Ctrl];
                 }
 
-                singleNode[Ctrl + newValue] = CorrectAnswerNumber().ToString();
+                singleNode[Ctrl + firstAnswerIndex] = CorrectAnswerNumber().ToString();
 
-                string[] newNode = (string[])data[RecNo - 1];
+                string[] savedNode = (string[])data[RecNo - 1];
 
-                if (newNode.Length != singleNode.Length)
+                if (savedNode.Length != singleNode.Length)
                 {
                     returnValue = true;
                     return returnValue;
@@ -657,9 +656,9 @@ namespace Trivia_Ladder_Pro
                 else
                 {
                     returnValue = false;
-                    for (i = 0; i < newNode.Length; i++)
+                    for (i = 0; i < savedNode.Length; i++)
                     {
-                        if (newNode[i].ToString() != singleNode[i].ToString())
+                        if (savedNode[i] != singleNode[i])
                         {
                             returnValue = true;
                             return returnValue;
@@ -681,7 +680,7 @@ namespace Trivia_Ladder_Pro
 
         private void frmSetTrivia_Shown(object sender, EventArgs e)
         {
-            aHeight = (int)tlpContainer1.RowStyles[3].Height;
+            mediaRowHeight = (int)tlpContainer1.RowStyles[3].Height;
             LoadComboBoxes();
             CleanQuestion(cmbAnswerType.SelectedIndex);
             ShowInformation("Add Question No. 1", Color.DarkGreen);
@@ -954,7 +953,7 @@ namespace Trivia_Ladder_Pro
                 timerCheckUnsavedTrivia.Enabled = true;
                 timerCheckUnsavedTrivia.Start();
                 
-                ShowInformation("Trivia File " + cmbTriviaSet.Text.ToString() + " Selected", Color.Green);
+                ShowInformation("Trivia File " + cmbTriviaSet.Text + " Selected", Color.Green);
                 ShowSelectedTriviaSet();
                 pnlNavigation.Visible = true;
                 isAdd = false;
@@ -990,7 +989,7 @@ namespace Trivia_Ladder_Pro
                     string[] singleNode = new string[Total];
                     for (Ctrl = 0; Ctrl < Total; Ctrl++)
                     {
-                        singleNode[Ctrl] = xe.ChildNodes[Ctrl].InnerText.ToString();
+                        singleNode[Ctrl] = xe.ChildNodes[Ctrl].InnerText;
                     }
 
                     data.Add(singleNode);
@@ -1061,7 +1060,7 @@ namespace Trivia_Ladder_Pro
             else if (cmbQuestionType.SelectedIndex == 1)
             {
                 pnlMedia.Visible = true;
-                tlpContainer1.RowStyles[3].Height = aHeight;
+                tlpContainer1.RowStyles[3].Height = mediaRowHeight;
                 SetAnswer(0, "");
             }
         }
@@ -1075,10 +1074,6 @@ namespace Trivia_Ladder_Pro
           
             if (txtMedia.Text != "")
             {
-                string extension = Path.GetExtension(txtMedia.Text);
-
-                extension = extension ?? "";
-
                 if (mediaType == "Music")
                 {
                     FilterIndex = 1;
@@ -1172,9 +1167,7 @@ namespace Trivia_Ladder_Pro
 
                     VlcMediaPlayer.Stop();
 
-                    TimeSpan ts = VlcMediaPlayer.Media.Duration;
-
-                    MediaSettings = mediaPath + "^" + mediaType + "^" + "100" + "^" + "0:0:0.0" + "^" + ts.ToString() + "^" + "1.00";
+                    MediaSettings = mediaPath + "^" + mediaType + "^" + "100" + "^" + "0:0:0.0" + "^" + VlcMediaPlayer.Media.Duration.ToString() + "^" + "1.00";
                     ShowInformation(displayInformation, Color.Blue);
                 }
 
@@ -1260,7 +1253,7 @@ namespace Trivia_Ladder_Pro
             }
         }
 
-        void AddAnswerControls(int CtrlNos, bool showCheker = false)
+        void AddAnswerControls(int CtrlNos, bool showChecker = false)
         {
             int Ctrl = 0;
 
@@ -1272,12 +1265,12 @@ namespace Trivia_Ladder_Pro
             if (CtrlNos == 1)
             {
                 CtrlWidth = flpAnswers.Width - 2;
-                isAddRemoveVisible(false);
+                SetAddRemoveVisible(false);
             }
             else
             {
                 CtrlWidth = flpAnswers.Width / 2;
-                isAddRemoveVisible(true);
+                SetAddRemoveVisible(true);
             }
 
             CtrlHeight = flpAnswers.Height / 6;
@@ -1289,7 +1282,7 @@ namespace Trivia_Ladder_Pro
                 ucAT.AnswerChecked = false;
                 ucAT.Width = CtrlWidth;
                 ucAT.Height = CtrlHeight;
-                ucAT.ShowChecker = showCheker;
+                ucAT.ShowChecker = showChecker;
                 ucAT.AnswerNumber = Ctrl + 1;
                 ucAT.Index = Ctrl;
                 ucAT.thisMouseDown += ucATB_thisMouseDown;
@@ -1297,10 +1290,10 @@ namespace Trivia_Ladder_Pro
                 flpAnswers.Controls.Add(ucAT);
             }
 
-            SetFocustFirst();
+            SetFocusFirst();
         }
 
-        void SetFocustFirst()
+        void SetFocusFirst()
         {
             ucAnswerTextBox ucAT = (ucAnswerTextBox)flpAnswers.Controls[0];
             ucAT.FocusText();
@@ -1314,7 +1307,7 @@ namespace Trivia_Ladder_Pro
             }
         }
 
-        void isAddRemoveVisible(bool status)
+        void SetAddRemoveVisible(bool status)
         {
             gbtnAdd.Visible = status;
             gbtnRemove.Visible = status;
@@ -1500,9 +1493,9 @@ namespace Trivia_Ladder_Pro
             try
             {
                 int QuestionNumber = QNO - 1;
-                int AnswerCtrl = 0; ;
+                int AnswerCtrl = 0;
                 int arrayLength = 6; //Total First No of Controls before answer.
-                int newValue = arrayLength - 1;
+                int firstAnswerIndex = arrayLength - 1;
                 int total = data.Count;
                 navRecNo = Convert.ToInt32(data[QuestionNumber].GetValue(0));
                 txtQuestionText.Text = data[QuestionNumber].GetValue(1).ToString();
@@ -1543,16 +1536,16 @@ namespace Trivia_Ladder_Pro
                             mediaPath = locm.MediaPath == "" ? arrayMedia[0] : locm.MediaPath;
                             mediaType = locm.MediaType;
 
-                            DefaultMedia = DefaultMedia.Replace(arrayMedia[0].ToString(), mediaPath);
-                            DefaultMedia = DefaultMedia.Replace(arrayMedia[1].ToString(), mediaType);
+                            DefaultMedia = DefaultMedia.Replace(arrayMedia[0], mediaPath);
+                            DefaultMedia = DefaultMedia.Replace(arrayMedia[1], mediaType);
                         }
                         else
                         {
                             mediaPath = arrayMedia[0];
                             mediaType = arrayMedia[1];
 
-                            DefaultMedia = DefaultMedia.Replace(arrayMedia[0].ToString(), mediaPath);
-                            DefaultMedia = DefaultMedia.Replace(arrayMedia[1].ToString(), mediaType);
+                            DefaultMedia = DefaultMedia.Replace(arrayMedia[0], mediaPath);
+                            DefaultMedia = DefaultMedia.Replace(arrayMedia[1], mediaType);
                         }
 
  
@@ -1576,7 +1569,7 @@ namespace Trivia_Ladder_Pro
                 {
                     cmbAnswerType.SelectedIndex = 0;
                     AddAnswerControls(1);
-                    SetAnswer(0, data[QuestionNumber].GetValue(newValue).ToString());
+                    SetAnswer(0, data[QuestionNumber].GetValue(firstAnswerIndex).ToString());
                 }
                 else if (AnswerType == "MultipleChoice")
                 {
@@ -1586,11 +1579,11 @@ namespace Trivia_Ladder_Pro
                     AnswerCtrl = 0;
                     for (AnswerCtrl = 0; AnswerCtrl < AnswerNos; AnswerCtrl++)
                     {
-                        string Answer = data[QuestionNumber].GetValue(AnswerCtrl + newValue).ToString();
+                        string Answer = data[QuestionNumber].GetValue(AnswerCtrl + firstAnswerIndex).ToString();
                         SetAnswer(AnswerCtrl, Answer);
                     }
 
-                    int CorrectAnswer = Convert.ToInt32(data[QuestionNumber].GetValue(AnswerCtrl + newValue).ToString());
+                    int CorrectAnswer = Convert.ToInt32(data[QuestionNumber].GetValue(AnswerCtrl + firstAnswerIndex).ToString());
                     SetCorrectAnswer(CorrectAnswer);
                 }
                 else if (AnswerType == "Survey")
@@ -1601,7 +1594,7 @@ namespace Trivia_Ladder_Pro
                     AnswerCtrl = 0;
                     for (AnswerCtrl = 0; AnswerCtrl < AnswerNos; AnswerCtrl++)
                     {
-                        SetAnswer(AnswerCtrl, data[QuestionNumber].GetValue(AnswerCtrl + newValue).ToString());
+                        SetAnswer(AnswerCtrl, data[QuestionNumber].GetValue(AnswerCtrl + firstAnswerIndex).ToString());
                     }
                 }
 
@@ -1644,7 +1637,7 @@ namespace Trivia_Ladder_Pro
                 int CorrectAnswers = CountCorrectAnswers(); //If anycorrect answer.
                 int AnswerCount = AnswerStrings().Count;
                 int startValueCount = 6;
-                int newValue = startValueCount - 1;
+                int firstAnswerIndex = startValueCount - 1;
                 string[] singleNode = new string[AnswerCount + startValueCount];
                 int Ctrl = 0;
 
@@ -1679,7 +1672,7 @@ namespace Trivia_Ladder_Pro
 
                 for (Ctrl = 0; Ctrl < AnswerCount; Ctrl++)
                 {
-                    if (AnswerStrings()[Ctrl].ToString() == "")
+                    if (AnswerStrings()[Ctrl] == "")
                     {
                         MessageBox.Show(
                                             this,
@@ -1694,7 +1687,7 @@ namespace Trivia_Ladder_Pro
                         return null;
                     }
 
-                    singleNode[Ctrl + newValue] = AnswerStrings()[Ctrl].ToString();
+                    singleNode[Ctrl + firstAnswerIndex] = AnswerStrings()[Ctrl];
                 }
 
                 if (CorrectAnswers == 0)
@@ -1710,7 +1703,7 @@ namespace Trivia_Ladder_Pro
                     return null;
                 }
 
-                singleNode[Ctrl + newValue] = CorrectAnswerNumber().ToString();
+                singleNode[Ctrl + firstAnswerIndex] = CorrectAnswerNumber().ToString();
 
                 return singleNode;
             }
@@ -1735,7 +1728,7 @@ namespace Trivia_Ladder_Pro
                 int CorrectAnswers = CountCorrectAnswers(); //If anycorrect answer.
                 int AnswerCount = AnswerStrings().Count;
                 int startValueCount = 6;
-                int newValue = startValueCount - 1;
+                int firstAnswerIndex = startValueCount - 1;
 
                 string[] singleNode = new string[AnswerCount + startValueCount];
                 int Ctrl = 0;
@@ -1771,7 +1764,7 @@ namespace Trivia_Ladder_Pro
 
                 for (Ctrl = 0; Ctrl < AnswerCount; Ctrl++)
                 {
-                    if (AnswerStrings()[Ctrl].ToString() == "")
+                    if (AnswerStrings()[Ctrl] == "")
                     {
                         MessageBox.Show(
                                             this,
@@ -1786,7 +1779,7 @@ namespace Trivia_Ladder_Pro
                         return;
                     }
 
-                    singleNode[Ctrl + newValue] = AnswerStrings()[Ctrl].ToString();
+                    singleNode[Ctrl + firstAnswerIndex] = AnswerStrings()[Ctrl];
                 }
 
                 if (CorrectAnswers == 0)
@@ -1802,7 +1795,7 @@ namespace Trivia_Ladder_Pro
                     return;
                 }
 
-                singleNode[Ctrl + newValue] = CorrectAnswerNumber().ToString();
+                singleNode[Ctrl + firstAnswerIndex] = CorrectAnswerNumber().ToString();
 
                 data[navRecNo - 1] = singleNode;
             }
@@ -1829,13 +1822,13 @@ namespace Trivia_Ladder_Pro
 
                 string [] info = alblInformation.Text.Split(' ');
 
-                string IncorrectFileInfo = info[info.Length - 1].ToString();
+                string lastInfoWord = info[info.Length - 1];
 
-                int IncorrectFile = 0;
+                int shownQuestionNo = 0;
 
-                if (Functions.IsNumeric(IncorrectFileInfo))
+                if (Functions.IsNumeric(lastInfoWord))
                 {
-                    IncorrectFile = Convert.ToInt32(IncorrectFileInfo);
+                    shownQuestionNo = Convert.ToInt32(lastInfoWord);
                 }
 
                 if (!isSaved)
@@ -1846,7 +1839,7 @@ namespace Trivia_Ladder_Pro
                 {
                     return false;
                 }
-                else if (isSaved && (IncorrectFile > data.Count && txtQuestionText.Text!=""))
+                else if (isSaved && (shownQuestionNo > data.Count && txtQuestionText.Text!=""))
                 {
                     return false;
                 }
