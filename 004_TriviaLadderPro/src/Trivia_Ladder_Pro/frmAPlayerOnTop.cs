@@ -52,7 +52,7 @@ namespace Trivia_Ladder_Pro
             if(result == "")
             {
                 //message box about being closed, tell them to press continue or declare a winner first.
-                MessageBox.Show(this, StringResources.Prompts.MustContinueOrDelcareBeforeContinuing,
+                MessageBox.Show(this, StringResources.Prompts.MustContinueOrDeclareBeforeContinuing,
                     GlobalVariables.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 
                 e.Cancel = true;

@@ -11,7 +11,7 @@ namespace Trivia_Ladder_Pro
         {
             public const string DeclareWinner = "Declare Winner";
             public const string ContinuePlaying = "Continue Playing";
-            public const string MustContinueOrDelcareBeforeContinuing = "Please choose Continue Playing or Declare Winner first.";
+            public const string MustContinueOrDeclareBeforeContinuing = "Please choose Continue Playing or Declare Winner first.";
             public const string NamePrizeSetPrompt = "Please give this new Prize Set a name before saving it.";
             public const string GenericNamePrompt = "Type the name and press OK.";
             public const string SelectTriviaFile = "Select a Trivia File";
