@@ -113,7 +113,6 @@ namespace Trivia_Ladder_Pro
 			pnlPlayerContainer.VerticalScroll.SmallChange = 500;
 			timerfadeaway.Interval = 5000;
             timerKyePress.Interval = 100;
-            var owner = timerKyePress.GetLifetimeService();
             timerblink.Interval = 1000;
             timerCountDownToSummary.Interval = 1000;
             if (GlobalVariables.PlayingTriviaFile != string.Empty)
@@ -456,8 +455,7 @@ namespace Trivia_Ladder_Pro
                     timerKyePress.Stop();
                     timerKyePress.Enabled = false;
                     ToolTip1.SetToolTip(gbtnStartPause, "Click to Resume the Game.");
-					Paused frmPause = Paused.Instance;
-					frmPause.Show();
+					Paused.Instance.Show();
                 }
                 else if (gbtnStartPause.Text == "RESUME GAME")
                 {
@@ -466,8 +464,7 @@ namespace Trivia_Ladder_Pro
                     gbtnEnd.Visible = true;
                     EnableKeyPress = true;
                     ToolTip1.SetToolTip(gbtnStartPause, "Click To Pause Game");
-                    Paused frmPause = Paused.Instance;
-                    frmPause.Hide();
+                    Paused.Instance.Hide();
                 }
 			}
 			
@@ -2453,8 +2450,7 @@ namespace Trivia_Ladder_Pro
                         TempData.Add(l);
                     }
                 }
-                var sorted = TempData.OrderBy(x => x[1]);
-                TempData = sorted.ToList();
+                TempData = TempData.OrderBy(x => x[1]).ToList();
                 foreach (List<string> l in TempData)
                 {
                     pid = new ucPlayerIdentifier();
@@ -2598,10 +2594,8 @@ namespace Trivia_Ladder_Pro
                         CWidth = pnlResponce.Width / 2 - 5;
                     }
                 }
-                var sortedAlSr = AlSr.OrderBy(x => x[1]);
-                AlSr = sortedAlSr.ToList();
-                var sortedDiff = Diff.OrderBy(x => x[1]);
-                Diff = sortedDiff.ToList();
+                AlSr = AlSr.OrderBy(x => x[1]).ToList();
+                Diff = Diff.OrderBy(x => x[1]).ToList();
                 flpResponded.Controls.Clear();
                 flpNotResponded.Controls.Clear();
                 foreach (List<string> l in AlSr)
@@ -2670,7 +2664,6 @@ namespace Trivia_Ladder_Pro
 			xml.Load(FileName);
 			string rootNode = Path.GetFileNameWithoutExtension(FileName).Replace(" ","_");
 			string xmlQNode = "/" + rootNode + "/Questions";
-            int TotalQuestions = xml.SelectNodes(xmlQNode).Count;
 			bool CorrectionFound = false;
 			foreach (XmlElement element in xml.SelectNodes(xmlQNode))
             {
