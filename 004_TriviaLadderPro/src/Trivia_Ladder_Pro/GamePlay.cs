@@ -179,7 +179,7 @@ namespace Trivia_Ladder_Pro
 				                    bool Already = false;
 				                    foreach (List<string> item in SummaryData)
 				                    {
-				                        if (item[0].ToString() == BuzzerNo)
+				                        if (item[0] == BuzzerNo)
 				                        {
 				                            Already = true;
 				                            break;
@@ -277,7 +277,7 @@ namespace Trivia_Ladder_Pro
 				                    bool Already = false;
 				                    foreach (List<string> item in SummaryData)
 				                    {
-				                        if (item[0].ToString() == BuzzerNo)
+				                        if (item[0] == BuzzerNo)
 				                        {
 				                            Already = true;
 				                            break;
@@ -371,7 +371,7 @@ namespace Trivia_Ladder_Pro
 					string[] a = new string[count];
 					for(i = 0; i < count ; i++)
 					{
-						a[i] = element.ChildNodes[i].InnerText.ToString();
+						a[i] = element.ChildNodes[i].InnerText;
 					}
 					// Add the Array in Generic List
 					TriviaData.Add(a);
@@ -419,7 +419,7 @@ namespace Trivia_Ladder_Pro
 			else
 			{
                 gbtnStartPause.Enabled = true;
-                if (gbtnStartPause.Text.ToString() == "START GAME")
+                if (gbtnStartPause.Text == "START GAME")
                 {
                     gbtnStartPause.Text = "PAUSE GAME";
                     if (!GlobalVariables.GameON)
@@ -447,7 +447,7 @@ namespace Trivia_Ladder_Pro
                     EnableKeyPress = true;
                     ToolTip1.SetToolTip(gbtnStartPause, "Click to Pause the Game.");
                 }
-                else if (gbtnStartPause.Text.ToString() == "PAUSE GAME")
+                else if (gbtnStartPause.Text == "PAUSE GAME")
                 {
                     gbtnStartPause.Text = "RESUME GAME";
                     GamePaused = true;
@@ -507,7 +507,7 @@ namespace Trivia_Ladder_Pro
                 string FilePath = GlobalVariables.ConfigPath + "\\report.conf";
                 string[] AllText = System.IO.File.ReadAllLines(FilePath);
                 string[] WinnerData = AllText[2].Split('^');
-                WinnerMessage = "The winner is " + WinnerData[1].ToString() + ".";
+                WinnerMessage = "The winner is " + WinnerData[1] + ".";
             }
             catch{}
 			gbtnStartPause.Text = "START GAME";
@@ -555,8 +555,8 @@ namespace Trivia_Ladder_Pro
                         tm.Dispose();
                     }
                 };
-				int Presentation = Convert.ToInt32(GlobalVariables.WinnerPresentation);
-				int Background = Convert.ToInt32(GlobalVariables.WinnerBackground);
+				int Presentation = GlobalVariables.WinnerPresentation;
+				int Background = GlobalVariables.WinnerBackground;
                 GetSet_ucShowTriviaInFlash.ShowTrivia(WinnerMessage, new List<string>(), Presentation, Background, 0, true);
                 if (FSS.Visible)
                 {
@@ -570,8 +570,8 @@ namespace Trivia_Ladder_Pro
             {
                 alblInfo.Text = "Game Over";
                 alblInfo.Refresh();
-				int Presentation = Convert.ToInt32(GlobalVariables.GameOverPresentation);
-				int Background = Convert.ToInt32(GlobalVariables.GameOverBackground);
+				int Presentation = GlobalVariables.GameOverPresentation;
+				int Background = GlobalVariables.GameOverBackground;
                 GetSet_ucShowTriviaInFlash.ShowTrivia("Game Over", new List<string>(), Presentation, Background, 0, true);
                 if (FSS.Visible)
                 {
@@ -925,7 +925,7 @@ namespace Trivia_Ladder_Pro
 					ShowTriviaStatus(false);
 					GamePlayControlsVisible(false);
 					timerPlay.Enabled = true;
-					int NextDelay = Convert.ToInt32(GlobalVariables.ShowNextQuestionDelay);
+					int NextDelay = GlobalVariables.ShowNextQuestionDelay;
 					timerPlay.Interval = NextDelay == 0 ? 1 : 1000 * NextDelay;
 					timerPlay.Start();
 				}
@@ -1039,7 +1039,7 @@ namespace Trivia_Ladder_Pro
 				ShowTriviaStatus(false);
 				GamePlayControlsVisible(false);
 				timerPlay.Enabled = true;
-				int NextDelay = Convert.ToInt32(GlobalVariables.ShowNextQuestionDelay);
+				int NextDelay = GlobalVariables.ShowNextQuestionDelay;
 				timerPlay.Interval = NextDelay == 0 ? 1 : 1000 * NextDelay;
 				timerPlay.Start();
 			}
@@ -1070,7 +1070,7 @@ namespace Trivia_Ladder_Pro
                     prizeWidth = pnlPrizeContainer.Width - 25;
                 }
 				
-				prizeHeight = Convert.ToInt32(pnlPrizeContainer.Height/rPrize) - 1;
+				prizeHeight = pnlPrizeContainer.Height/rPrize - 1;
 				if(tCount < rPrize)
 				{
 					DisplayPrizeCount = tCount;
@@ -1087,8 +1087,8 @@ namespace Trivia_Ladder_Pro
 				for(int i = 0; i < DisplayPrizeCount;i++)
 				{
 					ucShowPrize sp = new ucShowPrize();
-					sp.positionName = Functions.ReturnPosition(i + 1).ToString();
-					sp.prizeName = AllPrizes[i].ToString();
+					sp.positionName = Functions.ReturnPosition(i + 1);
+					sp.prizeName = AllPrizes[i];
 					sp.Anchor = AnchorStyles.Left;
 					sp.Name = "ucsp" + (i + 1).ToString();
 					sp.Width = prizeWidth;
@@ -1145,7 +1145,7 @@ namespace Trivia_Ladder_Pro
 				{
 					ucGamePlayer ucgp = new ucGamePlayer();
 					ucgp.PlayerNumber = (indx + 1).ToString();
-					ucgp.PlayerName = AllPlayers[indx].ToString();
+					ucgp.PlayerName = AllPlayers[indx];
 					ucgp.StepNumber = 0;
 					ucgp.PointScored = 0;
 					ucgp.BaseIndex = animatedPoints;
@@ -1166,7 +1166,7 @@ namespace Trivia_Ladder_Pro
 				{
 					ucGamePlayer ucgp = new ucGamePlayer();
 					ucgp.PlayerNumber = (i + 1).ToString();
-					ucgp.PlayerName = AllPlayers[i].ToString();
+					ucgp.PlayerName = AllPlayers[i];
 					ucgp.StepNumber = 0;
 					ucgp.PointScored = 0;
 					ucgp.BaseIndex = animatedPoints;
@@ -1394,7 +1394,7 @@ namespace Trivia_Ladder_Pro
 								ucsp.Width = pnlPrizeContainer.Width - 25;
 							}
 							
-							ucsp.Height = Convert.ToInt32(pnlPrizeContainer.Height/PrizeCount) - 1 ;
+							ucsp.Height = pnlPrizeContainer.Height/PrizeCount - 1 ;
 						}
 					}
 					fl.Refresh();
@@ -1482,7 +1482,7 @@ namespace Trivia_Ladder_Pro
 					List<ucGamePlayer> GPs = SP.ReturnGamePlayers();
 					foreach(ucGamePlayer GP in GPs)
 					{
-						newText[i] = GP.PlayerNumber.ToString() + "^" + GP.PlayerName.ToString() + "^" + GP.StepNumber.ToString() + "^" + GP.PointScored.ToString();
+						newText[i] = GP.PlayerNumber.ToString() + "^" + GP.PlayerName + "^" + GP.StepNumber.ToString() + "^" + GP.PointScored.ToString();
 						i++;
 					}
 				}
@@ -1799,12 +1799,12 @@ namespace Trivia_Ladder_Pro
  		        int CCount = fl.Controls.Count;
  		        int rPrize = GlobalVariables.RegularPrizeCount;
  		        int CWidth = 0;
- 		        int CHeight = (Convert.ToInt32(pnlPrizeContainer.Height/rPrize)) - 1 ;
+ 		        int CHeight = (pnlPrizeContainer.Height/rPrize) - 1 ;
  		        if (CCount < tCount)
  		        {
  		            ucShowPrize sp = new ucShowPrize();
- 		            sp.positionName = Functions.ReturnPosition(CCount + 1).ToString();
- 		            sp.prizeName = AllPrizes[CCount].ToString();
+ 		            sp.positionName = Functions.ReturnPosition(CCount + 1);
+ 		            sp.prizeName = AllPrizes[CCount];
  		            sp.Anchor = AnchorStyles.Left;
  		            sp.Name = "ucSP" + (CCount + 1);
  		            sp.Width = CWidth;
@@ -1995,7 +1995,7 @@ namespace Trivia_Ladder_Pro
 					ShowTriviaStatus(false);
 					GamePlayControlsVisible(false);
 					timerPlay.Enabled = true;
-					int NextDelay = Convert.ToInt32(GlobalVariables.ShowNextQuestionDelay);
+					int NextDelay = GlobalVariables.ShowNextQuestionDelay;
 					timerPlay.Interval = NextDelay == 0 ? 1 : 1000 * NextDelay;
 					timerPlay.Start();
 				}
@@ -2024,7 +2024,7 @@ namespace Trivia_Ladder_Pro
                 {
                     if (C.PlayerNumber == step.ToString())
                     {
-                        C.PlayerName = AllPlayers[i].ToString();
+                        C.PlayerName = AllPlayers[i];
                     }
                 }
                 if (pnlPrizeContainer.Controls.Count > 0)
@@ -2039,7 +2039,7 @@ namespace Trivia_Ladder_Pro
                             {
                                 if (GP.PlayerNumber == step.ToString())
                                 {
-                                    GP.PlayerName = AllPlayers[i].ToString();
+                                    GP.PlayerName = AllPlayers[i];
                                 }
                             }
                         }
@@ -2148,8 +2148,8 @@ namespace Trivia_Ladder_Pro
                 if (BuzzerNumber > 0)
                 {
                     string Question = ActivePlayerName(BuzzerNumber) + " what is your answer?";
-                    int Presentation = Convert.ToInt32(GlobalVariables.AskPresentation);
-                    int Background = Convert.ToInt32(GlobalVariables.AskBackground);
+                    int Presentation = GlobalVariables.AskPresentation;
+                    int Background = GlobalVariables.AskBackground;
 
                     if (GetSet_ucShowTriviaInFlash != null)
                     {
@@ -2297,7 +2297,7 @@ namespace Trivia_Ladder_Pro
 				string Path1 = System.IO.Path.Combine(GlobalVariables.PlayerPath, pcount.ToString() + "players.db");
 				string[] AllPlayers = System.IO.File.ReadAllLines(Path1);
 				int i = Convert.ToInt32(playerNo) - 1;
-				return AllPlayers[i].ToString();
+				return AllPlayers[i];
 		    }
 		    catch {
 		        return "";
@@ -2392,8 +2392,8 @@ namespace Trivia_Ladder_Pro
                 pnlResponce.Controls.Add(alblResponded);
                 ucPlayerIdentifier pid = new ucPlayerIdentifier();
                 List<string> vditem = SummaryData[0];
-                int pno = Convert.ToInt32(vditem[0].ToString());
-                string pname = vditem[1].ToString();
+                int pno = Convert.ToInt32(vditem[0]);
+                string pname = vditem[1];
                 pid.PlayerNumber = pno;
                 pid.PlayerName = pname;
                 int CWidth = 0;
@@ -2454,8 +2454,8 @@ namespace Trivia_Ladder_Pro
                 foreach (List<string> l in TempData)
                 {
                     pid = new ucPlayerIdentifier();
-                    int Num = Convert.ToInt32(l[0].ToString());
-                    string Name = l[1].ToString();
+                    int Num = Convert.ToInt32(l[0]);
+                    string Name = l[1];
 
                     pid.PlayerNumber = Num;
                     pid.PlayerName = Name;
@@ -2521,7 +2521,7 @@ namespace Trivia_Ladder_Pro
                         }
                         // Get new response value
                         List<string> lst = SummaryData[SummaryData.Count - 1];
-                        int NewNum = Convert.ToInt32(lst[0].ToString());
+                        int NewNum = Convert.ToInt32(lst[0]);
                         foreach (Control C2 in flpResponded.Controls)
                         {
                             if (C2 is ucPlayerIdentifier)
@@ -2529,7 +2529,7 @@ namespace Trivia_Ladder_Pro
                                 ucPlayerIdentifier ucPID = (ucPlayerIdentifier) C2;
                                 List<string> l = new List<string>();
                                 l.Add(ucPID.PlayerNumber.ToString());
-                                l.Add(ucPID.PlayerName.ToString());
+                                l.Add(ucPID.PlayerName);
                                 AlSr.Add(l);
                             }
                         }
@@ -2543,14 +2543,14 @@ namespace Trivia_Ladder_Pro
                                 {
                                     List<string> l = new List<string>();
                                     l.Add(ucPID.PlayerNumber.ToString());
-                                    l.Add(ucPID.PlayerName.ToString());
+                                    l.Add(ucPID.PlayerName);
                                     AlSr.Add(l);
                                 }
                                 else if (ucPID.PlayerNumber != NewNum)
                                 {
                                     List<string> l = new List<string>();
                                     l.Add(ucPID.PlayerNumber.ToString());
-                                    l.Add(ucPID.PlayerName.ToString());
+                                    l.Add(ucPID.PlayerName);
                                     Diff.Add(l);
                                 }
                             }
@@ -2601,8 +2601,8 @@ namespace Trivia_Ladder_Pro
                 foreach (List<string> l in AlSr)
                 {
                     ucPlayerIdentifier pid = new ucPlayerIdentifier();
-                    int Num = Convert.ToInt32(l[0].ToString());
-                    string Name = l[1].ToString();
+                    int Num = Convert.ToInt32(l[0]);
+                    string Name = l[1];
 
                     pid.PlayerNumber = Num;
                     pid.PlayerName = Name;
@@ -2613,8 +2613,8 @@ namespace Trivia_Ladder_Pro
                 foreach (List<string> l in Diff)
                 {
                     ucPlayerIdentifier pid = new ucPlayerIdentifier();
-                    int Num = Convert.ToInt32(l[0].ToString());
-                    string Name = l[1].ToString();
+                    int Num = Convert.ToInt32(l[0]);
+                    string Name = l[1];
 
                     pid.PlayerNumber = Num;
                     pid.PlayerName = Name;
@@ -2670,16 +2670,16 @@ namespace Trivia_Ladder_Pro
 				int count = element.ChildNodes.Count;
                 string[] a = new string[count];		      
 				for (int k = 0; k < count; k++) a[k] = element.ChildNodes[k].InnerText;
-				string ElementType = element.ChildNodes[2].InnerText.ToString();
+				string ElementType = element.ChildNodes[2].InnerText;
 				if(ElementType == "Media")
 				{
-					a[0] = element.ChildNodes[0].InnerText.ToString();
-					a[1] = element.ChildNodes[1].InnerText.ToString();
-					a[2] = element.ChildNodes[2].InnerText.ToString();
-					string Media = element.ChildNodes[3].InnerText.ToString();
+					a[0] = element.ChildNodes[0].InnerText;
+					a[1] = element.ChildNodes[1].InnerText;
+					a[2] = element.ChildNodes[2].InnerText;
+					string Media = element.ChildNodes[3].InnerText;
 					string[] MediaArray = Media.Split('^');
-					string MediaCaption = MediaArray[0].ToString();
-					string MediaType = MediaArray[1].ToString();
+					string MediaCaption = MediaArray[0];
+					string MediaType = MediaArray[1];
 			
 				  if (!File.Exists(MediaCaption))
 				  {
@@ -2698,15 +2698,15 @@ namespace Trivia_Ladder_Pro
 							MediaCaption = LMMD.MediaPath;
 							MediaType = LMMD.MediaType;
 
-							Media = Media.Replace(MediaArray[0].ToString(), MediaCaption);
-							Media = Media.Replace(MediaArray[1].ToString(), MediaType);
+							Media = Media.Replace(MediaArray[0], MediaCaption);
+							Media = Media.Replace(MediaArray[1], MediaType);
 						}
 						else if (MediaMissing == DialogResult.No)
 						{
 							MediaCaption = MediaArray[0];
 							MediaType = MediaArray[1];
-							Media = Media.Replace(MediaArray[0].ToString(), MediaCaption);
-							Media = Media.Replace(MediaArray[1].ToString(), MediaType);
+							Media = Media.Replace(MediaArray[0], MediaCaption);
+							Media = Media.Replace(MediaArray[1], MediaType);
 						}
 						else if (MediaMissing == DialogResult.Cancel)
 						{
@@ -2716,13 +2716,13 @@ namespace Trivia_Ladder_Pro
 						}
                     }
 					a[3] = Media;
-					a[4] = element.ChildNodes[4].InnerText.ToString();
+					a[4] = element.ChildNodes[4].InnerText;
 					int i = 0;
 					for(i = 0; i < count - 6 ; i++ )
 					{
-						a[i + 5] = element.ChildNodes[i + 5].InnerText.ToString();
+						a[i + 5] = element.ChildNodes[i + 5].InnerText;
 					}
-					a[i + 5] = element.ChildNodes[i + 5].InnerText.ToString();
+					a[i + 5] = element.ChildNodes[i + 5].InnerText;
 
                 }
 				// Add the Array in Generic List
