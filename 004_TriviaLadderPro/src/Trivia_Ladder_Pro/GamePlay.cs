@@ -23,7 +23,7 @@ namespace Trivia_Ladder_Pro
 	public partial class GamePlay : Form
 	{
 		#region Private Variables Declaration
-		private BuzzerInterpreter bi = new BuzzerInterpreter();
+		private BuzzerInterpreter buzzerInterpreter = new BuzzerInterpreter();
         private bool GamePaused = false;
         private int QuestionNo = 1;
         private int CorrectAns = 0;
@@ -38,7 +38,7 @@ namespace Trivia_Ladder_Pro
         private Color ButtonBlinkShineColor;
 		private bool isStopped = false;
         Color GamePlayerForefrontColor;
-        private int tx = 0;
+        private int summarySecondsElapsed = 0;
 
         Glass.GlassButton blinkButton;
 
@@ -135,7 +135,7 @@ namespace Trivia_Ladder_Pro
 		        string ansValue = alblAnswerValue.Text;
 				if (GlobalVariables.GameON && BuzzerInputEnabled)
 				{
-				    string BuzzerNo = bi.Interpret(e.Remote).ToString();
+				    string BuzzerNo = buzzerInterpreter.Interpret(e.Remote).ToString();
 				    string Answer = e.Button == Buttons.nol ? "" : e.Button.ToString(); 				 
 				    List<ucGamePlayer> allGamePlayers = new List<ucGamePlayer>();
 				    foreach (ucShowPrize P in pnlPrizeContainer.Controls[0].Controls.OfType<ucShowPrize>())
@@ -1334,19 +1334,19 @@ namespace Trivia_Ladder_Pro
 		private void DecreaseDownLadder(string BuzzerNo)
 		{
 			FlowLayoutPanel fl =  (FlowLayoutPanel)pnlPrizeContainer.Controls[0];
-			int FCCI = fl.Controls.Count;
+			int StepCount = fl.Controls.Count;
 			foreach(Control C in fl.Controls)
 			{
 				if(C is ucShowPrize)
 				{
 					ucShowPrize SP= (ucShowPrize)C;
 					ucGamePlayer GP = SP.returnPlayer(BuzzerNo);
-					if((GP != null) && (SP.Index < FCCI))
+					if((GP != null) && (SP.Index < StepCount))
 					{
 						GP.StepNumber = GP.StepNumber + 1;
 						GP.PointScored = GP.PointScored - 1;
 						int index = SP.Index + 1;
-						if(index == FCCI)
+						if(index == StepCount)
 						{
 							GP.StepNumber = 0;
 							GP.PointScored = 0;
@@ -2224,11 +2224,11 @@ namespace Trivia_Ladder_Pro
 
 			if(delayTime > 0)
 			{
-				alblInfo.Text = "Load Summary in " + (setTime - tx).ToString() + " Secs."; alblInfo.Refresh();
-				tx++;
-				if( tx >= setTime)
+				alblInfo.Text = "Load Summary in " + (setTime - summarySecondsElapsed).ToString() + " Secs."; alblInfo.Refresh();
+				summarySecondsElapsed++;
+				if( summarySecondsElapsed >= setTime)
 				{
-					tx = 0;
+					summarySecondsElapsed = 0;
 					timerCountDownToSummary.Stop();
 					alblInfo.Text = "";
 					IsSummaryScreenOpen = true;
@@ -2260,11 +2260,11 @@ namespace Trivia_Ladder_Pro
 			}
 			else
 			{
-				alblInfo.Text = "Applying in " + (setTime - tx).ToString() + " Secs."; alblInfo.Refresh();
-				tx++;
-				if( tx >= setTime)
+				alblInfo.Text = "Applying in " + (setTime - summarySecondsElapsed).ToString() + " Secs."; alblInfo.Refresh();
+				summarySecondsElapsed++;
+				if( summarySecondsElapsed >= setTime)
 				{
-					tx = 0;
+					summarySecondsElapsed = 0;
 					timerCountDownToSummary.Stop();
 					alblInfo.Text = "";
 					BuzzerInputEnabled = false;
@@ -2471,7 +2471,7 @@ namespace Trivia_Ladder_Pro
             else if (SummaryData.Count > 1)
             {
                 #region
-                List<List<string>> AlSr = new List<List<string>>();
+                List<List<string>> Responded = new List<List<string>>();
                 List<List<string>> Diff = new List<List<string>>();
 				Panel pnlResponce = new Panel();
 				FlowLayoutPanel flpResponded = new FlowLayoutPanel();
@@ -2530,7 +2530,7 @@ namespace Trivia_Ladder_Pro
                                 List<string> l = new List<string>();
                                 l.Add(ucPID.PlayerNumber.ToString());
                                 l.Add(ucPID.PlayerName);
-                                AlSr.Add(l);
+                                Responded.Add(l);
                             }
                         }
                         // find difference in List of Players
@@ -2544,7 +2544,7 @@ namespace Trivia_Ladder_Pro
                                     List<string> l = new List<string>();
                                     l.Add(ucPID.PlayerNumber.ToString());
                                     l.Add(ucPID.PlayerName);
-                                    AlSr.Add(l);
+                                    Responded.Add(l);
                                 }
                                 else if (ucPID.PlayerNumber != NewNum)
                                 {
@@ -2594,11 +2594,11 @@ namespace Trivia_Ladder_Pro
                         CWidth = pnlResponce.Width / 2 - 5;
                     }
                 }
-                AlSr = AlSr.OrderBy(x => x[1]).ToList();
+                Responded = Responded.OrderBy(x => x[1]).ToList();
                 Diff = Diff.OrderBy(x => x[1]).ToList();
                 flpResponded.Controls.Clear();
                 flpNotResponded.Controls.Clear();
-                foreach (List<string> l in AlSr)
+                foreach (List<string> l in Responded)
                 {
                     ucPlayerIdentifier pid = new ucPlayerIdentifier();
                     int Num = Convert.ToInt32(l[0]);
@@ -2647,7 +2647,7 @@ namespace Trivia_Ladder_Pro
                     {
                         FSS.isCountDownToSummaryTimerEnabled = false;
                     }
-                    tx = GlobalVariables.ShowSummaryScreenAfter;
+                    summarySecondsElapsed = GlobalVariables.ShowSummaryScreenAfter;
                 }
                 #endregion
             }
