@@ -100,7 +100,7 @@ namespace Trivia_Ladder_Pro
 		protected override void OnLoad(EventArgs e)
 		{
 		    base.OnLoad(e);
-		    Transceiver.ButtonPressed += usbDiv_R3DataReceived;
+		    Transceiver.ButtonPressed += Transceiver_ButtonPressed;
 		}
 		private void frmGamePlay_Load(object sender, EventArgs e)
 		{
@@ -127,9 +127,9 @@ namespace Trivia_Ladder_Pro
                 timerblink.Start();
             }
 		}
-		void usbDiv_R3DataReceived(object sender, Transceiver.RemoteEventArgs e)
+		void Transceiver_ButtonPressed(object sender, Transceiver.RemoteEventArgs e)
         {
-		    if (InvokeRequired) { if (!IsDisposed) BeginInvoke(new EventHandler<Transceiver.RemoteEventArgs>(usbDiv_R3DataReceived), sender, e); return; }
+		    if (InvokeRequired) { if (!IsDisposed) BeginInvoke(new EventHandler<Transceiver.RemoteEventArgs>(Transceiver_ButtonPressed), sender, e); return; }
 		    try {
 		        string bzNo = alblBuzzerNo.Text;
 		        string ansValue = alblAnswerValue.Text;
@@ -1746,7 +1746,7 @@ namespace Trivia_Ladder_Pro
                         if (alblBuzzerNo.Text != "0")
                         {
 							if (GlobalVariables.isMode2) // typed like a letter from that player's keypad
-							{ string typed = alblBuzzerNo.Text; alblBuzzerNo.Text = "0"; usbDiv_R3DataReceived(this, new Transceiver.RemoteEventArgs(Convert.ToInt32(typed), (Buttons)Enum.Parse(typeof(Buttons), input))); }
+							{ string typed = alblBuzzerNo.Text; alblBuzzerNo.Text = "0"; Transceiver_ButtonPressed(this, new Transceiver.RemoteEventArgs(Convert.ToInt32(typed), (Buttons)Enum.Parse(typeof(Buttons), input))); }
 							else if(CorrectAns > 0)
 							{
 								if (Functions.NumToChar(CorrectAns) == input)
