@@ -1152,8 +1152,8 @@ namespace Trivia_Ladder_Pro
 					ucgp.Name = "ucGP" + (indx + 1).ToString();
 					ucgp.Dock = DockStyle.None;
 					ucgp.Width = maxWidth;
-					ucgp.MyRightClick += new ucGamePlayer.MyClick1(OnPlayer_RightClick);
-                    ucgp.MyClick += new ucGamePlayer.MyClick2(OnPlayer_Click);
+					ucgp.MyRightClick += new ucGamePlayer.RightClickHandler(OnPlayer_RightClick);
+                    ucgp.MyClick += new ucGamePlayer.ClickHandler(OnPlayer_Click);
 					pnlPlayerContainer.Controls.Add(ucgp);
                     animatedPoints++;
 
@@ -1173,18 +1173,18 @@ namespace Trivia_Ladder_Pro
 					ucgp.Name = "ucGP" + (i + 1).ToString();
 					ucgp.Dock = DockStyle.None;
 					ucgp.Width = maxWidth;					
-					ucgp.MyRightClick += new ucGamePlayer.MyClick1(OnPlayer_RightClick);
-					ucgp.MyClick += new ucGamePlayer.MyClick2(OnPlayer_Click);
+					ucgp.MyRightClick += new ucGamePlayer.RightClickHandler(OnPlayer_RightClick);
+					ucgp.MyClick += new ucGamePlayer.ClickHandler(OnPlayer_Click);
 					pnlPlayerContainer.Controls.Add(ucgp);
 					animatedPoints++;
 				}
 			}
 			pnlPlayerContainer.Refresh();
 		}
-		private void OnPlayer_RightClick(object sender, ucGamePlayer ucGP, string e)
+		private void OnPlayer_RightClick(object sender, ucGamePlayer ucGP, string playerName)
 		{
 			ChangePlayerNames changePN = new ChangePlayerNames();
-			changePN.SetName = e;
+			changePN.SetName = playerName;
 			changePN.ShowDialog();
 			ucGP.PlayerName = changePN.SetName;
 		}

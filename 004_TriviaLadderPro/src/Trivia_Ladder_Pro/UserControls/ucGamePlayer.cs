@@ -6,10 +6,10 @@ namespace Trivia_Ladder_Pro
 {
     public partial class ucGamePlayer : UserControl
     {
-        public delegate void MyClick1(object sender, ucGamePlayer ucGP, string e);
-        public delegate void MyClick2(object sender, string buzzerNo, string playerName);
-        public event MyClick1 MyRightClick;
-        public event MyClick2 MyClick;
+        public delegate void RightClickHandler(object sender, ucGamePlayer ucGP, string playerName);
+        public delegate void ClickHandler(object sender, string buzzerNo, string playerName);
+        public event RightClickHandler MyRightClick;
+        public event ClickHandler MyClick;
 
         private int thisStepNumber;
         private int thisPointScored;
