@@ -546,7 +546,7 @@ namespace Trivia_Ladder_Pro {
                 GlobalVariables.isMode1 = rbMode1.Checked;
                 SaveOptionsSettings("True", "False", "False");
                 getfrmGamePlay();
-                FGP.isGamePlayControlsVisible(true);
+                FGP.AnswerButtonsVisible(true);
             };
 
             RadioButton rbMode2 = new RadioButton();
@@ -558,7 +558,7 @@ namespace Trivia_Ladder_Pro {
                 GlobalVariables.isMode2 = rbMode2.Checked;
                 SaveOptionsSettings("False", "True", "False");
                 getfrmGamePlay();
-                FGP.isGamePlayControlsVisible(false);
+                FGP.AnswerButtonsVisible(false);
             };
 
             RadioButton rbMode3 = new RadioButton();

@@ -899,7 +899,7 @@ namespace Trivia_Ladder_Pro
                     CloseResponceScreen();
                     LadderForSecondaryScreen();
                 }
-				isGamePlayControlsVisible(false);
+				AnswerButtonsVisible(false);
 			    BuzzerInputEnabled = false;
                 StopMedia();
                 CloseMaxMedia();
@@ -971,7 +971,7 @@ namespace Trivia_Ladder_Pro
                     CloseResponceScreen();
                     LadderForSecondaryScreen();
                 }
-                isGamePlayControlsVisible(false);
+                AnswerButtonsVisible(false);
 			    BuzzerInputEnabled = false;
                 StopMedia();
                 CloseMaxMedia();
@@ -1012,7 +1012,7 @@ namespace Trivia_Ladder_Pro
 				CloseResponceScreen();
 				LadderForSecondaryScreen();
 			}
-			isGamePlayControlsVisible(false);
+			AnswerButtonsVisible(false);
 		    BuzzerInputEnabled = false;
             StopMedia();
             CloseMaxMedia();
@@ -1227,7 +1227,7 @@ namespace Trivia_Ladder_Pro
 				LadderForSecondaryScreen();
 			}
 			
-			isGamePlayControlsVisible(false);
+			AnswerButtonsVisible(false);
             BuzzerInputEnabled = false;
             StopMedia();
             CloseMaxMedia();
@@ -1489,7 +1489,7 @@ namespace Trivia_Ladder_Pro
 			}
 			File.WriteAllLines(FilePath,newText);
 		}
-		public void isGamePlayControlsVisible(bool status)
+		public void AnswerButtonsVisible(bool status)
 		{
 			if(GlobalVariables.GameON)
 			{
@@ -2142,7 +2142,7 @@ namespace Trivia_Ladder_Pro
 		private void alblBuzzerNo_TextChanged(object sender, EventArgs e)
         {
             BuzzerNumber = Convert.ToInt32(alblBuzzerNo.Text);
-            isGamePlayControlsVisible(true);
+            AnswerButtonsVisible(true);
             if (AnswerType == "BuzzIn")
             {
                 if (BuzzerNumber > 0)
