@@ -51,7 +51,7 @@ namespace Trivia_Ladder_Pro
 			this.gbtnEnd = new Glass.GlassButton();
 			this.timerfadeaway = new System.Windows.Forms.Timer(this.components);
 			this.timerblink = new System.Windows.Forms.Timer(this.components);
-			this.timerKyePress = new System.Windows.Forms.Timer(this.components);
+			this.timerKeyPress = new System.Windows.Forms.Timer(this.components);
 			this.pnlLeft = new System.Windows.Forms.Panel();
 			this.pnlTrivia = new System.Windows.Forms.Panel();
 			this.pnlLoadGameSets = new System.Windows.Forms.Panel();
@@ -528,9 +528,9 @@ namespace Trivia_Ladder_Pro
 			// 
 			this.timerblink.Tick += new System.EventHandler(this.timerblink_Tick);
 			// 
-			// timerKyePress
+			// timerKeyPress
 			// 
-			this.timerKyePress.Tick += new System.EventHandler(this.timerKyePress_Tick);
+			this.timerKeyPress.Tick += new System.EventHandler(this.timerKeyPress_Tick);
 			// 
 			// pnlLeft
 			// 
@@ -797,7 +797,7 @@ namespace Trivia_Ladder_Pro
 		private System.Windows.Forms.Timer timerblink;
 		private System.Windows.Forms.Panel pnlInformation;
 		private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-		private System.Windows.Forms.Timer timerKyePress;
+		private System.Windows.Forms.Timer timerKeyPress;
 		private AutoLabel alblBuzzerNo;
 		private AutoLabel alblAnswerValue;
 		private System.Windows.Forms.Panel pnlLeft;

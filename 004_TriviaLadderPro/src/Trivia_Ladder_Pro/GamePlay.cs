@@ -112,7 +112,7 @@ namespace Trivia_Ladder_Pro
 			GamePlayerForefrontColor = ucGP.PlayerNumberColor;
 			pnlPlayerContainer.VerticalScroll.SmallChange = 500;
 			timerfadeaway.Interval = 5000;
-            timerKyePress.Interval = 100;
+            timerKeyPress.Interval = 100;
             timerblink.Interval = 1000;
             timerCountDownToSummary.Interval = 1000;
             if (GlobalVariables.PlayingTriviaFile != string.Empty)
@@ -452,8 +452,8 @@ namespace Trivia_Ladder_Pro
                     gbtnStartPause.Text = "RESUME GAME";
                     GamePaused = true;
                     gbtnEnd.Visible = false;
-                    timerKyePress.Stop();
-                    timerKyePress.Enabled = false;
+                    timerKeyPress.Stop();
+                    timerKeyPress.Enabled = false;
                     ToolTip1.SetToolTip(gbtnStartPause, "Click to Resume the Game.");
 					Paused.Instance.Show();
                 }
@@ -486,8 +486,8 @@ namespace Trivia_Ladder_Pro
 			{
 				FTM.Text = "Entertainer's Screen (" + Text + ")"; 
 			}       
-            timerKyePress.Stop();
-            timerKyePress.Enabled = false;
+            timerKeyPress.Stop();
+            timerKeyPress.Enabled = false;
             if(FSS.isCountDownToSummaryTimerEnabled)
             {
                 FSS.isCountDownToSummaryTimerEnabled = false;
@@ -1279,7 +1279,7 @@ namespace Trivia_Ladder_Pro
 							SP.addPlayer(GP);
 							if(index <= 0)
 							{
-								timerKyePress.Stop();
+								timerKeyPress.Stop();
 								timerPlay.Stop();
 								frmAPlayerOnTop fAPOT = new frmAPlayerOnTop();
 								fAPOT.ShowDialog(this);
@@ -1632,7 +1632,7 @@ namespace Trivia_Ladder_Pro
 		{
 
 		}
-		private void timerKyePress_Tick(object sender, EventArgs e)
+		private void timerKeyPress_Tick(object sender, EventArgs e)
         {
             if (GlobalVariables.GameON)
             {
@@ -2183,19 +2183,19 @@ namespace Trivia_Ladder_Pro
 		{
 			get
 			{
-				return timerKyePress.Enabled;
+				return timerKeyPress.Enabled;
 			}
 			set
 			{
 				if(value && BuzzerInputOn && !GamePaused)
 				{
-					timerKyePress.Enabled = value;
-					timerKyePress.Start();
+					timerKeyPress.Enabled = value;
+					timerKeyPress.Start();
 				}
 				else
 				{
-					timerKyePress.Stop();
-					timerKyePress.Enabled = false;
+					timerKeyPress.Stop();
+					timerKeyPress.Enabled = false;
 				}
 			}
 		}
