@@ -23,7 +23,7 @@ namespace Trivia_Ladder_Pro
 	public partial class GamePlay : Form
 	{
 		#region Private Variables Declaration
-		private BuzzerInterpreter bi = new BuzzerInterpreter();
+		private BuzzerInterpreter buzzerInterpreter = new BuzzerInterpreter();
         private bool GamePaused = false;
         private int QuestionNo = 1;
         private int CorrectAns = 0;
@@ -38,7 +38,7 @@ namespace Trivia_Ladder_Pro
         private Color ButtonBlinkShineColor;
 		private bool isStopped = false;
         Color GamePlayerForefrontColor;
-        private int tx = 0;
+        private int summarySecondsElapsed = 0;
 
         Glass.GlassButton blinkButton;
 
@@ -100,7 +100,7 @@ namespace Trivia_Ladder_Pro
 		protected override void OnLoad(EventArgs e)
 		{
 		    base.OnLoad(e);
-		    Transceiver.ButtonPressed += usbDiv_R3DataReceived;
+		    Transceiver.ButtonPressed += Transceiver_ButtonPressed;
 		}
 		private void frmGamePlay_Load(object sender, EventArgs e)
 		{
@@ -112,8 +112,7 @@ namespace Trivia_Ladder_Pro
 			GamePlayerForefrontColor = ucGP.PlayerNumberColor;
 			pnlPlayerContainer.VerticalScroll.SmallChange = 500;
 			timerfadeaway.Interval = 5000;
-            timerKyePress.Interval = 100;
-            var owner = timerKyePress.GetLifetimeService();
+            timerKeyPress.Interval = 100;
             timerblink.Interval = 1000;
             timerCountDownToSummary.Interval = 1000;
             if (GlobalVariables.PlayingTriviaFile != string.Empty)
@@ -128,15 +127,15 @@ namespace Trivia_Ladder_Pro
                 timerblink.Start();
             }
 		}
-		void usbDiv_R3DataReceived(object sender, Transceiver.RemoteEventArgs e)
+		void Transceiver_ButtonPressed(object sender, Transceiver.RemoteEventArgs e)
         {
-		    if (InvokeRequired) { if (!IsDisposed) BeginInvoke(new EventHandler<Transceiver.RemoteEventArgs>(usbDiv_R3DataReceived), sender, e); return; }
+		    if (InvokeRequired) { if (!IsDisposed) BeginInvoke(new EventHandler<Transceiver.RemoteEventArgs>(Transceiver_ButtonPressed), sender, e); return; }
 		    try {
 		        string bzNo = alblBuzzerNo.Text;
 		        string ansValue = alblAnswerValue.Text;
 				if (GlobalVariables.GameON && BuzzerInputEnabled)
 				{
-				    string BuzzerNo = bi.Interpret(e.Remote).ToString();
+				    string BuzzerNo = buzzerInterpreter.Interpret(e.Remote).ToString();
 				    string Answer = e.Button == Buttons.nol ? "" : e.Button.ToString(); 				 
 				    List<ucGamePlayer> allGamePlayers = new List<ucGamePlayer>();
 				    foreach (ucShowPrize P in pnlPrizeContainer.Controls[0].Controls.OfType<ucShowPrize>())
@@ -180,7 +179,7 @@ namespace Trivia_Ladder_Pro
 				                    bool Already = false;
 				                    foreach (List<string> item in SummaryData)
 				                    {
-				                        if (item[0].ToString() == BuzzerNo)
+				                        if (item[0] == BuzzerNo)
 				                        {
 				                            Already = true;
 				                            break;
@@ -278,7 +277,7 @@ namespace Trivia_Ladder_Pro
 				                    bool Already = false;
 				                    foreach (List<string> item in SummaryData)
 				                    {
-				                        if (item[0].ToString() == BuzzerNo)
+				                        if (item[0] == BuzzerNo)
 				                        {
 				                            Already = true;
 				                            break;
@@ -372,7 +371,7 @@ namespace Trivia_Ladder_Pro
 					string[] a = new string[count];
 					for(i = 0; i < count ; i++)
 					{
-						a[i] = element.ChildNodes[i].InnerText.ToString();
+						a[i] = element.ChildNodes[i].InnerText;
 					}
 					// Add the Array in Generic List
 					TriviaData.Add(a);
@@ -420,7 +419,7 @@ namespace Trivia_Ladder_Pro
 			else
 			{
                 gbtnStartPause.Enabled = true;
-                if (gbtnStartPause.Text.ToString() == "START GAME")
+                if (gbtnStartPause.Text == "START GAME")
                 {
                     gbtnStartPause.Text = "PAUSE GAME";
                     if (!GlobalVariables.GameON)
@@ -448,16 +447,15 @@ namespace Trivia_Ladder_Pro
                     EnableKeyPress = true;
                     ToolTip1.SetToolTip(gbtnStartPause, "Click to Pause the Game.");
                 }
-                else if (gbtnStartPause.Text.ToString() == "PAUSE GAME")
+                else if (gbtnStartPause.Text == "PAUSE GAME")
                 {
                     gbtnStartPause.Text = "RESUME GAME";
                     GamePaused = true;
                     gbtnEnd.Visible = false;
-                    timerKyePress.Stop();
-                    timerKyePress.Enabled = false;
+                    timerKeyPress.Stop();
+                    timerKeyPress.Enabled = false;
                     ToolTip1.SetToolTip(gbtnStartPause, "Click to Resume the Game.");
-					Paused frmPause = Paused.Instance;
-					frmPause.Show();
+					Paused.Instance.Show();
                 }
                 else if (gbtnStartPause.Text == "RESUME GAME")
                 {
@@ -466,8 +464,7 @@ namespace Trivia_Ladder_Pro
                     gbtnEnd.Visible = true;
                     EnableKeyPress = true;
                     ToolTip1.SetToolTip(gbtnStartPause, "Click To Pause Game");
-                    Paused frmPause = Paused.Instance;
-                    frmPause.Hide();
+                    Paused.Instance.Hide();
                 }
 			}
 			
@@ -489,8 +486,8 @@ namespace Trivia_Ladder_Pro
 			{
 				FTM.Text = "Entertainer's Screen (" + Text + ")"; 
 			}       
-            timerKyePress.Stop();
-            timerKyePress.Enabled = false;
+            timerKeyPress.Stop();
+            timerKeyPress.Enabled = false;
             if(FSS.isCountDownToSummaryTimerEnabled)
             {
                 FSS.isCountDownToSummaryTimerEnabled = false;
@@ -510,7 +507,7 @@ namespace Trivia_Ladder_Pro
                 string FilePath = GlobalVariables.ConfigPath + "\\report.conf";
                 string[] AllText = System.IO.File.ReadAllLines(FilePath);
                 string[] WinnerData = AllText[2].Split('^');
-                WinnerMessage = "The winner is " + WinnerData[1].ToString() + ".";
+                WinnerMessage = "The winner is " + WinnerData[1] + ".";
             }
             catch{}
 			gbtnStartPause.Text = "START GAME";
@@ -558,8 +555,8 @@ namespace Trivia_Ladder_Pro
                         tm.Dispose();
                     }
                 };
-				int Presentation = Convert.ToInt32(GlobalVariables.WinnerPresentation);
-				int Background = Convert.ToInt32(GlobalVariables.WinnerBackground);
+				int Presentation = GlobalVariables.WinnerPresentation;
+				int Background = GlobalVariables.WinnerBackground;
                 GetSet_ucShowTriviaInFlash.ShowTrivia(WinnerMessage, new List<string>(), Presentation, Background, 0, true);
                 if (FSS.Visible)
                 {
@@ -573,8 +570,8 @@ namespace Trivia_Ladder_Pro
             {
                 alblInfo.Text = "Game Over";
                 alblInfo.Refresh();
-				int Presentation = Convert.ToInt32(GlobalVariables.GameOverPresentation);
-				int Background = Convert.ToInt32(GlobalVariables.GameOverBackground);
+				int Presentation = GlobalVariables.GameOverPresentation;
+				int Background = GlobalVariables.GameOverBackground;
                 GetSet_ucShowTriviaInFlash.ShowTrivia("Game Over", new List<string>(), Presentation, Background, 0, true);
                 if (FSS.Visible)
                 {
@@ -902,7 +899,7 @@ namespace Trivia_Ladder_Pro
                     CloseResponceScreen();
                     LadderForSecondaryScreen();
                 }
-				isGamePlayControlsVisible(false);
+				AnswerButtonsVisible(false);
 			    BuzzerInputEnabled = false;
                 StopMedia();
                 CloseMaxMedia();
@@ -928,7 +925,7 @@ namespace Trivia_Ladder_Pro
 					ShowTriviaStatus(false);
 					GamePlayControlsVisible(false);
 					timerPlay.Enabled = true;
-					int NextDelay = Convert.ToInt32(GlobalVariables.ShowNextQuestionDelay);
+					int NextDelay = GlobalVariables.ShowNextQuestionDelay;
 					timerPlay.Interval = NextDelay == 0 ? 1 : 1000 * NextDelay;
 					timerPlay.Start();
 				}
@@ -974,7 +971,7 @@ namespace Trivia_Ladder_Pro
                     CloseResponceScreen();
                     LadderForSecondaryScreen();
                 }
-                isGamePlayControlsVisible(false);
+                AnswerButtonsVisible(false);
 			    BuzzerInputEnabled = false;
                 StopMedia();
                 CloseMaxMedia();
@@ -1015,7 +1012,7 @@ namespace Trivia_Ladder_Pro
 				CloseResponceScreen();
 				LadderForSecondaryScreen();
 			}
-			isGamePlayControlsVisible(false);
+			AnswerButtonsVisible(false);
 		    BuzzerInputEnabled = false;
             StopMedia();
             CloseMaxMedia();
@@ -1042,7 +1039,7 @@ namespace Trivia_Ladder_Pro
 				ShowTriviaStatus(false);
 				GamePlayControlsVisible(false);
 				timerPlay.Enabled = true;
-				int NextDelay = Convert.ToInt32(GlobalVariables.ShowNextQuestionDelay);
+				int NextDelay = GlobalVariables.ShowNextQuestionDelay;
 				timerPlay.Interval = NextDelay == 0 ? 1 : 1000 * NextDelay;
 				timerPlay.Start();
 			}
@@ -1073,7 +1070,7 @@ namespace Trivia_Ladder_Pro
                     prizeWidth = pnlPrizeContainer.Width - 25;
                 }
 				
-				prizeHeight = Convert.ToInt32(pnlPrizeContainer.Height/rPrize) - 1;
+				prizeHeight = pnlPrizeContainer.Height/rPrize - 1;
 				if(tCount < rPrize)
 				{
 					DisplayPrizeCount = tCount;
@@ -1090,8 +1087,8 @@ namespace Trivia_Ladder_Pro
 				for(int i = 0; i < DisplayPrizeCount;i++)
 				{
 					ucShowPrize sp = new ucShowPrize();
-					sp.positionName = Functions.ReturnPosition(i + 1).ToString();
-					sp.prizeName = AllPrizes[i].ToString();
+					sp.positionName = Functions.ReturnPosition(i + 1);
+					sp.prizeName = AllPrizes[i];
 					sp.Anchor = AnchorStyles.Left;
 					sp.Name = "ucsp" + (i + 1).ToString();
 					sp.Width = prizeWidth;
@@ -1148,15 +1145,15 @@ namespace Trivia_Ladder_Pro
 				{
 					ucGamePlayer ucgp = new ucGamePlayer();
 					ucgp.PlayerNumber = (indx + 1).ToString();
-					ucgp.PlayerName = AllPlayers[indx].ToString();
+					ucgp.PlayerName = AllPlayers[indx];
 					ucgp.StepNumber = 0;
 					ucgp.PointScored = 0;
 					ucgp.BaseIndex = animatedPoints;
 					ucgp.Name = "ucGP" + (indx + 1).ToString();
 					ucgp.Dock = DockStyle.None;
 					ucgp.Width = maxWidth;
-					ucgp.MyRightClick += new ucGamePlayer.MyClick1(OnPlayer_RightClick);
-                    ucgp.MyClick += new ucGamePlayer.MyClick2(OnPlayer_Click);
+					ucgp.MyRightClick += new ucGamePlayer.RightClickHandler(OnPlayer_RightClick);
+                    ucgp.MyClick += new ucGamePlayer.ClickHandler(OnPlayer_Click);
 					pnlPlayerContainer.Controls.Add(ucgp);
                     animatedPoints++;
 
@@ -1169,25 +1166,25 @@ namespace Trivia_Ladder_Pro
 				{
 					ucGamePlayer ucgp = new ucGamePlayer();
 					ucgp.PlayerNumber = (i + 1).ToString();
-					ucgp.PlayerName = AllPlayers[i].ToString();
+					ucgp.PlayerName = AllPlayers[i];
 					ucgp.StepNumber = 0;
 					ucgp.PointScored = 0;
 					ucgp.BaseIndex = animatedPoints;
 					ucgp.Name = "ucGP" + (i + 1).ToString();
 					ucgp.Dock = DockStyle.None;
 					ucgp.Width = maxWidth;					
-					ucgp.MyRightClick += new ucGamePlayer.MyClick1(OnPlayer_RightClick);
-					ucgp.MyClick += new ucGamePlayer.MyClick2(OnPlayer_Click);
+					ucgp.MyRightClick += new ucGamePlayer.RightClickHandler(OnPlayer_RightClick);
+					ucgp.MyClick += new ucGamePlayer.ClickHandler(OnPlayer_Click);
 					pnlPlayerContainer.Controls.Add(ucgp);
 					animatedPoints++;
 				}
 			}
 			pnlPlayerContainer.Refresh();
 		}
-		private void OnPlayer_RightClick(object sender, ucGamePlayer ucGP, string e)
+		private void OnPlayer_RightClick(object sender, ucGamePlayer ucGP, string playerName)
 		{
 			ChangePlayerNames changePN = new ChangePlayerNames();
-			changePN.SetName = e;
+			changePN.SetName = playerName;
 			changePN.ShowDialog();
 			ucGP.PlayerName = changePN.SetName;
 		}
@@ -1230,7 +1227,7 @@ namespace Trivia_Ladder_Pro
 				LadderForSecondaryScreen();
 			}
 			
-			isGamePlayControlsVisible(false);
+			AnswerButtonsVisible(false);
             BuzzerInputEnabled = false;
             StopMedia();
             CloseMaxMedia();
@@ -1282,7 +1279,7 @@ namespace Trivia_Ladder_Pro
 							SP.addPlayer(GP);
 							if(index <= 0)
 							{
-								timerKyePress.Stop();
+								timerKeyPress.Stop();
 								timerPlay.Stop();
 								frmAPlayerOnTop fAPOT = new frmAPlayerOnTop();
 								fAPOT.ShowDialog(this);
@@ -1337,19 +1334,19 @@ namespace Trivia_Ladder_Pro
 		private void DecreaseDownLadder(string BuzzerNo)
 		{
 			FlowLayoutPanel fl =  (FlowLayoutPanel)pnlPrizeContainer.Controls[0];
-			int FCCI = fl.Controls.Count;
+			int StepCount = fl.Controls.Count;
 			foreach(Control C in fl.Controls)
 			{
 				if(C is ucShowPrize)
 				{
 					ucShowPrize SP= (ucShowPrize)C;
 					ucGamePlayer GP = SP.returnPlayer(BuzzerNo);
-					if((GP != null) && (SP.Index < FCCI))
+					if((GP != null) && (SP.Index < StepCount))
 					{
 						GP.StepNumber = GP.StepNumber + 1;
 						GP.PointScored = GP.PointScored - 1;
 						int index = SP.Index + 1;
-						if(index == FCCI)
+						if(index == StepCount)
 						{
 							GP.StepNumber = 0;
 							GP.PointScored = 0;
@@ -1397,7 +1394,7 @@ namespace Trivia_Ladder_Pro
 								ucsp.Width = pnlPrizeContainer.Width - 25;
 							}
 							
-							ucsp.Height = Convert.ToInt32(pnlPrizeContainer.Height/PrizeCount) - 1 ;
+							ucsp.Height = pnlPrizeContainer.Height/PrizeCount - 1 ;
 						}
 					}
 					fl.Refresh();
@@ -1485,14 +1482,14 @@ namespace Trivia_Ladder_Pro
 					List<ucGamePlayer> GPs = SP.ReturnGamePlayers();
 					foreach(ucGamePlayer GP in GPs)
 					{
-						newText[i] = GP.PlayerNumber.ToString() + "^" + GP.PlayerName.ToString() + "^" + GP.StepNumber.ToString() + "^" + GP.PointScored.ToString();
+						newText[i] = GP.PlayerNumber.ToString() + "^" + GP.PlayerName + "^" + GP.StepNumber.ToString() + "^" + GP.PointScored.ToString();
 						i++;
 					}
 				}
 			}
 			File.WriteAllLines(FilePath,newText);
 		}
-		public void isGamePlayControlsVisible(bool status)
+		public void AnswerButtonsVisible(bool status)
 		{
 			if(GlobalVariables.GameON)
 			{
@@ -1635,7 +1632,7 @@ namespace Trivia_Ladder_Pro
 		{
 
 		}
-		private void timerKyePress_Tick(object sender, EventArgs e)
+		private void timerKeyPress_Tick(object sender, EventArgs e)
         {
             if (GlobalVariables.GameON)
             {
@@ -1749,7 +1746,7 @@ namespace Trivia_Ladder_Pro
                         if (alblBuzzerNo.Text != "0")
                         {
 							if (GlobalVariables.isMode2) // typed like a letter from that player's keypad
-							{ string typed = alblBuzzerNo.Text; alblBuzzerNo.Text = "0"; usbDiv_R3DataReceived(this, new Transceiver.RemoteEventArgs(Convert.ToInt32(typed), (Buttons)Enum.Parse(typeof(Buttons), input))); }
+							{ string typed = alblBuzzerNo.Text; alblBuzzerNo.Text = "0"; Transceiver_ButtonPressed(this, new Transceiver.RemoteEventArgs(Convert.ToInt32(typed), (Buttons)Enum.Parse(typeof(Buttons), input))); }
 							else if(CorrectAns > 0)
 							{
 								if (Functions.NumToChar(CorrectAns) == input)
@@ -1802,12 +1799,12 @@ namespace Trivia_Ladder_Pro
  		        int CCount = fl.Controls.Count;
  		        int rPrize = GlobalVariables.RegularPrizeCount;
  		        int CWidth = 0;
- 		        int CHeight = (Convert.ToInt32(pnlPrizeContainer.Height/rPrize)) - 1 ;
+ 		        int CHeight = (pnlPrizeContainer.Height/rPrize) - 1 ;
  		        if (CCount < tCount)
  		        {
  		            ucShowPrize sp = new ucShowPrize();
- 		            sp.positionName = Functions.ReturnPosition(CCount + 1).ToString();
- 		            sp.prizeName = AllPrizes[CCount].ToString();
+ 		            sp.positionName = Functions.ReturnPosition(CCount + 1);
+ 		            sp.prizeName = AllPrizes[CCount];
  		            sp.Anchor = AnchorStyles.Left;
  		            sp.Name = "ucSP" + (CCount + 1);
  		            sp.Width = CWidth;
@@ -1998,7 +1995,7 @@ namespace Trivia_Ladder_Pro
 					ShowTriviaStatus(false);
 					GamePlayControlsVisible(false);
 					timerPlay.Enabled = true;
-					int NextDelay = Convert.ToInt32(GlobalVariables.ShowNextQuestionDelay);
+					int NextDelay = GlobalVariables.ShowNextQuestionDelay;
 					timerPlay.Interval = NextDelay == 0 ? 1 : 1000 * NextDelay;
 					timerPlay.Start();
 				}
@@ -2027,7 +2024,7 @@ namespace Trivia_Ladder_Pro
                 {
                     if (C.PlayerNumber == step.ToString())
                     {
-                        C.PlayerName = AllPlayers[i].ToString();
+                        C.PlayerName = AllPlayers[i];
                     }
                 }
                 if (pnlPrizeContainer.Controls.Count > 0)
@@ -2042,7 +2039,7 @@ namespace Trivia_Ladder_Pro
                             {
                                 if (GP.PlayerNumber == step.ToString())
                                 {
-                                    GP.PlayerName = AllPlayers[i].ToString();
+                                    GP.PlayerName = AllPlayers[i];
                                 }
                             }
                         }
@@ -2145,14 +2142,14 @@ namespace Trivia_Ladder_Pro
 		private void alblBuzzerNo_TextChanged(object sender, EventArgs e)
         {
             BuzzerNumber = Convert.ToInt32(alblBuzzerNo.Text);
-            isGamePlayControlsVisible(true);
+            AnswerButtonsVisible(true);
             if (AnswerType == "BuzzIn")
             {
                 if (BuzzerNumber > 0)
                 {
                     string Question = ActivePlayerName(BuzzerNumber) + " what is your answer?";
-                    int Presentation = Convert.ToInt32(GlobalVariables.AskPresentation);
-                    int Background = Convert.ToInt32(GlobalVariables.AskBackground);
+                    int Presentation = GlobalVariables.AskPresentation;
+                    int Background = GlobalVariables.AskBackground;
 
                     if (GetSet_ucShowTriviaInFlash != null)
                     {
@@ -2186,19 +2183,19 @@ namespace Trivia_Ladder_Pro
 		{
 			get
 			{
-				return timerKyePress.Enabled;
+				return timerKeyPress.Enabled;
 			}
 			set
 			{
 				if(value && BuzzerInputOn && !GamePaused)
 				{
-					timerKyePress.Enabled = value;
-					timerKyePress.Start();
+					timerKeyPress.Enabled = value;
+					timerKeyPress.Start();
 				}
 				else
 				{
-					timerKyePress.Stop();
-					timerKyePress.Enabled = false;
+					timerKeyPress.Stop();
+					timerKeyPress.Enabled = false;
 				}
 			}
 		}
@@ -2227,11 +2224,11 @@ namespace Trivia_Ladder_Pro
 
 			if(delayTime > 0)
 			{
-				alblInfo.Text = "Load Summary in " + (setTime - tx).ToString() + " Secs."; alblInfo.Refresh();
-				tx++;
-				if( tx >= setTime)
+				alblInfo.Text = "Load Summary in " + (setTime - summarySecondsElapsed).ToString() + " Secs."; alblInfo.Refresh();
+				summarySecondsElapsed++;
+				if( summarySecondsElapsed >= setTime)
 				{
-					tx = 0;
+					summarySecondsElapsed = 0;
 					timerCountDownToSummary.Stop();
 					alblInfo.Text = "";
 					IsSummaryScreenOpen = true;
@@ -2263,11 +2260,11 @@ namespace Trivia_Ladder_Pro
 			}
 			else
 			{
-				alblInfo.Text = "Applying in " + (setTime - tx).ToString() + " Secs."; alblInfo.Refresh();
-				tx++;
-				if( tx >= setTime)
+				alblInfo.Text = "Applying in " + (setTime - summarySecondsElapsed).ToString() + " Secs."; alblInfo.Refresh();
+				summarySecondsElapsed++;
+				if( summarySecondsElapsed >= setTime)
 				{
-					tx = 0;
+					summarySecondsElapsed = 0;
 					timerCountDownToSummary.Stop();
 					alblInfo.Text = "";
 					BuzzerInputEnabled = false;
@@ -2300,7 +2297,7 @@ namespace Trivia_Ladder_Pro
 				string Path1 = System.IO.Path.Combine(GlobalVariables.PlayerPath, pcount.ToString() + "players.db");
 				string[] AllPlayers = System.IO.File.ReadAllLines(Path1);
 				int i = Convert.ToInt32(playerNo) - 1;
-				return AllPlayers[i].ToString();
+				return AllPlayers[i];
 		    }
 		    catch {
 		        return "";
@@ -2395,8 +2392,8 @@ namespace Trivia_Ladder_Pro
                 pnlResponce.Controls.Add(alblResponded);
                 ucPlayerIdentifier pid = new ucPlayerIdentifier();
                 List<string> vditem = SummaryData[0];
-                int pno = Convert.ToInt32(vditem[0].ToString());
-                string pname = vditem[1].ToString();
+                int pno = Convert.ToInt32(vditem[0]);
+                string pname = vditem[1];
                 pid.PlayerNumber = pno;
                 pid.PlayerName = pname;
                 int CWidth = 0;
@@ -2453,13 +2450,12 @@ namespace Trivia_Ladder_Pro
                         TempData.Add(l);
                     }
                 }
-                var sorted = TempData.OrderBy(x => x[1]);
-                TempData = sorted.ToList();
+                TempData = TempData.OrderBy(x => x[1]).ToList();
                 foreach (List<string> l in TempData)
                 {
                     pid = new ucPlayerIdentifier();
-                    int Num = Convert.ToInt32(l[0].ToString());
-                    string Name = l[1].ToString();
+                    int Num = Convert.ToInt32(l[0]);
+                    string Name = l[1];
 
                     pid.PlayerNumber = Num;
                     pid.PlayerName = Name;
@@ -2475,7 +2471,7 @@ namespace Trivia_Ladder_Pro
             else if (SummaryData.Count > 1)
             {
                 #region
-                List<List<string>> AlSr = new List<List<string>>();
+                List<List<string>> Responded = new List<List<string>>();
                 List<List<string>> Diff = new List<List<string>>();
 				Panel pnlResponce = new Panel();
 				FlowLayoutPanel flpResponded = new FlowLayoutPanel();
@@ -2525,7 +2521,7 @@ namespace Trivia_Ladder_Pro
                         }
                         // Get new response value
                         List<string> lst = SummaryData[SummaryData.Count - 1];
-                        int NewNum = Convert.ToInt32(lst[0].ToString());
+                        int NewNum = Convert.ToInt32(lst[0]);
                         foreach (Control C2 in flpResponded.Controls)
                         {
                             if (C2 is ucPlayerIdentifier)
@@ -2533,8 +2529,8 @@ namespace Trivia_Ladder_Pro
                                 ucPlayerIdentifier ucPID = (ucPlayerIdentifier) C2;
                                 List<string> l = new List<string>();
                                 l.Add(ucPID.PlayerNumber.ToString());
-                                l.Add(ucPID.PlayerName.ToString());
-                                AlSr.Add(l);
+                                l.Add(ucPID.PlayerName);
+                                Responded.Add(l);
                             }
                         }
                         // find difference in List of Players
@@ -2547,14 +2543,14 @@ namespace Trivia_Ladder_Pro
                                 {
                                     List<string> l = new List<string>();
                                     l.Add(ucPID.PlayerNumber.ToString());
-                                    l.Add(ucPID.PlayerName.ToString());
-                                    AlSr.Add(l);
+                                    l.Add(ucPID.PlayerName);
+                                    Responded.Add(l);
                                 }
                                 else if (ucPID.PlayerNumber != NewNum)
                                 {
                                     List<string> l = new List<string>();
                                     l.Add(ucPID.PlayerNumber.ToString());
-                                    l.Add(ucPID.PlayerName.ToString());
+                                    l.Add(ucPID.PlayerName);
                                     Diff.Add(l);
                                 }
                             }
@@ -2598,17 +2594,15 @@ namespace Trivia_Ladder_Pro
                         CWidth = pnlResponce.Width / 2 - 5;
                     }
                 }
-                var sortedAlSr = AlSr.OrderBy(x => x[1]);
-                AlSr = sortedAlSr.ToList();
-                var sortedDiff = Diff.OrderBy(x => x[1]);
-                Diff = sortedDiff.ToList();
+                Responded = Responded.OrderBy(x => x[1]).ToList();
+                Diff = Diff.OrderBy(x => x[1]).ToList();
                 flpResponded.Controls.Clear();
                 flpNotResponded.Controls.Clear();
-                foreach (List<string> l in AlSr)
+                foreach (List<string> l in Responded)
                 {
                     ucPlayerIdentifier pid = new ucPlayerIdentifier();
-                    int Num = Convert.ToInt32(l[0].ToString());
-                    string Name = l[1].ToString();
+                    int Num = Convert.ToInt32(l[0]);
+                    string Name = l[1];
 
                     pid.PlayerNumber = Num;
                     pid.PlayerName = Name;
@@ -2619,8 +2613,8 @@ namespace Trivia_Ladder_Pro
                 foreach (List<string> l in Diff)
                 {
                     ucPlayerIdentifier pid = new ucPlayerIdentifier();
-                    int Num = Convert.ToInt32(l[0].ToString());
-                    string Name = l[1].ToString();
+                    int Num = Convert.ToInt32(l[0]);
+                    string Name = l[1];
 
                     pid.PlayerNumber = Num;
                     pid.PlayerName = Name;
@@ -2653,7 +2647,7 @@ namespace Trivia_Ladder_Pro
                     {
                         FSS.isCountDownToSummaryTimerEnabled = false;
                     }
-                    tx = GlobalVariables.ShowSummaryScreenAfter;
+                    summarySecondsElapsed = GlobalVariables.ShowSummaryScreenAfter;
                 }
                 #endregion
             }
@@ -2670,23 +2664,22 @@ namespace Trivia_Ladder_Pro
 			xml.Load(FileName);
 			string rootNode = Path.GetFileNameWithoutExtension(FileName).Replace(" ","_");
 			string xmlQNode = "/" + rootNode + "/Questions";
-            int TotalQuestions = xml.SelectNodes(xmlQNode).Count;
 			bool CorrectionFound = false;
 			foreach (XmlElement element in xml.SelectNodes(xmlQNode))
             {
 				int count = element.ChildNodes.Count;
                 string[] a = new string[count];		      
 				for (int k = 0; k < count; k++) a[k] = element.ChildNodes[k].InnerText;
-				string ElementType = element.ChildNodes[2].InnerText.ToString();
+				string ElementType = element.ChildNodes[2].InnerText;
 				if(ElementType == "Media")
 				{
-					a[0] = element.ChildNodes[0].InnerText.ToString();
-					a[1] = element.ChildNodes[1].InnerText.ToString();
-					a[2] = element.ChildNodes[2].InnerText.ToString();
-					string Media = element.ChildNodes[3].InnerText.ToString();
+					a[0] = element.ChildNodes[0].InnerText;
+					a[1] = element.ChildNodes[1].InnerText;
+					a[2] = element.ChildNodes[2].InnerText;
+					string Media = element.ChildNodes[3].InnerText;
 					string[] MediaArray = Media.Split('^');
-					string MediaCaption = MediaArray[0].ToString();
-					string MediaType = MediaArray[1].ToString();
+					string MediaCaption = MediaArray[0];
+					string MediaType = MediaArray[1];
 			
 				  if (!File.Exists(MediaCaption))
 				  {
@@ -2705,15 +2698,15 @@ namespace Trivia_Ladder_Pro
 							MediaCaption = LMMD.MediaPath;
 							MediaType = LMMD.MediaType;
 
-							Media = Media.Replace(MediaArray[0].ToString(), MediaCaption);
-							Media = Media.Replace(MediaArray[1].ToString(), MediaType);
+							Media = Media.Replace(MediaArray[0], MediaCaption);
+							Media = Media.Replace(MediaArray[1], MediaType);
 						}
 						else if (MediaMissing == DialogResult.No)
 						{
 							MediaCaption = MediaArray[0];
 							MediaType = MediaArray[1];
-							Media = Media.Replace(MediaArray[0].ToString(), MediaCaption);
-							Media = Media.Replace(MediaArray[1].ToString(), MediaType);
+							Media = Media.Replace(MediaArray[0], MediaCaption);
+							Media = Media.Replace(MediaArray[1], MediaType);
 						}
 						else if (MediaMissing == DialogResult.Cancel)
 						{
@@ -2723,13 +2716,13 @@ namespace Trivia_Ladder_Pro
 						}
                     }
 					a[3] = Media;
-					a[4] = element.ChildNodes[4].InnerText.ToString();
+					a[4] = element.ChildNodes[4].InnerText;
 					int i = 0;
 					for(i = 0; i < count - 6 ; i++ )
 					{
-						a[i + 5] = element.ChildNodes[i + 5].InnerText.ToString();
+						a[i + 5] = element.ChildNodes[i + 5].InnerText;
 					}
-					a[i + 5] = element.ChildNodes[i + 5].InnerText.ToString();
+					a[i + 5] = element.ChildNodes[i + 5].InnerText;
 
                 }
 				// Add the Array in Generic List
