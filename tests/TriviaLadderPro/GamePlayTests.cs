@@ -348,12 +348,23 @@ namespace Tests.TriviaLadderPro
             try
             {
                 ucGamePlayer ben = Chips(gp).Single(c => c.PlayerName == "Ben");
-                using (var answers = Answer(DialogResult.OK))
+                Form rename = null;
+                using (var answers = Answer(DialogResult.OK, DialogResult.OK))
                 {
-                    answers.Before = d => { if (d is ChangePlayerNames) { Field<TextBox>(d, "txtPlayerName").Text = "Bea"; Click(Field<Control>(d, "gbtnOK")); } return true; };
+                    answers.Before = d =>
+                    {
+                        if (!(d is ChangePlayerNames)) return false;
+                        // a blank name is refused with a message box owned by the dialog, then a name is taken
+                        Field<TextBox>(d, "txtPlayerName").Text = rename == null ? " " : "Bea";
+                        d.BeginInvoke((Action)(() => Click(Field<Control>(d, "gbtnOK"))));
+                        rename = d;
+                        return true;
+                    };
                     Call(ben, "OnMouseClick", new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0));
+                    Assert.Contains(GlobalVariables.ApplicationName + "|" + StringResources.Errors.NameCannotBeBlank, answers.Texts);
                 }
                 Assert.Equal("Bea", ben.PlayerName);
+                Assert.True(rename.IsDisposed, "left to the finalizer, the dialog lays out its disposed fonts and ends the program");
                 Assert.Equal(new[] { "Ann", "Ben", "Cid" }, File.ReadAllLines(Path.Combine(GlobalVariables.PlayerPath, "3players.db")));
                 MainTabPanel main = Application.OpenForms.OfType<MainTabPanel>().Single();
                 string settings = Path.Combine(GlobalVariables.ConfigPath, "settings.conf");

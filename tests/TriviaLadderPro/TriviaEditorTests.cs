@@ -181,10 +181,12 @@ namespace Tests.TriviaLadderPro
             string empty = WriteWorkbook("Empty", header.Split(' '), new[] { "No answers", "Standard", "", "BuzzIn" });
             using (Answerer a = Answer(DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.OK))
             {
-                a.Before = f => ImportWorkbook(a.Texts.Count > 1 ? null : empty)(f);
+                Form dialog = null;
+                a.Before = f => { dialog = dialog ?? f; return ImportWorkbook(a.Texts.Count > 1 ? null : empty)(f); };
                 Press("gbtnImportAnExcel");
                 Assert.Equal("New Trivia Set Select Trivia Set", C("gbtnNewTrivia").Text + " " + C("cmbTriviaSet").Text);
                 Assert.Contains("No usable question", a.Texts[1]);
+                Assert.True(dialog.IsDisposed, "left to the finalizer, the dialog that owned a message box lays out its disposed fonts and ends the program");
                 Press("gbtnNewTrivia");
                 a.Before = ImportWorkbook(quiz);
                 Press("gbtnImportAnExcel");

@@ -1187,6 +1187,7 @@ namespace Trivia_Ladder_Pro
 			changePN.SetName = playerName;
 			changePN.ShowDialog();
 			ucGP.PlayerName = changePN.SetName;
+			changePN.Dispose();
 		}
         private void OnPlayer_Click(object sender, string buzzerNo, string playerName)
         {

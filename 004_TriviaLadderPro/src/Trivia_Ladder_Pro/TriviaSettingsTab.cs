@@ -860,6 +860,7 @@ namespace Trivia_Ladder_Pro
             eid.StartPosition = FormStartPosition.CenterScreen;
             eid.WindowState = FormWindowState.Normal;
             eid.ShowDialog();
+            eid.Dispose();
 
             if (eid.Exporting)
             {
